@@ -1,0 +1,6 @@
+namespace EmbeddedAssemblies {
+    public class AssemblyInfoAttribute : System.Attribute {
+        public AssemblyInfoAttribute(string str) {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace App {
+    using System.CodeDom.Compiler;
+    
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void ItemReceivedHandler(object sender, ItemReceivedEventArgs e);
+}

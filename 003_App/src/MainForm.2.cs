@@ -1,0 +1,200 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using ZenleRex.TaxEngine;
+
+namespace App
+{
+    public sealed partial class MainForm : Form
+    {
+        protected void InitializeMenus()
+        {
+            var ab = CreateFileMenu();
+            var ag = CreateToolsMenu();
+            var ai = BuildViewMenu();
+            var cc = BuildMainMenu();
+            var cn = BuildWindowMenu();
+
+            mainMenu.Items.AddRange(new ToolStripMenuItem[] { ab, ag, cc, ai, cn });
+
+            BuildButtons(true);
+
+            // The list is kept 50 pixels shorter than the header group.
+            listGroup.Size = new Size(listGroup.Size.Width, headerGroup.Size.Height - 50);
+            BuildStandardButtons();
+            // This runs last because it indexes into mainMenu.Items and the File drop-down, which
+            // must already be filled. The form starts in the state with no return open.
+            SetMenuEnabled(false);
+        }
+
+
+        private void SetMenuEnabled(bool enabled)
+        {
+            // Positions follow the AddRange order in InitializeMenus: 0 File, 1 Tools, and 2 and 3
+            // the next two menus.
+            var aa = mainMenu.Items[0] as ToolStripMenuItem;
+            var ag = mainMenu.Items[1] as ToolStripMenuItem;
+            var ai = mainMenu.Items[2] as ToolStripMenuItem;
+            var cc = mainMenu.Items[3] as ToolStripMenuItem;
+
+            // These indices follow the full File layout built in CreateFileMenu (2 Save, 4 Save
+            // As, 5 Lock, 7 Export, 8 Exit, 9 Print, 10 custom print spec), so reordering either
+            // item array breaks them.
+            var dp = aa.DropDownItems[2] as ToolStripMenuItem;
+            var ar = aa.DropDownItems[4] as ToolStripMenuItem;
+            var ba = aa.DropDownItems[5] as ToolStripMenuItem;
+
+            var cf = aa.DropDownItems[7] as ToolStripMenuItem;
+            var ch = aa.DropDownItems[8] as ToolStripMenuItem;
+            var cj = aa.DropDownItems[9] as ToolStripMenuItem;
+            var cm = aa.DropDownItems[10] as ToolStripMenuItem;
+
+            ag.Enabled = dp.Enabled = ai.Enabled = cc.Enabled = ar.Enabled = enabled;
+
+            if (!FeatureFlags.CustomPrintSpec)
+                cm.Enabled = enabled;
+
+            // In the compact layout index 5 is a separator, so the cast gives null and ba is used
+            // only when the full layout is in place.
+            if (!FeatureFlags.CompactMenu)
+                ba.Enabled = enabled;
+
+            cf.Enabled = ch.Enabled = cj.Enabled = enabled;
+
+
+            for (var i = 2; i < actionButton.Controls.Count - 2; i++)
+            {
+                var taxFormwNavigator = actionButton.Controls[i] as CloseButton;
+                if (taxFormwNavigator != null)
+                    taxFormwNavigator.Enabled = enabled;
+            }
+
+            actionButton.Controls.Clear();
+
+            // The buttons are rebuilt with the opposite flag, so the set built with true matches
+            // the state with no return open.
+            BuildButtons(!enabled);
+
+            RefreshMenuState();
+        }
+
+
+        protected ToolStripMenuItem CreateFileMenu()
+        {
+            var ab = new ToolStripMenuItem("&File");
+            var ad = new ToolStripMenuItem("&New Tax File", icons.MenuImages.Images[5], OnActionRequested);
+            var af = new ToolStripMenuItem("&Open Tax File", icons.MenuImages.Images[0], OpenMenuClick);
+            var be = new ToolStripMenuItem("&Save Tax File", null, HandleCloseRequested);
+            var ah = new ToolStripMenuItem("&Save Tax File As...", icons.MenuImages.Images[6], OnOpenPage);
+            var an = new ToolStripMenuItem("&Lock Tax File and Finalize", null, SaveDocument);
+            var ba = new ToolStripMenuItem("&Export Tax File to XML", null, OnDisableRequested);
+            var ap = new ToolStripMenuItem("E&xit ZenleRex", icons.MenuImages.Images[1], OnDisableRequested);
+            var aq = new ToolStripMenuItem("&Print All Forms", icons.MenuImages.Images[11], OnEnableRequested);
+            var a = new ToolStripMenuItem(FeatureFlags.CustomPrintSpec ? "&Load Custom Print Spec" : "All&ow Custom Print Spec", icons.MenuImages.Images[7], ShowNewDocumentDialog);
+
+            var cf = new ToolStripMenuItem("&Recent Files");
+
+            var ak = new ToolStripMenuItem("&Version New Tax Year", icons.MenuImages.Images[4], ExitClick);
+
+            ab.Tag = new MenuItemTag("&File", Strings.Get(68705));
+            ad.Tag = new MenuItemTag("&New Tax File", Strings.Get(68722));
+            af.Tag = new MenuItemTag("&Open Tax File", Strings.Get(68739));
+            be.Tag = new MenuItemTag("&Save Tax File", Strings.Get(68760));
+            ah.Tag = new MenuItemTag("&Save Tax File As...", Strings.Get(68775));
+            an.Tag = new MenuItemTag("&Lock Tax File and Finalize", Strings.Get(68800));
+            ba.Tag = new MenuItemTag("&Export Tax File to XML", Strings.Get(68841));
+            ap.Tag = new MenuItemTag("E&xit ZenleRex", Strings.Get(68872));
+            aq.Tag = new MenuItemTag("&Print All Forms", "&Print All Forms");
+            a.Tag = FeatureFlags.CustomPrintSpec ? new MenuItemTag("&Load Custom Print Spec", "&Load a User Supplied Print Spec") : new MenuItemTag("All&ow Custom Print Spec", "");
+            cf.Tag = new MenuItemTag("&Recent Files", Strings.Get(68955));
+            ak.Tag = new MenuItemTag("&Version New Tax Year", "");
+
+            foreach (string keyValuePair in DocumentService.RecentFiles)
+            {
+                // Each entry must hold "¿" between the display name and the path; without it
+                // IndexOf returns -1 and Substring throws. For "Q1 & Q2¿returns\q.tax" the name is
+                // "Q1 & Q2" and the path is "returns\q.tax".
+                string name = keyValuePair.Substring(0, keyValuePair.IndexOf("¿"));
+
+                if (DocumentService.Language == DisplayMode.Default)
+                    name = name.Replace("&", "&&");
+                else
+                    name = name.Replace("&", "&&&");
+
+                string file = keyValuePair.Substring(keyValuePair.IndexOf("¿") + 1);
+
+                // Recent entries whose file no longer exists are skipped, so the submenu can be
+                // empty.
+                if (File.Exists(file))
+                {
+                    var cw = new ToolStripMenuItem(name, null, OpenTaggedFile);
+                    // OpenTaggedFile gets the path from this Tag.
+                    cw.Tag = file;
+                    cf.DropDownItems.Add(cw);
+                }
+            }
+
+            usageCount = ApplicationStorage.GetUsageCount();
+
+            // The compact layout leaves out Lock and Recent Files. Both arrays share the same item
+            // instances, and only one array is added.
+            compactFileMenuItems = new ToolStripItem[] {ad, af, be, new ToolStripSeparator(),
+                                                                    ah, new ToolStripSeparator(), ba,
+                                                                    ap, aq, a, new ToolStripSeparator(),
+                                                                    ak};
+
+            fullFileMenuItems = new ToolStripItem[] {ad, af, be, new ToolStripSeparator(),
+                                                                    ah, an, new ToolStripSeparator(), ba,
+                                                                    ap, aq, a, new ToolStripSeparator(),
+                                                                    cf, new ToolStripSeparator(),
+                                                                    ak};
+
+            ab.DropDownItems.AddRange(FeatureFlags.CompactMenu ? compactFileMenuItems : fullFileMenuItems);
+            // Open is never toggled by SetMenuEnabled, so it stays usable when no return is open.
+            af.Enabled = true;
+
+            return ab;
+        }
+
+
+        protected ToolStripMenuItem CreateToolsMenu()
+        {
+            var ac = new ToolStripMenuItem("&Tools");
+            var of = new ToolStripMenuItem("&Supplementary Calculations", null);
+            var oh = new ToolStripMenuItem("2106 &Employee Business Expenses (21.0804)", null);
+            var oj = new ToolStripMenuItem("3903 Quick &Convert Form (21.204)", null);
+            var ol = new ToolStripMenuItem("&6013(g) Report", null);
+            var on = new ToolStripMenuItem("&4684 Cap #3 Additional Limitations", null);
+            var op = new ToolStripMenuItem("Assign Cap #36 &Entity Numbers", null);
+
+            ac.Tag = new MenuItemTag("&Tools", "&Tax Calculation Tools");
+
+            // Every Tools entry starts disabled. SetMenuEnabled toggles only the Tools menu
+            // itself.
+            of.Enabled = false;
+            of.Tag = new MenuItemTag("&Supplementary Calculations", Strings.Get(69185));
+
+            oh.Enabled = false;
+            oh.Tag = new MenuItemTag("2106 &Employee Business Expenses (21.0804)", "Display Form 2106 Calculations");
+
+            oj.Enabled = false;
+            oj.Tag = new MenuItemTag("3903 Quick &Convert Form (21.204)", "Quick Convert Basis");
+
+            ol.Enabled = false;
+            ol.Tag = new MenuItemTag("&6013(g) Report", "View Excluded Income Information detail");
+
+            on.Enabled = false;
+            on.Tag = new MenuItemTag("&4684 Cap #3 Additional Limitations", "View Additional Limitations");
+
+            op.Enabled = false;
+            op.Tag = new MenuItemTag("Assign Cap &&36 &&Entity Numbers", "Assign Cap &&36 &&Entity Numbers");
+
+            ac.DropDownItems.AddRange(new ToolStripItem[] { of,
+                    oh, oj, new ToolStripSeparator(), ol, on, new ToolStripSeparator(),
+                    op });
+
+            return ac;
+        }
+    }
+}

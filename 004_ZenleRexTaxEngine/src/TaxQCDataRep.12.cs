@@ -1,0 +1,1304 @@
+using System;
+using System.Data;
+using System.Xml.Schema;
+namespace ZenleRex.TaxEngine {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public sealed partial class TaxQCDataRep : DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public sealed partial class LFHB : DataRow {
+            
+            /// <summary>
+            /// Every accessor below follows one pattern. The getter unboxes the stored field and
+            /// turns an InvalidCastException into a StrongTypingException. Double setters write
+            /// only when the value differs; string and int setters always write. The notes on this
+            /// property hold for every later double property.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKDVAGRTRateAmt {
+                // Unboxing needs the stored object to be exactly a boxed double. DBNull, or a
+                // boxed int or decimal, fails the cast and goes to the catch below.
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKDVAGRTRateAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        // The German message text is fixed. It reports a DBNull value in this
+                        // column of table 'TP_D'. The caught InvalidCastException is passed on as
+                        // the inner exception, so the failed cast stays visible to the caller.
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKDVAGRTRateAmt\' in der Tabelle \'TP_D\' hat den DBNul" +
+                                "l-Wert.", e);
+                    }
+                }
+                // The current value is unboxed before the comparison, outside any try. The field
+                // must therefore already hold a double. On a DBNull field this setter throws a
+                // plain InvalidCastException, not a StrongTypingException, so a first write to an
+                // empty double column fails here.
+                set {
+                    // The assignment happens only on change, so writing an equal value raises no
+                    // ColumnChanging or ColumnChanged event. The test is IEEE equality. 0.0 and
+                    // -0.0 count as equal, so storing -0.0 over 0.0 is skipped and the field keeps
+                    // 0.0. NaN never equals itself, so assigning NaN always writes, even over a
+                    // stored NaN.
+                    if (((double)(this[this.A.GPKDVAGRTRateAmtColumn]) != value)) {
+                        this[this.A.GPKDVAGRTRateAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter: reading DBNull throws
+            /// StrongTypingException, and writing over DBNull throws InvalidCastException.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKProdScreenRoutineNo {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKProdScreenRoutineNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenRoutineNo\' in der Tabelle \'TP_D\' hat den " +
+                                "DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKProdScreenRoutineNoColumn]) != value)) {
+                        this[this.A.GPKProdScreenRoutineNoColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. A read on DBNull throws; the setter also reads the old value first,
+            /// so it needs a non-null field too.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceScreenAgiAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceScreenAgiAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenAgiAmt\' in der Tabelle \'TP_D\' hat den " +
+                                "DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceScreenAgiAmtColumn]) != value)) {
+                        this[this.A.GPKSourceScreenAgiAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. An equal value leaves the row untouched and
+            /// raises no column events.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKCreditOthersAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKCreditOthersAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCreditOthersAmt\' in der Tabelle \'TP_D\' hat den DBN" +
+                                "ull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKCreditOthersAmtColumn]) != value)) {
+                        this[this.A.GPKCreditOthersAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Both getter and setter unbox the current field, so both need it to
+            /// hold a double.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKBOYCreditAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKBOYCreditAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKBOYCreditAmt\' in der Tabelle \'TP_D\' hat den DBNull" +
+                                "-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKBOYCreditAmtColumn]) != value)) {
+                        this[this.A.GPKBOYCreditAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. Assigning NaN is always written, because NaN
+            /// != NaN.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKBypassAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKBypassAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKBypassAmt\' in der Tabelle \'TP_D\' hat den DBNull-Wert" +
+                                ".", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKBypassAmtColumn]) != value)) {
+                        this[this.A.GPKBypassAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. The guard compares exact values: 0.1 + 0.2 gives 0.30000000000000004,
+            /// not 0.3, so assigning a recomputed sum counts as a change and is written.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKCreditsAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKCreditsAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCreditsAmt\' in der Tabelle \'TP_D\' hat den DBNull-We" +
+                                "rt.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKCreditsAmtColumn]) != value)) {
+                        this[this.A.GPKCreditsAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Reads on DBNull throw StrongTypingException; writes need a double
+            /// already stored.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKDisasterAddBackAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKDisasterAddBackAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKDisasterAddBackAmt\' in der Tabelle \'TP_D\' hat den " +
+                                "DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKDisasterAddBackAmtColumn]) != value)) {
+                        this[this.A.GPKDisasterAddBackAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Held as a string, not a double. The setter does no numeric comparison, and any
+            /// arithmetic needs a parse first.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKDisasterSubAmt {
+                // The reference cast passes a stored string through unchanged and fails only on
+                // DBNull or a non-string object. A DBNull field never reads as null; it throws.
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKDisasterSubAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKDisasterSubAmt\' in der Tabelle \'TP_D\' hat den DBNu" +
+                                "ll-Wert.", e);
+                    }
+                }
+                // Unlike the double setters, the string setters assign without comparing. They
+                // also work on a DBNull field, and every assignment, even of the same text, goes
+                // through the indexer and raises its change events.
+                set {
+                    this[this.A.GPKDisasterSubAmtColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// String column. The setter always writes; the getter throws StrongTypingException on
+            /// DBNull instead of returning null.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKPreStoredResultsScreen {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKPreStoredResultsScreenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKPreStoredResultsScreen\' in der Tabelle \'TP_D\' hat" +
+                                " den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKPreStoredResultsScreenColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// String column, while GPKModeToBeUsed below is a double. The two are read and written
+            /// with different types.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKModeAmtToBeUsed {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKModeAmtToBeUsedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKModeAmtToBeUsed\' in der Tabelle \'TP_D\' hat den DBN" +
+                            "ull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKModeAmtToBeUsedColumn] = value;
+                }
+            }
+            /// <summary>
+            /// String column with an unconditional setter. A DBNull field can be written but not
+            /// read.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKSourceScreenTaxTd {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKSourceScreenTaxTdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenTaxTd\' in der Tabelle \'TP_D\' hat den D" +
+                                "BNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKSourceScreenTaxTdColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. It needs a stored double before the first
+            /// write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceScreenMsTd {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceScreenMsTdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenMsTd\' in der Tabelle \'TP_D\' hat den D" +
+                                "BNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceScreenMsTdColumn]) != value)) {
+                        this[this.A.GPKSourceScreenMsTdColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Setting -0.0 where 0.0 is stored is skipped, because the two compare
+            /// equal.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceScreenSeTd {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceScreenSeTdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenSeTd\' in der Tabelle \'TP_D\' hat den D" +
+                                "BNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceScreenSeTdColumn]) != value)) {
+                        this[this.A.GPKSourceScreenSeTdColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Whole numbers held in a double stay exact only up to 2^53 =
+            /// 9,007,199,254,740,992; larger integers round to a neighbour.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceITIN {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceITINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceITIN\' in der Tabelle \'TP_D\' hat den DBNull-W" +
+                                "ert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceITINColumn]) != value)) {
+                        this[this.A.GPKSourceITINColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column, with the same 2^53 limit on exact whole numbers as the property
+            /// above.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceSpouseITIN {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceSpouseITINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceSpouseITIN\' in der Tabelle \'TP_D\' hat den D" +
+                                "BNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceSpouseITINColumn]) != value)) {
+                        this[this.A.GPKSourceSpouseITINColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. Writing over DBNull throws
+            /// InvalidCastException before the comparison.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceSEIN {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceSEINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceSEIN\' in der Tabelle \'TP_D\' hat den DBNull-" +
+                                "Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceSEINColumn]) != value)) {
+                        this[this.A.GPKSourceSEINColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. An equal value raises no ColumnChanging or ColumnChanged event, so
+            /// handlers see only real changes.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKCurrentReturnQuickCalcTaxLiab {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKCurrentReturnQuickCalcTaxLiabColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCurrentReturnQuickCalcTaxLiab\' in der Tabelle \'TP" +
+                                "_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKCurrentReturnQuickCalcTaxLiabColumn]) != value)) {
+                        this[this.A.GPKCurrentReturnQuickCalcTaxLiabColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter. Reads on DBNull throw
+            /// StrongTypingException.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceCorpEstPaymentAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceCorpEstPaymentAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceCorpEstPaymentAmt\' in der Tabelle \'TP_D\' ha" +
+                                "t den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceCorpEstPaymentAmtColumn]) != value)) {
+                        this[this.A.GPKSourceCorpEstPaymentAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Held as a double, not a string or code type. The getter throws on DBNull rather than
+            /// returning 0.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKError {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKErrorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKError\' in der Tabelle \'TP_D\' hat den DBNull-Wert" +
+                                ".", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKErrorColumn]) != value)) {
+                        this[this.A.GPKErrorColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column, like the property above. The setter skips equal values and needs a
+            /// non-null field.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKMessage {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKMessageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKMessage\' in der Tabelle \'TP_D\' hat den DBNull-Wer" +
+                                "t.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKMessageColumn]) != value)) {
+                        this[this.A.GPKMessageColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Despite the name, a DBNull field still throws on read; it does not
+            /// read as 0.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKNullOloAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKNullOloAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKNullOloAmt\' in der Tabelle \'TP_D\' hat den DBNull" +
+                                "-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKNullOloAmtColumn]) != value)) {
+                        this[this.A.GPKNullOloAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// String column. Any numeric use needs a parse, and the setter writes without
+            /// comparing.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKProdScreenMqdAmt {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKProdScreenMqdAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenMqdAmt\' in der Tabelle \'TP_D\' hat den " +
+                                "DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKProdScreenMqdAmtColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// String column with an unconditional setter. Reads throw StrongTypingException on
+            /// DBNull.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKProdScrnNID {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKProdScrnNIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScrnNID\' in der Tabelle \'TP_D\' hat den DBNul" +
+                                "l-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKProdScrnNIDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// String column. The setter accepts a DBNull field; the getter does not.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKProdScreenRoundNID {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKProdScreenRoundNIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenRoundNID\' in der Tabelle \'TP_D\' hat de" +
+                                "n DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKProdScreenRoundNIDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. Both accessors need a stored double.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKProdScreenEIC {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKProdScreenEICColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenEIC\' in der Tabelle \'TP_D\' hat den DBN" +
+                                "ull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKProdScreenEICColumn]) != value)) {
+                        this[this.A.GPKProdScreenEICColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// String column, not a double. Assignments always go through the indexer and raise
+            /// change events.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKProdScreenChildTaxCredit {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKProdScreenChildTaxCreditColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenChildTaxCredit\' in der Tabelle \'TP_D\' " +
+                                "hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKProdScreenChildTaxCreditColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Reads on DBNull throw; the setter reads the old value first and
+            /// throws there too.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKError1 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKError1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKError1\' in der Tabelle \'TP_D\' hat den DBNull-Wert" +
+                                ".", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKError1Column]) != value)) {
+                        this[this.A.GPKError1Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKmessage1 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKmessage1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKmessage1\' in der Tabelle \'TP_D\' hat den DBNull-W" +
+                                "ert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKmessage1Column]) != value)) {
+                        this[this.A.GPKmessage1Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. An equal value is not written, so no change events fire for it.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPError3 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPError3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPError3\' in der Tabelle \'TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPError3Column]) != value)) {
+                        this[this.A.GPError3Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. It needs a stored double before the first
+            /// write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKmessage3 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKmessage3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKmessage3\' in der Tabelle \'TP_D\' hat den DBNull-W" +
+                                "ert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKmessage3Column]) != value)) {
+                        this[this.A.GPKmessage3Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. NaN is always written, and 0.0 over -0.0 is skipped.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPError4 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPError4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPError4\' in der Tabelle \'TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPError4Column]) != value)) {
+                        this[this.A.GPError4Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter. Reads on DBNull throw
+            /// StrongTypingException.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKmessage4 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKmessage4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKmessage4\' in der Tabelle \'TP_D\' hat den DBNull-W" +
+                                "ert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKmessage4Column]) != value)) {
+                        this[this.A.GPKmessage4Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Both accessors unbox the current field, so a DBNull field blocks
+            /// reads and writes alike.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPCurrentPriorYear2Prefix {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPCurrentPriorYear2PrefixColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPCurrentPriorYear2Prefix\' in der Tabelle \'TP_D\' ha" +
+                                "t den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPCurrentPriorYear2PrefixColumn]) != value)) {
+                        this[this.A.GPCurrentPriorYear2PrefixColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPFederalState {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPFederalStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPFederalState\' in der Tabelle \'TP_D\' hat den DBNul" +
+                                "l-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPFederalStateColumn]) != value)) {
+                        this[this.A.GPFederalStateColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. An equal value leaves the row and its events untouched.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKOnlineSourceBOYCredit {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKOnlineSourceBOYCreditColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceBOYCredit\' in der Tabelle \'TP_D\' hat" +
+                                " den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKOnlineSourceBOYCreditColumn]) != value)) {
+                        this[this.A.GPKOnlineSourceBOYCreditColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// String column with an unconditional setter. The getter throws on DBNull rather than
+            /// returning null.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKProdScjreenTentativeRefund {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKProdScjreenTentativeRefundColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScjreenTentativeRefund\' in der Tabelle \'TP_D" +
+                                "\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKProdScjreenTentativeRefundColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter. It needs a stored double to write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceClaimFederalState {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceClaimFederalStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceClaimFederalState\' in der Tabelle \'TP_D\' " +
+                                "hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceClaimFederalStateColumn]) != value)) {
+                        this[this.A.GPKSourceClaimFederalStateColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. The guard compares exact values, so a recomputed amount that differs
+            /// only in its last bits is written.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceAdjustedRefund {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceAdjustedRefundColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceAdjustedRefund\' in der Tabelle \'TP_D\' hat" +
+                                " den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceAdjustedRefundColumn]) != value)) {
+                        this[this.A.GPKSourceAdjustedRefundColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceLegacyReturn {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceLegacyReturnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceLegacyReturn\' in der Tabelle \'TP_D\' hat" +
+                                " den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceLegacyReturnColumn]) != value)) {
+                        this[this.A.GPKSourceLegacyReturnColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// String column, not a numeric one. Arithmetic needs a parse, and the setter always
+            /// writes.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKOnlineSourceRefundableCDCCredit {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKOnlineSourceRefundableCDCCreditColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceRefundableCDCCredit\' in der Tabelle" +
+                                " \'TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKOnlineSourceRefundableCDCCreditColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Int column. The getter needs a boxed Int32; the setter writes without comparing.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public int GPKSourceTaxpayerPsi {
+                // The int getter needs a boxed Int32 exactly. A stored long, short or double fails
+                // the unboxing and raises the same DBNull message.
+                get {
+                    try {
+                        return ((int)(this[this.A.GPKSourceTaxpayerPsiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceTaxpayerPsi\' in der Tabelle \'TP_D\' hat d" +
+                                "en DBNull-Wert.", e);
+                    }
+                }
+                // The int setters write without comparing, like the string ones, so they accept a
+                // DBNull field. On assignment the column converts the boxed int to its data type
+                // or rejects it.
+                set {
+                    this[this.A.GPKSourceTaxpayerPsiColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Int column with an unconditional setter. Only a boxed Int32 reads back without
+            /// throwing.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public int GPKOnlineSourceCurrentYearCredit {
+                get {
+                    try {
+                        return ((int)(this[this.A.GPKOnlineSourceCurrentYearCreditColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceCurrentYearCredit\' in der Tabelle \'" +
+                                "TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKOnlineSourceCurrentYearCreditColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Int column, while GPCurrentPriorYear2PrefixCarryoverSign below is a double. The two
+            /// unbox to different types.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public int GPKProdScreenPriorYear3PrefixCarryoverSign {
+                get {
+                    try {
+                        return ((int)(this[this.A.GPKProdScreenPriorYear3PrefixCarryoverSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenPriorYear3PrefixCarryoverSign\' in de" +
+                                "r Tabelle \'TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKProdScreenPriorYear3PrefixCarryoverSignColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// String column. The setter accepts a DBNull field; reads throw on DBNull.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string GPKSourceNonTaxableStateRefund {
+                get {
+                    try {
+                        return ((string)(this[this.A.GPKSourceNonTaxableStateRefundColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceNonTaxableStateRefund\' in der Tabelle \'TP_" +
+                                "D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKSourceNonTaxableStateRefundColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. Reads and writes both need a stored double.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceScreenRechapNonrecpropAmt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceScreenRechapNonrecpropAmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenRechapNonrecpropAmt\' in der Tabelle " +
+                                "\'TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceScreenRechapNonrecpropAmtColumn]) != value)) {
+                        this[this.A.GPKSourceScreenRechapNonrecpropAmtColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Int column. A stored value of any other boxed type fails the read with the DBNull
+            /// message.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public int GPKSourceCapitalGainTax {
+                get {
+                    try {
+                        return ((int)(this[this.A.GPKSourceCapitalGainTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceCapitalGainTax\' in der Tabelle \'TP_D\' hat" +
+                                " den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    this[this.A.GPKSourceCapitalGainTaxColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Double column, while GPKModeAmtToBeUsed above is a string. The setter writes only on
+            /// change.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKModeToBeUsed {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKModeToBeUsedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKModeToBeUsed\' in der Tabelle \'TP_D\' hat den DBN" +
+                            "ull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKModeToBeUsedColumn]) != value)) {
+                        this[this.A.GPKModeToBeUsedColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKOnlineSourceExcessEICOnW2 {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKOnlineSourceExcessEICOnW2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceExcessEICOnW2\' in der Tabelle \'TP_D\'" +
+                                " hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKOnlineSourceExcessEICOnW2Column]) != value)) {
+                        this[this.A.GPKOnlineSourceExcessEICOnW2Column] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. An equal value raises no column events; NaN is always written.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPSourceDepCareQualWages {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPSourceDepCareQualWagesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPSourceDepCareQualWages\' in der Tabelle \'TP_D\' ha" +
+                                "t den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPSourceDepCareQualWagesColumn]) != value)) {
+                        this[this.A.GPSourceDepCareQualWagesColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column, while GPKProdScreenPriorYear3PrefixCarryoverSign above is an int. It
+            /// is not interchangeable with that property.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPCurrentPriorYear2PrefixCarryoverSign {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPCurrentPriorYear2PrefixCarryoverSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPCurrentPriorYear2PrefixCarryoverSign\' in der Tab" +
+                                "elle \'TP_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPCurrentPriorYear2PrefixCarryoverSignColumn]) != value)) {
+                        this[this.A.GPCurrentPriorYear2PrefixCarryoverSignColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. It needs a stored double before the first
+            /// write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPCurrentQualifiedDividends {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPCurrentQualifiedDividendsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPCurrentQualifiedDividends\' in der Tabelle \'TP_D" +
+                                "\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPCurrentQualifiedDividendsColumn]) != value)) {
+                        this[this.A.GPCurrentQualifiedDividendsColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Reads on DBNull throw StrongTypingException; writes over DBNull throw
+            /// InvalidCastException.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKModeProductScreenUsed {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKModeProductScreenUsedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKModeProductScreenUsed\' in der Tabelle \'TP_D\'" +
+                                " hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKModeProductScreenUsedColumn]) != value)) {
+                        this[this.A.GPKModeProductScreenUsedColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKOnlineSourceStateTaxExempt {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKOnlineSourceStateTaxExemptColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceStateTaxExempt\' in der Tabelle \'T" +
+                                "P_D\' hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKOnlineSourceStateTaxExemptColumn]) != value)) {
+                        this[this.A.GPKOnlineSourceStateTaxExemptColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column. Both accessors unbox the current field.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceMqdCredits {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceMqdCreditsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceMqdCredits\' in der Tabelle \'TP_D\' hat de" +
+                                "n DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceMqdCreditsColumn]) != value)) {
+                        this[this.A.GPKSourceMqdCreditsColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the guarded setter. An equal value leaves the row untouched.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKSourceNonCollectible {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKSourceNonCollectibleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceNonCollectible\' in der Tabelle \'TP_D\' h" +
+                                "at den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKSourceNonCollectibleColumn]) != value)) {
+                        this[this.A.GPKSourceNonCollectibleColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Double column with the compare-then-write setter. Like every double here, it must
+            /// hold a value before it can be read or written.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GPKCurrentPriorYear1Prefix {
+                get {
+                    try {
+                        return ((double)(this[this.A.GPKCurrentPriorYear1PrefixColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCurrentPriorYear1Prefix\' in der Tabelle \'TP_D\'" +
+                                " hat den DBNull-Wert.", e);
+                    }
+                }
+                set {
+                    if (((double)(this[this.A.GPKCurrentPriorYear1PrefixColumn]) != value)) {
+                        this[this.A.GPKCurrentPriorYear1PrefixColumn] = value;
+                    }
+                }
+            }
+        }
+    }
+}

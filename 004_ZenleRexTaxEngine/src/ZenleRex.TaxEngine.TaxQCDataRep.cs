@@ -1,0 +1,1332 @@
+#pragma warning disable 1591
+
+namespace ZenleRex.TaxEngine {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public sealed partial class TaxQCDataRep : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public sealed partial class NHHB : global::System.Data.DataRow {
+            
+            /// <summary>
+            /// NHHB gives typed access to one row of the table reached through A: K and L hold text
+            /// and every other property holds a double amount. Every read and write goes through
+            /// the DataRow indexer, so the table's column checks and change events apply here too.
+            /// The DebuggerNonUserCode attribute lets a debugger step over these accessors when
+            /// Just My Code is on.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string K {
+                // A DBNull cell makes the string cast fail. So reading K on a row where it was
+                // never set throws StrongTypingException; it never returns null or an empty
+                // string.
+                get {
+                    try {
+                        return ((string)(this[this.A.KColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        // The InvalidCastException is kept as the inner exception, and the message
+                        // names the column. With this many columns, that name is the only way a
+                        // logged failure shows which cell was empty or of another type.
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'K\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'K\'s datatype is \'string\'.", e);
+                    }
+                }
+                // Unlike the amount setters, the text setters never read the current value first.
+                // Writing K therefore works on a cell that holds DBNull, and assigning the same
+                // text again still goes through the indexer and raises the change events.
+                set {
+                    this[this.A.KColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string L {
+                // L follows the same rules as K. A DBNull cell throws on read, and the setter
+                // writes without comparing.
+                get {
+                    try {
+                        return ((string)(this[this.A.LColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'L\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'L\'s datatype is \'string\'.", e);
+                    }
+                }
+                set {
+                    // No length or content check is made here; whatever the column itself enforces
+                    // is the only limit on the text.
+                    this[this.A.LColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// M is the first amount column. The getter wraps a failed unbox in
+            /// StrongTypingException, and the setter only writes a changed value.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double M {
+                get {
+                    try {
+                        // The cast is an unbox, not a numeric conversion: it succeeds only when
+                        // the boxed object is exactly a double.
+                        return ((double)(this[this.A.MColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        // The two literals are joined at compile time into one constant, so
+                        // building this message costs nothing until the exception is thrown.
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'M\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'M\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    // The setter first reads the stored value and unboxes it as a double. If the
+                    // cell holds DBNull, that unbox throws InvalidCastException straight out of
+                    // the setter. It is not wrapped in StrongTypingException. So M cannot be given
+                    // its first value through this property; the cell must already hold a double,
+                    // or be written through the row indexer.
+                    if ((((double)(this[this.A.MColumn])) != value)) {
+                        // The write happens only when the amount differs, so storing the same
+                        // amount again raises no column change events and leaves an Unchanged row
+                        // Unchanged. The test is exact double equality. For example, 0.1 + 0.2
+                        // written over 0.3 is a real write, because the sum is
+                        // 0.30000000000000004.
+                        this[this.A.MColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// N uses the same read, compare and write steps as M, so an N that has never been set
+            /// cannot be assigned through this property.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double N {
+                get {
+                    try {
+                        return ((double)(this[this.A.NColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'N\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'N\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    // If the stored N is NaN, the != test is true for every incoming value, NaN
+                    // included, so each assignment writes and raises events again.
+                    if ((((double)(this[this.A.NColumn])) != value)) {
+                        this[this.A.NColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// No rounding is done on the way in or out. 12.345 is stored and returned as the
+            /// double nearest 12.345, not as 12.35.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double O {
+                get {
+                    try {
+                        // Only InvalidCastException is caught. Other exceptions from the indexer
+                        // pass through unchanged, such as DeletedRowInaccessibleException when the
+                        // row has been deleted.
+                        return ((double)(this[this.A.OColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'O\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'O\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    // -0.0 and 0.0 compare equal, so writing -0.0 over a stored 0.0 is skipped and
+                    // the cell keeps +0.0.
+                    if ((((double)(this[this.A.OColumn])) != value)) {
+                        this[this.A.OColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// P is compared by exact equality on write. 100.1 and 100.10 are the same double, so
+            /// writing one over the other is skipped.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double P {
+                get {
+                    try {
+                        return ((double)(this[this.A.PColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'P\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'P\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    // While the row is inside BeginEdit, the indexer read returns the proposed
+                    // version. The comparison is therefore against the last value written in this
+                    // edit, not the one saved before it.
+                    if ((((double)(this[this.A.PColumn])) != value)) {
+                        this[this.A.PColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Q's getter throws rather than returning 0 for an empty cell, so a caller that wants
+            /// zero for a missing amount has to test the cell first.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double Q {
+                get {
+                    try {
+                        return ((double)(this[this.A.QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'Q\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'Q\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.QColumn])) != value)) {
+                        this[this.A.QColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// R and every amount below share M's behavior. Any change to that pattern has to be
+            /// made in all of them to keep the row consistent.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double R {
+                get {
+                    try {
+                        return ((double)(this[this.A.RColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'R\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'R\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.RColumn])) != value)) {
+                        this[this.A.RColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Assigning PositiveInfinity over a stored PositiveInfinity is skipped, because the
+            /// two compare equal.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double S {
+                get {
+                    try {
+                        return ((double)(this[this.A.SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'S\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'S\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.SColumn])) != value)) {
+                        this[this.A.SColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// T's setter can throw InvalidCastException, not StrongTypingException, when the cell
+            /// is DBNull. Callers catching only StrongTypingException will miss it.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double T {
+                get {
+                    try {
+                        return ((double)(this[this.A.TColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'T\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'T\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.TColumn])) != value)) {
+                        this[this.A.TColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// U is looked up through A.UColumn on every access; the row itself keeps no copy of
+            /// the column.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double U {
+                get {
+                    try {
+                        return ((double)(this[this.A.UColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'U\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'U\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.UColumn])) != value)) {
+                        this[this.A.UColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// V raises change events only on an actual change, so handlers that recompute totals
+            /// run once per real edit.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double V {
+                get {
+                    try {
+                        return ((double)(this[this.A.VColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'V\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'V\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.VColumn])) != value)) {
+                        this[this.A.VColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// W's getter result is an unboxed copy; changing the returned double does not touch
+            /// the row.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double W {
+                get {
+                    try {
+                        return ((double)(this[this.A.WColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'W\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'W\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.WColumn])) != value)) {
+                        this[this.A.WColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// X compares with the value from the indexer's default version, which is the proposed
+            /// one during an edit and the current one otherwise.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double X {
+                get {
+                    try {
+                        return ((double)(this[this.A.XColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'X\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'X\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.XColumn])) != value)) {
+                        this[this.A.XColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Y, like every amount here, throws StrongTypingException on read when the cell is
+            /// DBNull.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double Y {
+                get {
+                    try {
+                        return ((double)(this[this.A.YColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'Y\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'Y\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.YColumn])) != value)) {
+                        this[this.A.YColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Z's setter does nothing when the new amount equals the stored one, so the row's
+            /// change tracking sees no edit.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double Z {
+                get {
+                    try {
+                        return ((double)(this[this.A.ZColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'Z\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'Z\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.ZColumn])) != value)) {
+                        this[this.A.ZColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// AB is the first of the two-letter amounts; it follows exactly the same getter and
+            /// setter rules as M.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double AB {
+                get {
+                    try {
+                        return ((double)(this[this.A.ABColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'AB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'AB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.ABColumn])) != value)) {
+                        this[this.A.ABColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// BB on a deleted row throws from the indexer before any cast. That exception is not
+            /// caught here.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double BB {
+                get {
+                    try {
+                        return ((double)(this[this.A.BBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'BB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'BB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.BBColumn])) != value)) {
+                        this[this.A.BBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// CB reads through A.CBColumn, so a cell holding DBNull fails both the getter and the
+            /// setter's comparison.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double CB {
+                get {
+                    try {
+                        return ((double)(this[this.A.CBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'CB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'CB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.CBColumn])) != value)) {
+                        this[this.A.CBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// DB is an ordinary amount property named DB. The "DB null" wording in its message
+            /// refers to DBNull, not to this property.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double DB {
+                get {
+                    try {
+                        return ((double)(this[this.A.DBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'DB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'DB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.DBColumn])) != value)) {
+                        this[this.A.DBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// EB writing NaN over NaN still counts as a change, because NaN never compares equal
+            /// to itself.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double EB {
+                get {
+                    try {
+                        return ((double)(this[this.A.EBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'EB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'EB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.EBColumn])) != value)) {
+                        this[this.A.EBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// FB's setter does no range check; negative amounts and values up to
+            /// 1.7976931348623157E308 are all accepted.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double FB {
+                get {
+                    try {
+                        return ((double)(this[this.A.FBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'FB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'FB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.FBColumn])) != value)) {
+                        this[this.A.FBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// GB is an amount accessor. Its name matches the column name in its error message,
+            /// which helps tell it apart from the type name GC below.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GB {
+                get {
+                    try {
+                        return ((double)(this[this.A.GBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'GB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'GB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.GBColumn])) != value)) {
+                        this[this.A.GBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// HB unboxes exactly, so the getter does not turn a stored string or integer into a
+            /// number.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double HB {
+                get {
+                    try {
+                        return ((double)(this[this.A.HBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'HB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'HB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.HBColumn])) != value)) {
+                        this[this.A.HBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// IB's comparison and write are two separate indexer calls, so the read and the write
+            /// are not one atomic step.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double IB {
+                get {
+                    try {
+                        return ((double)(this[this.A.IBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'IB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'IB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.IBColumn])) != value)) {
+                        this[this.A.IBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// JB reads the stored value only to decide whether to write, so a failed read stops
+            /// the assignment entirely.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double JB {
+                get {
+                    try {
+                        return ((double)(this[this.A.JBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'JB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'JB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.JBColumn])) != value)) {
+                        this[this.A.JBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// KB is distinct from the text property K; this one is a double amount with the amount
+            /// rules.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double KB {
+                get {
+                    try {
+                        return ((double)(this[this.A.KBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'KB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'KB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.KBColumn])) != value)) {
+                        this[this.A.KBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// LB is distinct from the text property L; it unboxes as double and compares before
+            /// writing.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double LB {
+                get {
+                    try {
+                        return ((double)(this[this.A.LBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'LB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'LB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.LBColumn])) != value)) {
+                        this[this.A.LBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// MB behaves like M. An unchanged value is not written and a DBNull cell blocks the
+            /// setter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double MB {
+                get {
+                    try {
+                        return ((double)(this[this.A.MBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'MB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'MB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.MBColumn])) != value)) {
+                        this[this.A.MBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// NB's getter never substitutes a default. A missing value always surfaces as
+            /// StrongTypingException.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double NB {
+                get {
+                    try {
+                        return ((double)(this[this.A.NBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'NB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'NB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.NBColumn])) != value)) {
+                        this[this.A.NBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// OB compares with != on doubles, so 1e-17 written over 0.0 is a write even though it
+            /// would print as zero.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double OB {
+                get {
+                    try {
+                        return ((double)(this[this.A.OBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'OB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'OB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.OBColumn])) != value)) {
+                        this[this.A.OBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// PB skips writes of an equal amount, so setting it in a loop with the same result
+            /// causes no repeated change events.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double PB {
+                get {
+                    try {
+                        return ((double)(this[this.A.PBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'PB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'PB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.PBColumn])) != value)) {
+                        this[this.A.PBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// QB's error message embeds the column name as a literal, so renaming the property
+            /// alone would leave the old name in the text.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double QB {
+                get {
+                    try {
+                        return ((double)(this[this.A.QBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'QB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'QB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.QBColumn])) != value)) {
+                        this[this.A.QBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// RB writes through the indexer, which raises ColumnChanging before the value is
+            /// stored. A handler there can still reject the new amount.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double RB {
+                get {
+                    try {
+                        return ((double)(this[this.A.RBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'RB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'RB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.RBColumn])) != value)) {
+                        this[this.A.RBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// SB's getter wraps only the cast failure. A bad column reference on A would surface
+            /// as its own exception.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double SB {
+                get {
+                    try {
+                        return ((double)(this[this.A.SBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'SB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'SB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.SBColumn])) != value)) {
+                        this[this.A.SBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// TB and UB are independent cells; setting one never reads or changes the other.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double TB {
+                get {
+                    try {
+                        return ((double)(this[this.A.TBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'TB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'TB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.TBColumn])) != value)) {
+                        this[this.A.TBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// UB follows the same read-then-compare setter, so a DBNull cell makes the assignment
+            /// throw before anything is stored.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double UB {
+                get {
+                    try {
+                        return ((double)(this[this.A.UBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'UB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'UB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.UBColumn])) != value)) {
+                        this[this.A.UBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// VB's getter returns the default version, which is the proposed one during an edit
+            /// and the current one otherwise.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double VB {
+                get {
+                    try {
+                        return ((double)(this[this.A.VBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'VB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'VB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.VBColumn])) != value)) {
+                        this[this.A.VBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// WB's setter uses exact equality. 2.675 rounded by a caller to 2.67 or 2.68 writes,
+            /// since neither equals 2.675.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double WB {
+                get {
+                    try {
+                        return ((double)(this[this.A.WBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'WB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'WB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.WBColumn])) != value)) {
+                        this[this.A.WBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// XB follows M's rules: strict unbox on read, and a compared write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double XB {
+                get {
+                    try {
+                        return ((double)(this[this.A.XBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'XB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'XB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.XBColumn])) != value)) {
+                        this[this.A.XBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// YB's setter leaves RowState alone when the amount is unchanged, so an unchanged row
+            /// is not marked modified.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double YB {
+                get {
+                    try {
+                        return ((double)(this[this.A.YBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'YB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'YB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.YBColumn])) != value)) {
+                        this[this.A.YBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// ZB on a DBNull cell throws from both accessors, once wrapped on read and once
+            /// unwrapped on write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double ZB {
+                get {
+                    try {
+                        return ((double)(this[this.A.ZBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'ZB\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'ZB\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.ZBColumn])) != value)) {
+                        this[this.A.ZBColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// AC is the first of the C-series amounts. Its rules are the same as those of the
+            /// B-series above.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double AC {
+                get {
+                    try {
+                        return ((double)(this[this.A.ACColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'AC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'AC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.ACColumn])) != value)) {
+                        this[this.A.ACColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// BC ignores a write of 0.0 over -0.0, because they compare equal.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double BC {
+                get {
+                    try {
+                        return ((double)(this[this.A.BCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'BC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'BC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.BCColumn])) != value)) {
+                        this[this.A.BCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// CC unboxes as double, so the column behind it must store double values for the
+            /// getter to succeed.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double CC {
+                get {
+                    try {
+                        return ((double)(this[this.A.CCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'CC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'CC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.CCColumn])) != value)) {
+                        this[this.A.CCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// DC writes only on a real change, which keeps the row's original and current versions
+            /// equal when nothing moved.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double DC {
+                get {
+                    try {
+                        return ((double)(this[this.A.DCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'DC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'DC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.DCColumn])) != value)) {
+                        this[this.A.DCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// EC passes any exception other than InvalidCastException through unchanged.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double EC {
+                get {
+                    try {
+                        return ((double)(this[this.A.ECColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'EC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'EC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.ECColumn])) != value)) {
+                        this[this.A.ECColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// FC's message names the column FC, which is the only detail that tells this failure
+            /// apart from the others.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double FC {
+                get {
+                    try {
+                        return ((double)(this[this.A.FCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'FC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'FC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.FCColumn])) != value)) {
+                        this[this.A.FCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// GC is an amount property of this row. Inside this class the bare name GC means this
+            /// property, not System.GC.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double GC {
+                get {
+                    try {
+                        return ((double)(this[this.A.GCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'GC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'GC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.GCColumn])) != value)) {
+                        this[this.A.GCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// HC's setter compares before writing, so a read failure in that comparison prevents
+            /// the write.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double HC {
+                get {
+                    try {
+                        return ((double)(this[this.A.HCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'HC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'HC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.HCColumn])) != value)) {
+                        this[this.A.HCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// IC follows the same unbox-and-wrap getter as every amount here.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double IC {
+                get {
+                    try {
+                        return ((double)(this[this.A.ICColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'IC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'IC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.ICColumn])) != value)) {
+                        this[this.A.ICColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// JC writing an equal amount is a no-op for events and row state.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double JC {
+                get {
+                    try {
+                        return ((double)(this[this.A.JCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'JC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'JC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.JCColumn])) != value)) {
+                        this[this.A.JCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// KC has no null-check companion shown here, so a caller reading it must expect
+            /// StrongTypingException on an empty cell.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double KC {
+                get {
+                    try {
+                        return ((double)(this[this.A.KCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'KC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'KC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.KCColumn])) != value)) {
+                        this[this.A.KCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// LC's setter gives no rounding, clamping or range check; the stored double is exactly
+            /// what the caller passed.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double LC {
+                get {
+                    try {
+                        return ((double)(this[this.A.LCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'LC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'LC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.LCColumn])) != value)) {
+                        this[this.A.LCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// MC reads through A.MCColumn on every call; it follows the same compare-before-write
+            /// rule.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double MC {
+                get {
+                    try {
+                        return ((double)(this[this.A.MCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'MC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'MC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.MCColumn])) != value)) {
+                        this[this.A.MCColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// NC is the last amount and follows M's rules. A DBNull cell throws on read and on
+            /// write alike.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public double NC {
+                get {
+                    try {
+                        return ((double)(this[this.A.NCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error loading datatype for column \'NC\'. DB null value was retrieved. The current" +
+                                "ly set value is of incorrect datatype. \'NC\'s datatype is \'double\'.", e);
+                    }
+                }
+                set {
+                    if ((((double)(this[this.A.NCColumn])) != value)) {
+                        this[this.A.NCColumn] = value;
+                    }
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
