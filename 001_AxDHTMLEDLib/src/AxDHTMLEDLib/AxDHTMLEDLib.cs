@@ -133,16 +133,6 @@ namespace AxDHTMLEDLib
 	/// <summary> 
 	///  Delegate for the ShowContextMenu event. 
 	/// </summary>
-	public delegate void _DHTMLSafeEvents_ShowContextMenuEventHandler(object sender,_DHTMLSafeEvents_ShowContextMenuEvent e);
-
-	/// <summary> 
-	///  Delegate for the ContextMenuAction event. 
-	/// </summary>
-	public delegate void _DHTMLSafeEvents_ContextMenuActionEventHandler(object sender,_DHTMLSafeEvents_ContextMenuActionEvent e);
-
-	/// <summary> 
-	///  Delegate for the ShowContextMenu event. 
-	/// </summary>
 	public delegate void _DHTMLEditEvents_ShowContextMenuEventHandler(object sender,_DHTMLEditEvents_ShowContextMenuEvent e);
 
 	/// <summary> 
