@@ -18,7 +18,7 @@ namespace App.Diagnostics
 			{
 				reporter.MapField(StringTable.ReadString(33747), "", text2 + StringTable.ReadString(2360));
 			}
-			if (includeSecondaryField)
+			if (IsSupported)
 			{
 				reporter.MapField(StringTable.ReadString(33766), "", text2 + StringTable.ReadString(644));
 			}
@@ -33,7 +33,7 @@ namespace App.Diagnostics
 			string form = StringTable.ReadString(30866);
 			// Any of three tests maps this field. The third applies only in the same state that
 			// guards the block further down.
-			if (FieldSet(form, 31653) || HardwareQuery.CountEntries(form, StringTable.ReadString(31630)) != 0 || (HardwareQuery.CurrentState.Equals(StringTable.ReadString(30807)) && FieldSet(form, 31658)))
+			if (FieldSet(form, 31653) || HardwareQuery.CountEntries(form, StringTable.ReadString(31630)) != 0 || (HardwareQuery.CurrentMode.Equals(StringTable.ReadString(30807)) && FieldSet(form, 31658)))
 			{
 				reporter.MapField(StringTable.ReadString(33829), "", text2 + StringTable.ReadString(33848));
 			}
@@ -41,7 +41,7 @@ namespace App.Diagnostics
 			{
 				reporter.MapField(StringTable.ReadString(33851), "", text2 + StringTable.ReadString(33870));
 			}
-			if (HardwareQuery.CurrentState.Equals(StringTable.ReadString(30807)))
+			if (HardwareQuery.CurrentMode.Equals(StringTable.ReadString(30807)))
 			{
 				if (AnyFieldSet(StringTable.ReadString(31774), 31658, 33873, 33882))
 				{
@@ -101,7 +101,7 @@ namespace App.Diagnostics
 				reporter.MapField(text4, text3, text4);
 				text3 = "";
 			}
-			if (includeExtraField)
+			if (IsValid)
 			{
 				reporter.MapField(StringTable.ReadString(34045), text3, StringTable.ReadString(34045));
 				text3 = "";
@@ -146,7 +146,7 @@ namespace App.Diagnostics
 
 		private bool FieldSet(string form, int fieldId)
 		{
-			return IsSet(GetValue(form, StringTable.ReadString(fieldId)));
+			return IsFilled(GetFieldValue(form, StringTable.ReadString(fieldId)));
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace App.Diagnostics
 		private bool FieldSetOtherThanOne(string form, int fieldId)
 		{
 			string field = StringTable.ReadString(fieldId);
-			return IsSet(GetValue(form, field)) && GetValue(form, field) != 1d;
+			return IsFilled(GetFieldValue(form, field)) && GetFieldValue(form, field) != 1d;
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace App.Diagnostics
 		/// Rounds up to batches of 50. For 120 rows, offsets are 0, 50, 100. With 0 rows nothing is
 		/// added.
 		/// </summary>
-		public override int[] RegisterBatchOffsets(StringCollection columns)
+		public override int[] AddOptions(StringCollection columns)
 		{
 			int rowCount = ExportCounters.RowCounter.GetCount(StringTable.ReadString(61814));
 			int batches = rowCount / 50;
@@ -24,7 +24,7 @@ namespace App.Diagnostics
 				batches++;
 			}
 			int[] offsets = new int[batches];
-			string column = Columns[0];
+			string column = OptionValues[0];
 			for (int i = 0; i < batches; i++)
 			{
 				columns.Add(column);

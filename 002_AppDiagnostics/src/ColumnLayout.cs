@@ -28,35 +28,35 @@ namespace App.Diagnostics
 			all[6] = optionalColumns[2];
 			all[7] = trailingColumns[0];
 			all[8] = trailingColumns[1];
-			AllColumns = all;
+			OptionList = all;
 		}
 		private static string[] baseColumns = new string[] {StringTable.ReadString(30163), StringTable.ReadString(30200), StringTable.ReadString(30237), StringTable.ReadString(30274)};
 		private static string[] trailingColumns = new string[] {StringTable.ReadString(30311), StringTable.ReadString(30352)};
 		private static string[] optionalColumns = new string[] {StringTable.ReadString(61643), StringTable.ReadString(61700), StringTable.ReadString(61757)};
 		/// <summary>
-		/// Appends 4 to 9 names and returns one offset per added name, each equal to Index. With
+		/// Appends 4 to 9 names and returns one offset per added name, each equal to SelectedIndex. With
 		/// the optional pair and the extra column but no trailing pair, that is 7.
 		/// </summary>
-		public override int[] RegisterColumns(StringCollection columns)
+		public override int[] AddOptions(StringCollection columns)
 		{
 			columns.Add(baseColumns[0]);
 			columns.Add(baseColumns[1]);
 			columns.Add(baseColumns[2]);
 			columns.Add(baseColumns[3]);
 			int count = 4;
-			if (FeatureChecks.HasOptionalColumns(Index))
+			if (FeatureChecks.HasOptionalColumns(SelectedIndex))
 			{
 				count += 2;
 				columns.Add(optionalColumns[0]);
 				columns.Add(optionalColumns[1]);
 				// The extra column is checked only when the optional pair is on.
-				if (FeatureChecks.HasExtraOptionalColumn(Index))
+				if (FeatureChecks.HasExtraOptionalColumn(SelectedIndex))
 				{
 					count++;
 					columns.Add(optionalColumns[2]);
 				}
 			}
-			if (FeatureChecks.HasTrailingColumns(Index))
+			if (FeatureChecks.HasTrailingColumns(SelectedIndex))
 			{
 				count += 2;
 				columns.Add(trailingColumns[0]);
@@ -65,7 +65,7 @@ namespace App.Diagnostics
 			int[] offsets = new int[count];
 			for (int i = 0; i < count; i++)
 			{
-				offsets[i] = Index;
+				offsets[i] = SelectedIndex;
 			}
 			return offsets;
 		}

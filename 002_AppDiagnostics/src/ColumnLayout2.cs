@@ -17,10 +17,10 @@ private static string[] columnChoices = new string[] {
 /// <summary>
 /// Returns one zero span per column key added: five always, six when either amount is above zero.
 /// </summary>
-public override int[] GetSpanCounts( StringCollection columns ) {
-	double firstAmount = ExportCounters.RowCounter.GetAmount(
+public override int[] AddOptions( StringCollection columns ) {
+	double firstAmount = ExportCounters.RowCounter.GetFieldValue(
 		StringTable.ReadString( 74723 ), StringTable.ReadString( 58997 ) );
-	double secondAmount = ExportCounters.RowCounter.GetAmount(
+	double secondAmount = ExportCounters.RowCounter.GetFieldValue(
 		StringTable.ReadString( 74723 ), StringTable.ReadString( 59008 ) );
 	int count = 5;
 	// Only positive amounts add the sixth column; zero or negative amounts keep five.
@@ -30,7 +30,7 @@ public override int[] GetSpanCounts( StringCollection columns ) {
 	int[] spans = new int[count];
 	for ( int i = 0; i < count; i++ ) {
 		int position = columns.Add(
-			ColumnKeys[i] );
+			OptionValues[i] );
 		spans[i] = 0;
 	}
 	return spans;

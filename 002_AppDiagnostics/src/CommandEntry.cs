@@ -241,12 +241,12 @@ namespace App.Diagnostics
             HostContext rowCounter = ExportCounters.RowCounter;
             int i = items.Add(typeNames[0]);
             int num2 = 1;
-            if (this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 1)) || (this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 2)) || (this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 1)) || this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 2)))))
+            if (this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 1)) || (this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 2)) || (this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 1)) || this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 2)))))
             {
                 num2++;
                 items.Add(typeNames[1]);
             }
-            if (this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 3)) || (this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 4)) || (this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 3)) || this.IsNonZero(rowCounter.GetValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 4)))))
+            if (this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 3)) || (this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc4c), 4)) || (this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 3)) || this.IsNonZero(rowCounter.GetFieldValue(StringTable.ReadString(0xdc3d), StringTable.ReadString(0xdc59), 4)))))
             {
                 num2++;
                 items.Add(typeNames[2]);

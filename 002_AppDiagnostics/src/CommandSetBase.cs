@@ -199,17 +199,17 @@ namespace App.Diagnostics
 			}
 		}
 		
-		public override void Remove( string filePath )
+		public override void RemoveExclusion( string filePath )
 		{
-			HardwareQuery.Remove( filePath );
+			HardwareQuery.RemoveExclusion( filePath );
 		}
 
-		public override void Load( )
+		public override void LoadExclusions( )
 		{
-			base.Load();
-			StringCollection names = HardwareQuery.GetNames();
+			base.LoadExclusions();
+			StringCollection names = HardwareQuery.GetExclusions();
 			foreach ( string name in names )
-				AddItem( name );
+				ExcludeName( name );
 
 			// Only the first item starts enabled; with no names loaded, nothing is enabled.
 			if ( ItemList.Count != 0 )
@@ -234,7 +234,7 @@ namespace App.Diagnostics
 			if ( retVal == false )
 			{
 				mFractionMade = true;
-				AddItem( strFieldName );
+				ExcludeName( strFieldName );
 			}	
 			
 			return true;
@@ -260,14 +260,14 @@ namespace App.Diagnostics
 
 							if ( C3 == StringTable.ReadString( 695 ) || C3 == StringTable.ReadString( 698 ) )
 							{
-								if ( IsRounded( Converts( C1, C2 ) ) )
+								if ( IsFilled( GetFieldValue( C1, C2 ) ) )
 								{
 									return true;
 								}
 							}
 							else if ( C3 == StringTable.ReadString( 705 ) )
 							{
-								if ( HardwareQuery.CountNonNull( C1, C2 ) != 0 )
+								if ( HardwareQuery.CountEntries( C1, C2 ) != 0 )
 								{
 									return true;
 								}
@@ -311,23 +311,23 @@ namespace App.Diagnostics
 		  {
 			string key = StringTable.ReadString( 722 );
 
-			if ( IsRounded( Converts( key, StringTable.ReadString( 729 ) ) ) )
+			if ( IsFilled( GetFieldValue( key, StringTable.ReadString( 729 ) ) ) )
 				return true;
 
-			if ( IsRounded( Converts( key, StringTable.ReadString( 740 ) ) ) )
+			if ( IsFilled( GetFieldValue( key, StringTable.ReadString( 740 ) ) ) )
 				return true;
 
-			if ( IsRounded( Converts( key, StringTable.ReadString( 751 ) ) ) )
+			if ( IsFilled( GetFieldValue( key, StringTable.ReadString( 751 ) ) ) )
 				return true;
 
-			if ( IsRounded( Converts( key, StringTable.ReadString( 762 ) ) ) )
+			if ( IsFilled( GetFieldValue( key, StringTable.ReadString( 762 ) ) ) )
 				return true;
 
 			// This check alone excludes an exact value of 1.
-			if ( IsRounded( Converts( key, StringTable.ReadString( 773 ) ) ) && Converts( key, StringTable.ReadString( 773 ) ) != 1d )
+			if ( IsFilled( GetFieldValue( key, StringTable.ReadString( 773 ) ) ) && GetFieldValue( key, StringTable.ReadString( 773 ) ) != 1d )
 				return true;
 
-			return IsRounded( Converts( key, StringTable.ReadString( 784 ) ) );
+			return IsFilled( GetFieldValue( key, StringTable.ReadString( 784 ) ) );
 		  }
 		}
 
@@ -356,7 +356,7 @@ namespace App.Diagnostics
 					{
 						string C1 = row[ StringTable.ReadString( 668 ) ].ToString();
 						string C2 = row[ StringTable.ReadString( 679 ) ].ToString();
-						if ( HardwareQuery.Converts( C1, C2 ) == 1d )
+						if ( HardwareQuery.GetFieldValue( C1, C2 ) == 1d )
 							rows[i] = null;
 						break;
 					}
@@ -368,11 +368,11 @@ namespace App.Diagnostics
 			}
 
 			string key = StringTable.ReadString( 893 );
-			if ( IsRounded( Converts( key, StringTable.ReadString( 902 ) ) )
-				|| IsRounded( Converts( key, StringTable.ReadString( 740 ) ) )
-				|| IsRounded( Converts( key, StringTable.ReadString( 751 ) ) )
-				|| IsRounded( Converts( key, StringTable.ReadString( 762 ) ) )
-				|| IsRounded( Converts( key, StringTable.ReadString( 915 ) ) ) )
+			if ( IsFilled( GetFieldValue( key, StringTable.ReadString( 902 ) ) )
+				|| IsFilled( GetFieldValue( key, StringTable.ReadString( 740 ) ) )
+				|| IsFilled( GetFieldValue( key, StringTable.ReadString( 751 ) ) )
+				|| IsFilled( GetFieldValue( key, StringTable.ReadString( 762 ) ) )
+				|| IsFilled( GetFieldValue( key, StringTable.ReadString( 915 ) ) ) )
 			{
 				rows = table.Select( StringTable.ReadString( 928 ), StringTable.ReadString( 856 ) );
 				virtualTable = FW.CreateTable( prefix + StringTable.ReadString( 957 ) );

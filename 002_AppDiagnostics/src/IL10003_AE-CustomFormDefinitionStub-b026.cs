@@ -7,6 +7,10 @@ namespace App.Diagnostics
     {
         private static string[] pageTypes = new[] { Constants.LABEL_WORK_090, Constants.LABEL_WORK_091, Constants.LABEL_WORK_092, Constants.LABEL_WORK_093, Constants.LABEL_WORK_094, Constants.LABEL_WORK_095 };
         private static string[] LabelWork_096 = new[] { Constants.LABEL_WORK_090, Constants.LABEL_WORK_091, Constants.LABEL_WORK_092, Constants.LABEL_WORK_093, Constants.LABEL_WORK_094, Constants.LABEL_WORK_095 };
+        public ColumnOrderSet(int id, string name, int index, string idleText, string activeText) : base(id, name, index, idleText, activeText, true)
+        {
+            OptionList = pageTypes;
+        }
         /// <summary>
         /// This adds five option values, or six when either state amount is above zero, and returns
         /// one SelectedIndex per added value. For example, a state amount of 0 and a state2 amount
@@ -14,8 +18,8 @@ namespace App.Diagnostics
         /// </summary>
         public override int[] AddOptions(StringCollection sc)
         {
-            double stateAmount = ExportCounters.RowCounter.GetTaxField(Constants.W2_4A, Constants.STATE_GENERIC, SelectedIndex);
-            double state2Amount = ExportCounters.RowCounter.GetTaxField(Constants.W2_4A, Constants.STATE2_GENERIC, SelectedIndex);
+            double stateAmount = ExportCounters.RowCounter.GetFieldValue(Constants.W2_4A, Constants.STATE_GENERIC, SelectedIndex);
+            double state2Amount = ExportCounters.RowCounter.GetFieldValue(Constants.W2_4A, Constants.STATE2_GENERIC, SelectedIndex);
             bool MergeInAEAssistWorksheet = stateAmount > 0d || state2Amount > 0d;
             int AEAssistWorksheetCount = 5;
             if (MergeInAEAssistWorksheet)

@@ -81,7 +81,7 @@ namespace App.Diagnostics {
         /// Columns come out in the order the checks run, which is not the order of the descriptors.
         /// The first column is always added.
         /// </summary>
-        public override System.Collections.Specialized.StringCollection Columns {
+        public override System.Collections.Specialized.StringCollection SelectedColumns {
             get {
 				                
 				                System.Collections.Specialized.StringCollection columns = new System.Collections.Specialized.StringCollection();
@@ -144,7 +144,7 @@ namespace App.Diagnostics {
         /// <summary>
         /// The scope is ignored here, and the result is always empty.
         /// </summary>
-        public override System.Collections.Specialized.StringCollection GetColumns(ColumnOptions scope) {
+        public override System.Collections.Specialized.StringCollection GetColumnsFor(CommandScope scope) {
 			
 							StringCollection columns = new StringCollection();
 							return columns;

@@ -25,15 +25,15 @@ namespace App.Diagnostics
             // Selects the first item so the list never opens without a selection.
             if(ItemList.Count != 0)
             {
-                ItemList.GetItem(0).Selected = true;
+                ItemList.Get(0).Enabled = true;
             }
         }
 
-        public override CommandEntry[] ExcludedItems {
+        public override CommandEntry[] Descriptors {
             get {
                 // With an export mode set outside the "HS" edition, the raw table is returned as
                 // is, so no burn filtering or template swap applies there.
-                if(ExportCounters.Mode != FlagValue.None &&
+                if(ExportCounters.Mode != ExportMode.None &&
                    !HardwareQuery.ProductCode.Equals(@"HS")) {
                     return recordTable;
                 }
@@ -109,7 +109,7 @@ namespace App.Diagnostics
             }
         }
 
-        public override System.Collections.Specialized.StringCollection ExcludedNames {
+        public override System.Collections.Specialized.StringCollection SelectedColumns {
             get {
                 // A new empty collection on every call; anything added to it is not kept.
                 return new System.Collections.Specialized.StringCollection();
@@ -121,28 +121,28 @@ namespace App.Diagnostics
                 string section = StringTable.ReadString(30873);
                 // The || chain stops at the first enabled form. Two entries are looked up under a
                 // different section.
-                return IsAvailable(FindForm(section, StringTable.ReadString(30900)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(30915)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(30930)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(30945)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(30960)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(30975)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(30990)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31005)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31020)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31035)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31050)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31065)))
-                    || IsAvailable(FindForm(StringTable.ReadString(31080), StringTable.ReadString(31111)))
-                    || IsAvailable(FindForm(StringTable.ReadString(31080), StringTable.ReadString(31126)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31141)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31156)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31171)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31186)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31201)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31216)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31231)))
-                    || IsAvailable(FindForm(section, StringTable.ReadString(31246)));
+                return IsFilled(GetFieldValue(section, StringTable.ReadString(30900)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(30915)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(30930)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(30945)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(30960)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(30975)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(30990)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31005)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31020)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31035)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31050)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31065)))
+                    || IsFilled(GetFieldValue(StringTable.ReadString(31080), StringTable.ReadString(31111)))
+                    || IsFilled(GetFieldValue(StringTable.ReadString(31080), StringTable.ReadString(31126)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31141)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31156)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31171)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31186)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31201)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31216)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31231)))
+                    || IsFilled(GetFieldValue(section, StringTable.ReadString(31246)));
             }
         }
 

@@ -12,6 +12,11 @@ namespace App.Diagnostics
 		/// below, and StringCollection keeps duplicates. Reordering the blocks changes the order in
 		/// which entries are shown.
 		/// </summary>
+		public override StringCollection GetColumnsFor( CommandScope scope )
+		{
+			return BuildEntryList( scope, true );
+		}
+
 		private StringCollection BuildEntryList( CommandScope individual, bool local )
 		{
 			
@@ -36,7 +41,7 @@ namespace App.Diagnostics
 			{
 				// The first entry depends only on the flag. The second entry is added only
 				// together with the first, so the second never appears alone.
-				if (this._spouseIsRequired == true)
+				if (this.IsSupported == true)
 				{
 					int put3 = errors.Add(StringTable.ReadString(31288));	
 
@@ -296,11 +301,10 @@ namespace App.Diagnostics
 				int put24 = errors.Add(StringTable.ReadString(32496));
 			}
 
-			// The flag is read as it stands when this method runs. Whatever sets it must have run
-			// before the list is built.
+			// IsValid is worked out from the return's values each time this method runs.
 			if ( local )
 			{
-				if (this._secondaryCheckRequired)
+				if (this.IsValid)
 				{
 					errors.Add(StringTable.ReadString(32507));
 				}

@@ -4,6 +4,9 @@ namespace App.Diagnostics
 
     public sealed partial class ReportBuilder : FieldCatalog
     {
+        public ReportBuilder(HostContext host, IItemLookup items, int firstTab, int secondTab) : base(host, items, firstTab, secondTab)
+        {
+        }
         private bool IsValid
         {
             get
@@ -12,7 +15,7 @@ namespace App.Diagnostics
                 // nonzero field and false when all are zero.
                 for (int key = 0x8508; key <= 0x85a2; key += 11)
                 {
-                    if (this.IsNonZero(this.GetValue(StringTable.ReadString(0x84fd), StringTable.ReadString(key))))
+                    if (this.IsFilled(this.GetFieldValue(StringTable.ReadString(0x84fd), StringTable.ReadString(key))))
                     {
                         return true;
                     }

@@ -8,7 +8,7 @@ namespace App.Diagnostics
     /// calls throws, type initialization fails with a TypeInitializationException, and the type
     /// stays unusable for the rest of the application domain.
     /// </summary>
-    public sealed class ReportBuilder : FieldCatalog
+    public sealed partial class ReportBuilder : FieldCatalog
     {
         /// <summary>
         /// Left null by this class's initializers.
@@ -277,18 +277,18 @@ namespace App.Diagnostics
             new CommandEntry(nextRecordId++, StringTable.ReadString(55634), 2, overloadNames, StringTable.ReadString(55651), StringTable.ReadString(55732), true),
             new ColumnLayout2(nextRecordId++),
             new CommandEntry(nextRecordId++, StringTable.ReadString(33525), StringTable.ReadString(55801), StringTable.ReadString(55840), StringTable.ReadString(55879), StringTable.ReadString(56067), true),
-            new ParameterRecord(nextRecordId++, StringTable.ReadString(24775), 0, StringTable.ReadString(24794), StringTable.ReadString(24849)),
-            new ParameterRecord(nextRecordId++, StringTable.ReadString(24906), 1, StringTable.ReadString(24925), StringTable.ReadString(24980)),
-            new ParameterRecord(nextRecordId++, StringTable.ReadString(25037), 2, StringTable.ReadString(25056), StringTable.ReadString(25111)),
-            new ParameterRecord(nextRecordId++, StringTable.ReadString(25168), 3, StringTable.ReadString(25187), StringTable.ReadString(25242)),
-            new ParameterRecord(nextRecordId++, StringTable.ReadString(25299), 4, StringTable.ReadString(25318), StringTable.ReadString(25373)),
-            new ParameterRecord(nextRecordId++, StringTable.ReadString(25430), 5, StringTable.ReadString(25449), StringTable.ReadString(25504)),
-            new FieldRecord(nextRecordId++, StringTable.ReadString(25561), 18, StringTable.ReadString(25580), StringTable.ReadString(25663)),
-            new FieldRecord(nextRecordId++, StringTable.ReadString(25801), 19, StringTable.ReadString(25820), StringTable.ReadString(25903)),
-            new FieldRecord(nextRecordId++, StringTable.ReadString(26041), 20, StringTable.ReadString(26060), StringTable.ReadString(26143)),
-            new FieldRecord(nextRecordId++, StringTable.ReadString(26281), 21, StringTable.ReadString(26300), StringTable.ReadString(26383)),
-            new FieldRecord(nextRecordId++, StringTable.ReadString(26521), 22, StringTable.ReadString(26540), StringTable.ReadString(26623)),
-            new FieldRecord(nextRecordId++, StringTable.ReadString(26761), 23, StringTable.ReadString(26780), StringTable.ReadString(26863)),
+            new ColumnLayout(nextRecordId++, StringTable.ReadString(24775), 0, StringTable.ReadString(24794), StringTable.ReadString(24849)),
+            new ColumnLayout(nextRecordId++, StringTable.ReadString(24906), 1, StringTable.ReadString(24925), StringTable.ReadString(24980)),
+            new ColumnLayout(nextRecordId++, StringTable.ReadString(25037), 2, StringTable.ReadString(25056), StringTable.ReadString(25111)),
+            new ColumnLayout(nextRecordId++, StringTable.ReadString(25168), 3, StringTable.ReadString(25187), StringTable.ReadString(25242)),
+            new ColumnLayout(nextRecordId++, StringTable.ReadString(25299), 4, StringTable.ReadString(25318), StringTable.ReadString(25373)),
+            new ColumnLayout(nextRecordId++, StringTable.ReadString(25430), 5, StringTable.ReadString(25449), StringTable.ReadString(25504)),
+            new ColumnOrderSet(nextRecordId++, StringTable.ReadString(25561), 18, StringTable.ReadString(25580), StringTable.ReadString(25663)),
+            new ColumnOrderSet(nextRecordId++, StringTable.ReadString(25801), 19, StringTable.ReadString(25820), StringTable.ReadString(25903)),
+            new ColumnOrderSet(nextRecordId++, StringTable.ReadString(26041), 20, StringTable.ReadString(26060), StringTable.ReadString(26143)),
+            new ColumnOrderSet(nextRecordId++, StringTable.ReadString(26281), 21, StringTable.ReadString(26300), StringTable.ReadString(26383)),
+            new ColumnOrderSet(nextRecordId++, StringTable.ReadString(26521), 22, StringTable.ReadString(26540), StringTable.ReadString(26623)),
+            new ColumnOrderSet(nextRecordId++, StringTable.ReadString(26761), 23, StringTable.ReadString(26780), StringTable.ReadString(26863)),
             new CommandEntry(300, StringTable.ReadString(31663), StringTable.ReadString(56339), StringTable.ReadString(23891), StringTable.ReadString(23954), false)
         };
     }

@@ -20,7 +20,7 @@ namespace App.Diagnostics
         /// can read it for the first entry even though it is declared later.
         /// </summary>
         private static string[] pageTypes = new[] { Constants.LABEL_WORK_006, Constants.LABEL_WORK_007, Constants.LABEL_WORK_008 };
-        public override CommandEntry[] Columns
+        public override CommandEntry[] Descriptors
         {
             get
             {
@@ -41,7 +41,7 @@ namespace App.Diagnostics
             CommandEntry tmpCfg;
             // The lookup can return null when the catalog holds no such config. In that case the
             // options are left unchanged.
-            tmpCfg = catalog.GetConfigByFMString("646");
+            tmpCfg = catalog.Find("646");
             if (tmpCfg != null)
             {
                 tmpCfg.UpdateOptions = new[] { Constants.LABEL_WORK_010, Constants.LABEL_WORK_011 };
@@ -58,40 +58,40 @@ namespace App.Diagnostics
                 // These two forms are always listed, whatever the return's field values are.
                 int ClassType = forms.Add(Constants.FED);
                 int ClassProperty = forms.Add(Constants.ASSIST_AVAILING_TRIBAL_SCHEDULER);
-                if (IsChecked(GetTaxField(Constants.OTH, Constants.LABEL_WORK_014)))
+                if (IsFilled(GetFieldValue(Constants.OTH, Constants.LABEL_WORK_014)))
                 {
                     int ClassInit = forms.Add(Constants.OTH);
                 }
 
                 // Any one of these six boxes being checked is enough to list the pensions form.
-                if (IsChecked(GetTaxField(Constants.PENSIONS, Constants.LABEL_WORK_016)) || (IsChecked(GetTaxField(Constants.PENSIONS, Constants.LABEL_WORK_018)) || (IsChecked(GetTaxField(Constants.PENSIONS, Constants.LABEL_WORK_020)) || (IsChecked(GetTaxField(Constants.PENSIONS, Constants.LABEL_WORK_022)) || (IsChecked(GetTaxField(Constants.PENSIONS, Constants.LABEL_WORK_024)) || IsChecked(GetTaxField(Constants.PENSIONS, Constants.LABEL_WORK_026)))))))
+                if (IsFilled(GetFieldValue(Constants.PENSIONS, Constants.LABEL_WORK_016)) || (IsFilled(GetFieldValue(Constants.PENSIONS, Constants.LABEL_WORK_018)) || (IsFilled(GetFieldValue(Constants.PENSIONS, Constants.LABEL_WORK_020)) || (IsFilled(GetFieldValue(Constants.PENSIONS, Constants.LABEL_WORK_022)) || (IsFilled(GetFieldValue(Constants.PENSIONS, Constants.LABEL_WORK_024)) || IsFilled(GetFieldValue(Constants.PENSIONS, Constants.LABEL_WORK_026)))))))
                 {
                     int ClassInlineArrayField = forms.Add(Constants.PENSIONS);
                 }
 
-                if (IsChecked(GetTaxField(Constants.LABEL_WORK_098, Constants.LABEL_WORK_028)))
+                if (IsFilled(GetFieldValue(Constants.LABEL_WORK_098, Constants.LABEL_WORK_028)))
                 {
                     int ActivityCode = forms.Add(Constants.WFH);
                     // This is reached only after WFH is listed, so WFH_058 never appears without
                     // it.
-                    if (IsChecked(Parent.GetTaxField(Constants.LABEL_WORK_098, Constants.LABEL_WORK_030)))
+                    if (IsFilled(HardwareQuery.GetFieldValue(Constants.LABEL_WORK_098, Constants.LABEL_WORK_030)))
                     {
                         int schedSourceCode = forms.Add(Constants.WFH_058);
                     }
                 }
 
                 // This form is gated by a box on the FTB form, not by a box on its own form.
-                if (IsChecked(GetTaxField(Constants.FTB, Constants.LABEL_WORK_032)))
+                if (IsFilled(GetFieldValue(Constants.FTB, Constants.LABEL_WORK_032)))
                 {
                     int PermitNumber = forms.Add(Constants.CORPORATE_INC_TAX_PROG);
                 }
 
-                if (IsChecked(GetTaxField(Constants.CORPORATE_INC_TAX_PROG_W, Constants.LABEL_WORK_034)))
+                if (IsFilled(GetFieldValue(Constants.CORPORATE_INC_TAX_PROG_W, Constants.LABEL_WORK_034)))
                 {
                     int StartStation = forms.Add(Constants.CORPORATE_INC_TAX_PROG_W);
                 }
 
-                if (IsChecked(GetTaxField(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_042)) || (IsChecked(GetTaxField(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_044)) || IsChecked(GetTaxField(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_046))))
+                if (IsFilled(GetFieldValue(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_042)) || (IsFilled(GetFieldValue(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_044)) || IsFilled(GetFieldValue(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_046))))
                 {
                     int WorkplaceCharacteristic = forms.Add(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W);
                 }
@@ -106,26 +106,26 @@ namespace App.Diagnostics
         public override StringCollection GetColumnsFor(CommandScope scope)
         {
             StringCollection sc = new StringCollection();
-            if (IsChecked(GetTaxField(Constants.LABEL_WORK_098, Constants.LABEL_WORK_048)))
+            if (IsFilled(GetFieldValue(Constants.LABEL_WORK_098, Constants.LABEL_WORK_048)))
             {
                 int FTBField = sc.Add(Constants.WFH);
-                if (IsChecked(Parent.GetTaxField(Constants.LABEL_WORK_098, Constants.LABEL_WORK_050)))
+                if (IsFilled(HardwareQuery.GetFieldValue(Constants.LABEL_WORK_098, Constants.LABEL_WORK_050)))
                 {
                     int ClassMember = sc.Add(Constants.WFH_058);
                 }
             }
 
-            if (IsChecked(GetTaxField(Constants.FTB, Constants.LABEL_WORK_064)))
+            if (IsFilled(GetFieldValue(Constants.FTB, Constants.LABEL_WORK_064)))
             {
                 int ClassDeclaration = sc.Add(Constants.CORPORATE_INC_TAX_PROG);
             }
 
-            if (IsChecked(GetTaxField(Constants.CORPORATE_INC_TAX_PROG_W, Constants.LABEL_WORK_066)))
+            if (IsFilled(GetFieldValue(Constants.CORPORATE_INC_TAX_PROG_W, Constants.LABEL_WORK_066)))
             {
                 int Colnum = sc.Add(Constants.CORPORATE_INC_TAX_PROG_W);
             }
 
-            if (IsChecked(GetTaxField(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_068)) || (IsChecked(GetTaxField(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_070)) || IsChecked(GetTaxField(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_072))))
+            if (IsFilled(GetFieldValue(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_068)) || (IsFilled(GetFieldValue(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_070)) || IsFilled(GetFieldValue(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W, Constants.LABEL_WORK_072))))
             {
                 int Rownum = sc.Add(Constants.INCENTIVE_TAX_EMP_PAY_CREDIT_W);
             }

@@ -41,7 +41,7 @@ namespace App.Diagnostics {
         /// The first three columns follow the same rules as the primary page. The first column is
         /// always present.
         /// </summary>
-        public override System.Collections.Specialized.StringCollection Columns {
+        public override System.Collections.Specialized.StringCollection SelectedColumns {
             get {
                 System.Collections.Specialized.StringCollection columns = new System.Collections.Specialized.StringCollection();
                 int position = columns.Add(StringTable.ReadString(56422));
@@ -78,7 +78,7 @@ namespace App.Diagnostics {
         /// The scope is ignored. Unlike Columns, this check runs whether or not hasChanged is set,
         /// so the result holds only this column or nothing.
         /// </summary>
-        public override System.Collections.Specialized.StringCollection GetColumns(ColumnOptions scope) {
+        public override System.Collections.Specialized.StringCollection GetColumnsFor(CommandScope scope) {
             System.Collections.Specialized.StringCollection columns = new System.Collections.Specialized.StringCollection();
             if ((GetFieldValue(StringTable.ReadString(65015), StringTable.ReadString(32237)) != 0) 
                         || ((GetFieldValue(StringTable.ReadString(65015), StringTable.ReadString(32261)) != 0) 
