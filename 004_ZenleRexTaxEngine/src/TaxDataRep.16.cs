@@ -10,12 +10,6 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine
 {
-	[Serializable]
-	[XmlSchemaProvider("GetTypedDataSetSchema")]
-	[DesignerCategory("code")]
-	[ToolboxItem(true)]
-	[XmlRoot("TaxDataRep")]
-	[HelpKeyword("vs.data.DataSet")]
 	public partial class TaxDataRep : DataSet
 	{
 		[Serializable]

@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine
     public partial class TaxDataRep : DataSet
     {
         
-        public sealed partial class CWHB : DataRow
+        public sealed partial class FCCA1972Row : DataRow
         {
             [DebuggerNonUserCode()]
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -132,14 +132,14 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        public sealed partial class DWHB : DataRow
+        public sealed partial class FS10Row : DataRow
         {
             
             private FS10DataTable tableFS10;
 
             [DebuggerNonUserCode()]
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal DWHB(DataRowBuilder rb) : 
+            internal FS10Row(DataRowBuilder rb) : 
                     base(rb)
             {
                 this.tableFS10 = ((FS10DataTable)(this.Table));

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace ZenleRex.TaxEngine { 
     public partial class TaxDataRep : DataSet {
 
-        public sealed partial class HWHB : DataRow {
+        public sealed partial class FS6Row : DataRow {
 
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

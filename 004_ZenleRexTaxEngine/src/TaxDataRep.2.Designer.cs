@@ -37,103 +37,103 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HWHB this[int index] {
+            public FS6Row this[int index] {
                 get {
-                    return ((HWHB)(this.Rows[index]));
+                    return ((FS6Row)(this.Rows[index]));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event HQHB A {
+            public event FS6RowChangeEventHandler A {
                 add {
-                    HQHB e = this.FS6RowChanging;
-                    HQHB v;
+                    FS6RowChangeEventHandler e = this.FS6RowChanging;
+                    FS6RowChangeEventHandler v;
                     do {
                         v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Combine(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowChanging, w, v);
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Combine(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowChanging, w, v);
                     }
                     while ((object.ReferenceEquals(e, v) == false));
                 }
                 remove {
-                    HQHB e = this.FS6RowChanging;
-                    HQHB v;
+                    FS6RowChangeEventHandler e = this.FS6RowChanging;
+                    FS6RowChangeEventHandler v;
                     do {
                         v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Remove(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowChanging, w, v);
-                    }
-                    while ((object.ReferenceEquals(e, v) == false));
-                }
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event HQHB B {
-                add {
-                    HQHB e = this.FS6RowChanged;
-                    HQHB v;
-                    do {
-                        v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Combine(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowChanged, w, v);
-                    }
-                    while ((object.ReferenceEquals(e, v) == false));
-                }
-                remove {
-                    HQHB e = this.FS6RowChanged;
-                    HQHB v;
-                    do {
-                        v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Remove(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowChanged, w, v);
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Remove(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowChanging, w, v);
                     }
                     while ((object.ReferenceEquals(e, v) == false));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event HQHB C {
+            public event FS6RowChangeEventHandler B {
                 add {
-                    HQHB e = this.FS6RowDeleting;
-                    HQHB v;
+                    FS6RowChangeEventHandler e = this.FS6RowChanged;
+                    FS6RowChangeEventHandler v;
                     do {
                         v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Combine(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowDeleting, w, v);
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Combine(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowChanged, w, v);
                     }
                     while ((object.ReferenceEquals(e, v) == false));
                 }
                 remove {
-                    HQHB e = this.FS6RowDeleting;
-                    HQHB v;
+                    FS6RowChangeEventHandler e = this.FS6RowChanged;
+                    FS6RowChangeEventHandler v;
                     do {
                         v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Remove(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowDeleting, w, v);
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Remove(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowChanged, w, v);
                     }
                     while ((object.ReferenceEquals(e, v) == false));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event HQHB D {
+            public event FS6RowChangeEventHandler C {
                 add {
-                    HQHB e = this.FS6RowDeleted;
-                    HQHB v;
+                    FS6RowChangeEventHandler e = this.FS6RowDeleting;
+                    FS6RowChangeEventHandler v;
                     do {
                         v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Combine(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowDeleted, w, v);
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Combine(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowDeleting, w, v);
                     }
                     while ((object.ReferenceEquals(e, v) == false));
                 }
                 remove {
-                    HQHB e = this.FS6RowDeleted;
-                    HQHB v;
+                    FS6RowChangeEventHandler e = this.FS6RowDeleting;
+                    FS6RowChangeEventHandler v;
                     do {
                         v = e;
-                        HQHB w = ((HQHB)(global::System.Delegate.Remove(v, value)));
-                        e = global::System.Threading.Interlocked.CompareExchange<HQHB>(ref this.FS6RowDeleted, w, v);
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Remove(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowDeleting, w, v);
+                    }
+                    while ((object.ReferenceEquals(e, v) == false));
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event FS6RowChangeEventHandler D {
+                add {
+                    FS6RowChangeEventHandler e = this.FS6RowDeleted;
+                    FS6RowChangeEventHandler v;
+                    do {
+                        v = e;
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Combine(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowDeleted, w, v);
+                    }
+                    while ((object.ReferenceEquals(e, v) == false));
+                }
+                remove {
+                    FS6RowChangeEventHandler e = this.FS6RowDeleted;
+                    FS6RowChangeEventHandler v;
+                    do {
+                        v = e;
+                        FS6RowChangeEventHandler w = ((FS6RowChangeEventHandler)(global::System.Delegate.Remove(v, value)));
+                        e = global::System.Threading.Interlocked.CompareExchange<FS6RowChangeEventHandler>(ref this.FS6RowDeleted, w, v);
                     }
                     while ((object.ReferenceEquals(e, v) == false));
                 }
@@ -141,14 +141,14 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void E(HWHB A) {
+            public void E(FS6Row A) {
                 this.Rows.Add(A);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HWHB E(int A, string B, string C, double D, double E, double F, double G, double H, double I, double J, double K, double L, double M, double N, double O, double P, double Q, double R, double S, double T, double U, double V, double W, double X, double Y, double Z, double AB, string BB, string CB, string DB, double EB, double FB, double GB, double HB, double IB, double JB, double KB, double LB, double MB, double NB, double OB, double PB, double QB, double RB, double SB, double TB, double UB, double VB, double WB, double XB, double YB, double ZB, string AC, double BC, double CC, double DC, double EC) {
-                HWHB e = ((HWHB)(this.NewRow()));
+            public FS6Row E(int A, string B, string C, double D, double E, double F, double G, double H, double I, double J, double K, double L, double M, double N, double O, double P, double Q, double R, double S, double T, double U, double V, double W, double X, double Y, double Z, double AB, string BB, string CB, string DB, double EB, double FB, double GB, double HB, double IB, double JB, double KB, double LB, double MB, double NB, double OB, double PB, double QB, double RB, double SB, double TB, double UB, double VB, double WB, double XB, double YB, double ZB, string AC, double BC, double CC, double DC, double EC) {
+                FS6Row e = ((FS6Row)(this.NewRow()));
                 object[] v = new object[] {
                         A,
                         B,
@@ -214,11 +214,11 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HWHB F(int A) {
+            public FS6Row F(int A) {
                 System.Data.DataRowCollection v = this.Rows;
                 object[] e = new object[] {
                         A};
-                return ((HWHB)(v.Find(e)));
+                return ((FS6Row)(v.Find(e)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -434,20 +434,20 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HWHB I() {
-                return ((HWHB)(this.NewRow()));
+            public FS6Row I() {
+                return ((FS6Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new HWHB(builder);
+                return new FS6Row(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
-                return typeof(HWHB);
+                return typeof(FS6Row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -455,7 +455,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FS6RowChanged != null)) {
-                    this.FS6RowChanged(this, new HCIB(((HWHB)(e.Row)), e.Action));
+                    this.FS6RowChanged(this, new FS6RowChangeEvent(((FS6Row)(e.Row)), e.Action));
                 }
             }
             
@@ -464,7 +464,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.FS6RowChanging != null)) {
-                    this.FS6RowChanging(this, new HCIB(((HWHB)(e.Row)), e.Action));
+                    this.FS6RowChanging(this, new FS6RowChangeEvent(((FS6Row)(e.Row)), e.Action));
                 }
             }
             
@@ -473,7 +473,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.FS6RowDeleted != null)) {
-                    this.FS6RowDeleted(this, new HCIB(((HWHB)(e.Row)), e.Action));
+                    this.FS6RowDeleted(this, new FS6RowChangeEvent(((FS6Row)(e.Row)), e.Action));
                 }
             }
             
@@ -482,13 +482,13 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.FS6RowDeleting != null)) {
-                    this.FS6RowDeleting(this, new HCIB(((HWHB)(e.Row)), e.Action));
+                    this.FS6RowDeleting(this, new FS6RowChangeEvent(((FS6Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void J(HWHB A) {
+            public void J(FS6Row A) {
                 this.Rows.Remove(A);
             }
             

@@ -8,12 +8,6 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine
 {
-	[Serializable]
-	[DesignerCategory("code")]
-	[ToolboxItem(true)]
-	[XmlSchemaProvider("GetTypedDataSetSchema")]
-	[XmlRoot("TaxDataRep")]
-	[HelpKeyword("vs.data.DataSet")]
 	public partial class TaxDataRep : DataSet
 	{
 		[DebuggerNonUserCode]

@@ -10,10 +10,10 @@ namespace ZenleRex.TaxEngine
     public partial class TaxDataRep : DataSet
     {
 
-        public sealed partial class JWHB : DataRow
+        public sealed partial class GST370Row : DataRow
         {
             /// <summary>
-            /// JWHB is a typed row of TaxDataRep. Every double property below maps to one column
+            /// GST370Row is a typed row of TaxDataRep. Every double property below maps to one column
             /// reached through this.A, and all of them follow the same two rules. Reading an empty
             /// column throws StrongTypingException instead of returning 0. Writing stores the
             /// amount only when it differs, under ==, from the amount already stored. MD is the

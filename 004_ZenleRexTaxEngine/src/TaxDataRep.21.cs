@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class NWHB : global::System.Data.DataRow
+        public sealed partial class HST370_12Row : global::System.Data.DataRow
         {
             /// <summary>
             /// Each double property in this row follows the same pattern: a guarded read and a

@@ -7,7 +7,7 @@ namespace ZenleRex.TaxEngine
 {
 	public partial class TaxDataRep : DataSet
 	{
-		public sealed partial class OWHB : DataRow
+		public sealed partial class HST370_13Row : DataRow
 		{
 			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
 			public double I

@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class MXHB : global::System.Data.DataRow {
+        public sealed partial class P428Row : global::System.Data.DataRow {
             /// <summary>
             /// The properties of this row take one of three forms. Most are double with a setter
             /// that writes only on change. PE (int) and RE (string) write on every assignment. OC

@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class VXHB : DataRow {
+        public sealed partial class PWSRow : DataRow {
 
             /// <summary>
             /// Each property maps to exactly one column. The getter unboxes the stored object, and

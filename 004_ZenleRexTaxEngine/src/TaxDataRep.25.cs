@@ -6,7 +6,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class NYHB : global::System.Data.DataRow {
+        public sealed partial class T1170Row : global::System.Data.DataRow {
 
             /// <summary>
             /// Each property maps one column of the owning table onto a typed value: reads unbox

@@ -7,7 +7,7 @@ namespace ZenleRex.TaxEngine
 
   public partial class TaxDataRep : global::System.Data.DataSet
   {
-    public sealed partial class PYHB : global::System.Data.DataRow
+    public sealed partial class T1175P1Row : global::System.Data.DataRow
     {
       /// <summary>
       /// Double view of one field of this row, keyed by global::A.UUVB.B(this.A). The key is

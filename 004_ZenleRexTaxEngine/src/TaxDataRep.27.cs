@@ -10,15 +10,9 @@ using A;
 
 namespace ZenleRex.TaxEngine
 {
-	[Serializable]
-	[ToolboxItem(true)]
-	[XmlSchemaProvider("GetTypedDataSetSchema")]
-	[DesignerCategory("code")]
-	[HelpKeyword("vs.data.DataSet")]
-	[XmlRoot("TaxDataRep")]
 	public partial class TaxDataRep : DataSet
 	{
-		public sealed partial class DZHB : DataRow
+		public sealed partial class T2038Row : DataRow
 		{
 			public double X {
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

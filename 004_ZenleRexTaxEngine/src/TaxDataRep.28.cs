@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep : global::System.Data.DataSet {
-        public sealed partial class FZHB : global::System.Data.DataRow {
+        public sealed partial class T2042P2Row : global::System.Data.DataRow {
 
             /// <summary>
             /// Every numeric property below follows one pattern. The column is located by passing

@@ -8,12 +8,6 @@ namespace ZenleRex.TaxEngine {
 	/// <summary>
 	///Represents a strongly typed in-memory cache of data.
 	///</summary>
-	[global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 	public partial class TaxDataRep : DataSet {
 
 		/// <summary>

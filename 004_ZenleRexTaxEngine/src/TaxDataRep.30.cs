@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine
 
     public partial class TaxDataRep : DataSet
     {
-        public sealed partial class PZHB : DataRow
+        public sealed partial class T4Row : DataRow
         {
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
             public double G

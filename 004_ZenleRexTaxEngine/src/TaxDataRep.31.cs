@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine
     using System.Diagnostics;
 
     public partial class TaxDataRep : DataSet {
-        public sealed partial class ZZHB : DataRow {
+        public sealed partial class T691Row : DataRow {
             [DebuggerNonUserCode]
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public double XE

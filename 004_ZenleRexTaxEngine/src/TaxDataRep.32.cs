@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class EBIB : DataRow {
+        public sealed partial class UserT3Row : DataRow {
 
             /// <summary>
             /// Each check/clear pair here uses the same column key (GC/HC, IC/JC and so on up to
@@ -195,7 +195,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class FBIB : DataRow {
+        public sealed partial class UserT4ARow : DataRow {
             
             /// <summary>
             /// The typed table this row was built for. It is set once in the constructor and passed
@@ -205,7 +205,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal FBIB(DataRowBuilder A) : 
+            internal UserT4ARow(DataRowBuilder A) : 
                     base(A) {
                 // base(A) has already run at this point, so Table is set. The cast throws
                 // InvalidCastException if that table is anything other than a UserT4ADataTable.

@@ -255,8 +255,8 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public NAIB AddUserIncomeRow(int SIN, string ForeignProperty, double Line101, double Line102, double Line104, double Line113, double Line114, double Line116, double Line115, double Line117_1, double Line117, double Line119, double Line120, double Line185, double Line180, double Line121, double Line122, double Line125, double Line126, double L126N, double Line127, double Line128, double Line129, double Line129_1, double Line129_2, double Line129_3, double Line129_4, double Line135, double Line135N, double Line130, string Line130s, double Line137, double Line137N, double Line139, double Line139N, double Line141, double Line141N, double Line141_1, double Line143, double Line143N, double Line144, double Line145, double Line146, double Line147, double Line150, double Line152, double Line160, double L160N, double Line156, double Line162, double Line162N, double Line164, double Line164N, double Line166, double Line166N, double Line168, double Line168N, double Line170, double Line170N, double T5013RN, double T5013RG, double T5013BN, double T5013BG, double T5013CN, double T5013CG, double T5013PN, double T5013PG, double T5013FN, double T5013FG, double T5013FiN, double T5013FiG) {
-                NAIB rowNAIB = ((NAIB)(this.NewRow()));
+            public UserIncomeRow AddUserIncomeRow(int SIN, string ForeignProperty, double Line101, double Line102, double Line104, double Line113, double Line114, double Line116, double Line115, double Line117_1, double Line117, double Line119, double Line120, double Line185, double Line180, double Line121, double Line122, double Line125, double Line126, double L126N, double Line127, double Line128, double Line129, double Line129_1, double Line129_2, double Line129_3, double Line129_4, double Line135, double Line135N, double Line130, string Line130s, double Line137, double Line137N, double Line139, double Line139N, double Line141, double Line141N, double Line141_1, double Line143, double Line143N, double Line144, double Line145, double Line146, double Line147, double Line150, double Line152, double Line160, double L160N, double Line156, double Line162, double Line162N, double Line164, double Line164N, double Line166, double Line166N, double Line168, double Line168N, double Line170, double Line170N, double T5013RN, double T5013RG, double T5013BN, double T5013BG, double T5013CN, double T5013CG, double T5013PN, double T5013PG, double T5013FN, double T5013FG, double T5013FiN, double T5013FiG) {
+                UserIncomeRow rowNAIB = ((UserIncomeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SIN,
                         ForeignProperty,
@@ -336,20 +336,20 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public NAIB NewUserIncomeRow() {
-                return ((NAIB)(this.NewRow()));
+            public UserIncomeRow NewUserIncomeRow() {
+                return ((UserIncomeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NAIB(builder);
+                return new UserIncomeRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
-                return typeof(NAIB);
+                return typeof(UserIncomeRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -357,7 +357,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.UserIncomeRowChanged != null)) {
-                    this.UserIncomeRowChanged(this, new NGIB(((NAIB)(e.Row)), e.Action));
+                    this.UserIncomeRowChanged(this, new UserIncomeRowChangeEvent(((UserIncomeRow)(e.Row)), e.Action));
                 }
             }
             
@@ -366,7 +366,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.UserIncomeRowChanging != null)) {
-                    this.UserIncomeRowChanging(this, new NGIB(((NAIB)(e.Row)), e.Action));
+                    this.UserIncomeRowChanging(this, new UserIncomeRowChangeEvent(((UserIncomeRow)(e.Row)), e.Action));
                 }
             }
             
@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.UserIncomeRowDeleted != null)) {
-                    this.UserIncomeRowDeleted(this, new NGIB(((NAIB)(e.Row)), e.Action));
+                    this.UserIncomeRowDeleted(this, new UserIncomeRowChangeEvent(((UserIncomeRow)(e.Row)), e.Action));
                 }
             }
             
@@ -384,13 +384,13 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.UserIncomeRowDeleting != null)) {
-                    this.UserIncomeRowDeleting(this, new NGIB(((NAIB)(e.Row)), e.Action));
+                    this.UserIncomeRowDeleting(this, new UserIncomeRowChangeEvent(((UserIncomeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void RemoveUserIncomeRow(NAIB row) {
+            public void RemoveUserIncomeRow(UserIncomeRow row) {
                 this.Rows.Remove(row);
             }
             

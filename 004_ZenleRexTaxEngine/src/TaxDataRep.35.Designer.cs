@@ -6,7 +6,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class NXHB : global::System.Data.DataRow {
+        public sealed partial class P479Row : global::System.Data.DataRow {
                         [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public double FB {

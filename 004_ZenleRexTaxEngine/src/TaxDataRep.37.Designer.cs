@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class XZHB : global::System.Data.DataRow {
+        public sealed partial class T657P2Row : global::System.Data.DataRow {
             
             /// <summary>
             ///Sets the value of the Q1属性
@@ -223,13 +223,13 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class YZHB : global::System.Data.DataRow {
+        public sealed partial class T657P3Row : global::System.Data.DataRow {
             
             private T657P3DataTable tableT657P3;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal YZHB(global::System.Data.DataRowBuilder rb) : 
+            internal T657P3Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableT657P3 = ((T657P3DataTable)(this.Table));
             }

@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class PAIB : global::System.Data.DataRow {
+        public sealed partial class UserNetFederalTaxRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -311,13 +311,13 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class QAIB : global::System.Data.DataRow {
+        public sealed partial class UserNetIncomeRow : global::System.Data.DataRow {
             
             private UserNetIncomeDataTable tableUserNetIncome;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal QAIB(global::System.Data.DataRowBuilder rb) : 
+            internal UserNetIncomeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableUserNetIncome = ((UserNetIncomeDataTable)(this.Table));
             }

@@ -5,17 +5,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Diagnostics;
-using SeriousBit.Licensing;
 using System.Windows.Forms;
 
 namespace ZenleRex.TaxEngine
 {
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [XmlRoot("TaxDataRep")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 
     public partial class TaxDataRep : DataSet
     {
@@ -721,7 +714,7 @@ namespace ZenleRex.TaxEngine
                 // list above are still loaded. They are appended after the listed ones.
                 this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
                 // Runs only after the merge, so it sees the final set of tables on this path.
-                this.InitializeVars();
+                this.InitVars();
             }
             else
             {
@@ -730,7 +723,7 @@ namespace ZenleRex.TaxEngine
                 System.Data.XmlReadMode __XMLReadModeVar = this.ReadXml(reader);
                 // Called on both paths, so each load ends with the same step once the tables are
                 // filled.
-                this.InitializeVars();
+                this.InitVars();
             }
         }
     }

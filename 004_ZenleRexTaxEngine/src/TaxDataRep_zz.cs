@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class ZZHB : DataRow {
+        public sealed partial class T691Row : DataRow {
             /// <summary>
             /// R reads and writes one amount through the TOYB lookup. The getter, the comparison
             /// and the write must all use that same lookup, or a read could come from one column

@@ -178,11 +178,6 @@ namespace ZenleRex.TaxEngine {
         private UserTaxResultDataTable tableUserTaxResult;
         private UserTSlipFormsDataTable tableUserTSlipForms;
         /// <summary>
-        /// Serialization writes the full schema along with the data by default, so a stream made
-        /// from this set carries its own table and column layout.
-        /// </summary>
-        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
-        /// <summary>
         /// Builds an empty return with every form, schedule, slip, worksheet and summary table
         /// already in place, and watches its table and relation collections for later changes.
         /// </summary>
