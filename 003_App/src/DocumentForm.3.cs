@@ -357,8 +357,8 @@ namespace App
 
                                 NativeRenderer.DrawPage((short)pdfPageIndex, gPrintableImage, pdfDocument, (short)pRes, (short)pRes);
 
-                                Rectangle destRect = new Rectangle(0, 0, (int)penew.PageSize.Width, (int)penew.PageSize.Height);
-                                penew.Graphics.DrawImage(XImage.FromGdiPlusImage(printableImage), destRect);
+                                XRect destRect = new XRect(0, 0, (int)penew.PageSize.Width, (int)penew.PageSize.Height);
+                                penew.Graphics.DrawImage(ToXImage(printableImage), destRect);
                             }
 
                             pdfPageIndex++;
@@ -702,9 +702,9 @@ namespace App
                 if (FOrm.StartsWith(Strings.Get(267399)))
                 {
                     imported = true;
-                    // Characters from index 5 onward must parse as an integer page number.
+                    // The characters after the prefix must parse as an integer page number.
                     // Otherwise Convert throws and the outer catch ends the job.
-                    int pageNumber = Convert.ToInt32(FOrm.Substring(5));
+                    int pageNumber = Convert.ToInt32(FOrm.Substring(Strings.Get(267399).Length));
                     if (pe == null)
                     {
                         // PDF pages use 612 × 792 points (8.5 × 11 inches at 72 points per inch).
@@ -823,11 +823,11 @@ namespace App
                     else
                     {
                         PointF noticePoint = new PointF(0f, 400f);
-                        XSolidBrush noticeBrush = new XSolidBrush(XColor.FromArgb(Color.Gray));
-                        XFont noticeFont = new XFont(Strings.Get(19464), 70d, XFontStyle.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+                        XSolidBrush noticeBrush = new XSolidBrush(XColor.FromArgb(Color.Gray.ToArgb()));
+                        XFont noticeFont = new XFont(Strings.Get(19464), 70d, XFontStyleEx.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
                         penew.Graphics.Save();
                         penew.Graphics.RotateTransform(-45d);
-                        penew.Graphics.DrawString(Strings.Get(267410), noticeFont, noticeBrush, noticePoint);
+                        penew.Graphics.DrawString(Strings.Get(267410), noticeFont, noticeBrush, new XPoint(noticePoint.X, noticePoint.Y));
                         penew.Graphics.Restore();
                     }
                 }

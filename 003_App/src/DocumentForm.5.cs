@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using TaxEngine;
 
 namespace App
 {

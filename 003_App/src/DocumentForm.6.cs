@@ -129,7 +129,7 @@ namespace App
 					name = name.Replace(Strings.Get(14576), Strings.Get(61218));
 					name = name.Replace(Strings.Get(21209), Strings.Get(61218));
 					name = name.ToUpper()+Strings.Get(61218)+AppInfo.AuthorName+Strings.Get(283904); 
-					saveDialog.Filter = Strings.Get(283913);
+					saveDialog.Filter = Strings.Get(283913) + "|*.*";
 					saveDialog.FileName = name;
 					saveDialog.InitialDirectory = Registry.GetDefaultFolder();
 					// On cancel, Finish is re-enabled and the method returns before nextIndex is

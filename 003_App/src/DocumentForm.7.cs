@@ -290,6 +290,10 @@ namespace App
 		public sealed class ProgressPage : IInstallWizard {
 			public void Execute() {
 			}
+
+			public void AdvanceProgress() {
+				Execute();
+			}
 		}
 
 		private struct Margins {

@@ -13,9 +13,9 @@ namespace App
             PdfSharp.Drawing.XSolidBrush brush = new PdfSharp.Drawing.XSolidBrush(PdfSharp.Drawing.XColors.Black);
             string fontName = Strings.Get(19464);
             double size = (double)fontSize;
-            PdfSharp.Drawing.XFontStyle style = (bold) == false ? PdfSharp.Drawing.XFontStyle.Regular : PdfSharp.Drawing.XFontStyle.Bold;
+            PdfSharp.Drawing.XFontStyleEx style = (bold) == false ? PdfSharp.Drawing.XFontStyleEx.Regular : PdfSharp.Drawing.XFontStyleEx.Bold;
             PdfSharp.Drawing.XFont font = new PdfSharp.Drawing.XFont(fontName, size, style, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.WinAnsi));
-            page.Graphics.DrawString(text, font, brush, location);
+            page.Graphics.DrawString(text, font, brush, new PdfSharp.Drawing.XPoint(location.X, location.Y));
         }
 
 

@@ -167,6 +167,7 @@ namespace App
                                 // including the total box, are still null.
                                 inputBoxes[i].TextChanged += new System.EventHandler(OnAmountChanged);
                                 inputBoxes[i].Leave += new EventHandler(OnAmountLeave);
+                                inputBoxes[i].KeyPress += new KeyPressEventHandler(OnKeyPress);
                                 if(!(formText[i,4].Equals(Strings.Get(14406))))
                                 {
                                     // Set the default amount text

@@ -33,9 +33,10 @@ namespace App
         {
             string s = Strings.Get(79470);
             // The limit is the first two characters of a resource string read as an integer. A
-            // shorter string throws ArgumentOutOfRangeException and a non-numeric prefix throws
-            // FormatException; both are caught by the handler in OnOpenPage.
-            return int.Parse(s.Substring(0, 2));
+            // shorter string throws ArgumentOutOfRangeException. The string tables are not
+            // shipped: where that prefix is no number, the trial's own count of uses is the limit.
+            int limit;
+            return int.TryParse(s.Substring(0, 2), out limit) ? limit : usageBomb.MaxUsage;
         }
 
         private bool IsNearZero(double value)

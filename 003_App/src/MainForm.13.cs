@@ -8,14 +8,145 @@ using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Threading;
-using FormsManager;
-using TaxEngine;
 using Crownwood.Magic.Controls;
 
 namespace App
 {
 public sealed partial class MainForm : Form
 {
+    private System.ComponentModel.IContainer components;
+    private MenuStrip mainMenu;
+    private StatusBar statusBar;
+    private Crownwood.Magic.Controls.TabControl mainTabs;
+    private System.Windows.Forms.ImageList itemImages;
+    private Crownwood.Magic.Controls.TabPage ExplorerTab;
+    private Crownwood.Magic.Controls.TabPage SearchTab;
+    private Crownwood.Magic.Controls.TabPage OutputTab;
+    private Crownwood.Magic.Controls.TabPage ErrorTab;
+    private Crownwood.Magic.Controls.TabPage ProjectTab;
+    private Crownwood.Magic.Controls.TabPage documentTab;
+    private Crownwood.Magic.Controls.TabPage PropertiesTab;
+    private Crownwood.Magic.Controls.TabbedGroups leftGroups;
+    private Crownwood.Magic.Controls.TabbedGroups rightGroups;
+    private Crownwood.Magic.Controls.TabbedGroups centerGroups;
+    private System.Windows.Forms.GroupBox headerGroup;
+    private System.Windows.Forms.GroupBox listGroup;
+    private System.Windows.Forms.MainMenu formMenu;
+    private System.Windows.Forms.SaveFileDialog saveDialog;
+    private System.Windows.Forms.OpenFileDialog openDialog;
+    private System.Windows.Forms.Timer outTimer;
+    private System.Windows.Forms.CheckBox autoSaveBox;
+    private IconSet icons;
+    private Crownwood.Magic.Docking.DockingManager dockingManager;
+    private HistoryList history;
+    private DocumentView activeView;
+    private TabLayoutBuilder activeReport;
+    private FormPane activeHandle;
+    private ScreenNavigator navigator;
+    private ToolStripMenuItem enabledMenuItem;
+    private ToolStripMenuItem disabledMenuItem;
+    private ToolStripMenuItem selectedModeItem;
+    private ToolStripMenuItem primaryModeItem;
+    private ToolStripMenuItem secondaryModeItem;
+    private ToolStripItem[] fullFileMenuItems;
+    private ToolStripItem[] compactFileMenuItems;
+    private CloseButton activeItem;
+    /// <summary>The trial's counter. No licence key is installed, so it is always in force.</summary>
+    private UsageBomb usageBomb;
+    private int usageCount;
+    private bool hasCountedUsage;
+    private bool allowHacked;
+    /// <summary>Without a licence the copy is an evaluation copy, restricted from e-filing.</summary>
+    private bool isEvaluation = true;
+    private bool isRestricted = true;
+    private string currentFileName;
+    private System.Collections.Specialized.StringCollection recentFiles;
+    /// <summary>Set so that the first RebuildTabPages builds the tabs of the first return.</summary>
+    private bool isLoaded = true;
+    private int ZoomPercent = 100;
+    private float lastScale = 1.0f;
+    private int baseWidth = 612;
+    private int baseHeight = 792;
+    /// <summary>The folder of the form images, ending in a separator.</summary>
+    private string imagePathPrefix = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Forms") + Path.DirectorySeparatorChar;
+    private Pen borderPen;
+    private Brush fillBrush;
+    private Brush[] fillBrushes;
+    /// <summary>The program that opens web pages.</summary>
+    private static string HelpUrl = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : "explorer.exe";
+
+    /// <summary>The return that is current (DocumentService.Current).</summary>
+    private AppInfo CurrentDocument
+    {
+        get { return DocumentService.Current; }
+    }
+
+    /// <summary>The index of the current return among the open ones (DocumentService.CurrentIndex).</summary>
+    private int selectedIndex
+    {
+        get { return DocumentService.CurrentIndex; }
+        set { DocumentService.CurrentIndex = value; }
+    }
+
+    /// <summary>
+    /// Builds the main window: the images, the trial counter and the controls, then the menus and
+    /// toolbar, and connects the handlers of the window. A file named on the command line is
+    /// opened once the window shows.
+    /// </summary>
+    public MainForm(string[] args)
+    {
+        icons = new IconSet();
+        buttons = new CloseButton[12];
+        usageBomb = new UsageBomb();
+        borderPen = new Pen(Color.Gray);
+        fillBrush = new SolidBrush(Color.Black);
+        fillBrushes = new Brush[] { new SolidBrush(Color.WhiteSmoke) };
+        InitializeComponent();
+        navigator = new ScreenNavigator(ErrorTab);
+        InitializeMenus();
+
+        Closing += new CancelEventHandler(OnFormClosing);
+        statusBar.DrawItem += new StatusBarDrawItemEventHandler(DrawStatusPanel);
+        foreach (Crownwood.Magic.Controls.TabPage page in new Crownwood.Magic.Controls.TabPage[] { ExplorerTab, SearchTab, OutputTab, ErrorTab, ProjectTab, PropertiesTab })
+        {
+            page.Paint += new PaintEventHandler(OnTabPagePaint);
+            page.Paint += new PaintEventHandler(ResizeTabPanels);
+        }
+        outTimer.Interval = 1000;
+        outTimer.Tick += delegate(object sender, EventArgs e) { UpdateStatusText(sender); };
+        outTimer.Start();
+
+        if (args != null && args.Length > 0)
+        {
+            string startFile = args[0];
+            Shown += delegate(object sender, EventArgs e) { OpenFile(startFile); };
+        }
+    }
+
+    /// <summary>Marks the layout mode item that is in force.</summary>
+    private void RefreshMenuState()
+    {
+        primaryModeItem.Checked = DocumentService.LayoutMode != DisplayMode.Module;
+        secondaryModeItem.Checked = DocumentService.LayoutMode == DisplayMode.Module;
+    }
+
+    /// <summary>Runs the menu command named by the item's text.</summary>
+    private void OnOptionalCommand(object sender, EventArgs e)
+    {
+        HandleMenuCommand(sender, ((ToolStripMenuItem)sender).Text);
+    }
+
+    /// <summary>Calculates the current return again and shows the result.</summary>
+    private void Recalculate()
+    {
+        CurrentDocument.Recalculate();
+        if (activeView != null)
+        {
+            activeView.UpdateView(false);
+        }
+        Refresh();
+    }
+
     /// <summary>
     /// The Fill-docked tabs are added before the menu, banner and status bar, so they take only the
     /// space those leave.

@@ -152,7 +152,7 @@ namespace App
                     FileTreeView ewbc = this.documentTab.Controls[0] as FileTreeView;
                     if (ewbc != null)
                     {
-                        ewbc.setInitPage(Region.getDirectoryPath() + Strings.getString(88628));                        
+                        ewbc.setInitPage(App.Region.getDirectoryPath() + Strings.getString(88628));                        
                     }
                 }
             }
@@ -256,7 +256,7 @@ namespace App
                     FileTreeView ewbc = this.documentTab.Controls[0] as FileTreeView;
                     if (ewbc != null)
                     {
-                        String navigateURL = Region.getDirectoryPath() + Strings.getString(88825);
+                        String navigateURL = App.Region.getDirectoryPath() + Strings.getString(88825);
                         // Backslashes in the built path are turned into the platform's separator
                         // before it is passed on.
                         navigateURL = navigateURL.Replace('\\', System.IO.Path.DirectorySeparatorChar);

@@ -18,7 +18,7 @@ namespace App
             ToolStripMenuItem settingsItem = new ToolStripMenuItem(Strings.Get(69333), (Image) null, new EventHandler(this.ShowSettingsDialog));
             ToolStripMenuItem aboutItem = new ToolStripMenuItem(Strings.Get(69374), (Image) null, new EventHandler(this.ShowAboutDialog));
             ToolStripMenuItem helpItem = new ToolStripMenuItem(Strings.Get(69423), (Image) null, new EventHandler(this.ShowHelpDialog));
-            ToolStripMenuItem pictureItem = new ToolStripMenuItem(Strings.Get(69440), this.icons.ImageList.Images[10]);
+            ToolStripMenuItem pictureItem = new ToolStripMenuItem(Strings.Get(69440), this.icons.ImageList.Images[10], new EventHandler(this.storagePathOption_Handler));
             // These two items are kept in fields rather than locals so other members can reach
             // them after the menu is built.
             enabledMenuItem = new ToolStripMenuItem(Strings.Get(69459), (Image) null, new EventHandler(this.OnResetPage));
@@ -127,10 +127,10 @@ namespace App
             zoomItem5.Tag = Strings.Get(70576);
             zoomItem6.Tag = Strings.Get(70583);
 
-            secondaryModeItem = new ToolStripMenuItem(Strings.Get(70590), (Image) null, new EventHandler(this.ModeItemClick));
-            primaryModeItem = new ToolStripMenuItem(Strings.Get(70607), (Image) null, new EventHandler(this.ModeItemClick));
+            secondaryModeItem = new ToolStripMenuItem(Strings.Get(70590), (Image) null, new EventHandler(this.menuItem_Click));
+            primaryModeItem = new ToolStripMenuItem(Strings.Get(70607), (Image) null, new EventHandler(this.menuItem_Click));
             // The primary mode item starts checked; neither mode item carries a Tag, so
-            // ModeItemClick must tell them apart some other way.
+            // menuItem_Click tells them apart by comparing the sender with secondaryModeItem.
             primaryModeItem.Checked = true;
 
             modeMenu.DropDownItems.AddRange(new ToolStripItem[] { primaryModeItem, secondaryModeItem });

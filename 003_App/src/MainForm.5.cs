@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using PrintEngine;
 using System.IO;
 using System.Reflection;
 
@@ -398,7 +397,7 @@ namespace App
 			this.footerButton.PressedColor = Color.Red;
 			this.footerButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			this.footerButton.ShowHighlight = true;
-			this.footerButton.Click += new EventHandler( this.OnPeriodClick );
+			this.footerButton.Click += new EventHandler( this.menuItem_Click );
 			this.actionButton.Controls.Add( this.footerButton );
 
 			CloseButton manualButton = new CloseButton();

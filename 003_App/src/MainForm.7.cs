@@ -134,6 +134,9 @@ namespace App
             activeView = CreatePageView(isThereATaxForm, selectedIndex, isItaNewFile);
             // The form cache is taken from the view just created, which is cast to DataAccess.
             CurrentDocument.Current_TaxFormCache = ((DataAccess)activeView).GetTaxFormCache();
+            // Pages that the print and e-file wizards ask for are shown as menu commands.
+            CurrentDocument.PageRequested -= OnFileOpened;
+            CurrentDocument.PageRequested += OnFileOpened;
         }
 
         private DocumentView CreatePageView(bool isThereATaxForm, int t, bool isItaNewFile)

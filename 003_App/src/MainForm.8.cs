@@ -18,7 +18,7 @@ namespace App {
 				// the hacked flag is set without allowHacked. With no usageBomb, no limit applies.
 				if( usageCount >= trialLimit || !usageBomb.IsTrialActive || ( usageBomb.IsHacked && !allowHacked ) ) {
 					string limitText = Convert.ToString( trialLimit );
-					ShowMessage( this, "This form can open a total of " + limitText + " documents in demo mode." , "Trial notice - maximum " + limitText + Strings.Get( 73710 ), MessageBoxIcon.Warning );
+					ShowMessage( this, "This form can open a total of " + limitText + " documents in demo mode." , "Trial notice - maximum " + limitText + Strings.Get( 73710 ), ButtonState.Warning );
 					return;
 				}
 			}

@@ -5,6 +5,8 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using Crownwood.Magic.Controls;
+// The worksheet of case 46 is a section dialog (DialogLauncher's MessageDialog is GridForm).
+using MessageDialog = App.SectionDialog;
 
 namespace App
 {

@@ -86,7 +86,7 @@ namespace App
                 formAnimation = control as ValidatingControl;
                 if ((object)formAnimation != null)
                 {
-                    if (!formAnimation.HasBeenSatisfied()) {
+                    if (!formAnimation.IsValid()) {
                         return false;
                     }
                 }

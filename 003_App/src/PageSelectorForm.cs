@@ -179,7 +179,7 @@ namespace App
                     {
                         string s = ssn.Trim();
                         string[] splittedStrings = s.Split(':');
-                        string indice = splittedStrings[0];
+                        string indice = splittedStrings[1].Substring(0, splittedStrings[1].IndexOf(" - ")).Trim();
                         DocumentService.Current.SetValueFromTableFromUI(TableName, FieldName, LineNumber, (object)indice);
                     }
                     break;

@@ -441,12 +441,12 @@ namespace App
             if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 primaryColorButton.BackColor = colorDialog.Color;                
-                Int32 index = Settings.ActiveIndex;
+                Int32 index = Settings.CurrentIndex;
                 // With no active index (-1), the button still shows the new colour, but nothing is
                 // saved.
                 if (index != -1)
                 {
-                    Settings.SetValue(index, Strings.Get(16352), Strings.Get(88876), 0, colorDialog.Color.ToArgb());
+                    Settings.SetValue(index, Strings.Get(16352), Strings.Get(88876), colorDialog.Color.ToArgb());
                 }
             }
 

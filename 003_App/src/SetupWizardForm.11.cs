@@ -164,26 +164,26 @@ namespace App
             CalendarDialog NC = new CalendarDialog();
 
             if (genderComboBox.SelectedIndex == 0 || genderComboBox.SelectedIndex == 1)
-                NC.Choice = 'M';
+                NC.Frequency = 'M';
             else if (genderComboBox.SelectedIndex == 2)
-                NC.Choice = 'W';
+                NC.Frequency = 'W';
             else
-                NC.Choice = 'S';
+                NC.Frequency = 'S';
 			
             NC.ShowDialog();
             
             // Choice is read back after ShowDialog, so the branch follows the choice as it stands
             // once the dialog closes, not the preset value.
-            if (NC.Choice == 'S')
+            if (NC.Frequency == 'S')
             {
-                if (Settings.HasField(Strings.Get(68637), Strings.Get(79229)))
+                if (Settings.IsTrue(Strings.Get(68637), Strings.Get(79229)))
                 {
                     DialogLauncher.ShowSummary();
                     
                     // The summary is shown again until the number is no longer near zero or the
                     // other value equals the expected string. The loop ends only when the user
                     // changes one of them, and each failed pass shows the error before reopening.
-                    while (IsNearZero(Settings.GetNumber(Strings.Get(16352), Strings.Get(68382))) && 
+                    while (IsNearZero(Settings.GetDouble(Strings.Get(16352), Strings.Get(68382))) && 
                         !((object)Settings.GetValue(Strings.Get(16352), Strings.Get(79244))).ToString().Equals(Strings.Get(14511)))
                     {
                         System.Windows.Forms.MessageBox.Show(this, ErrorMessages.Get(ErrorCode.RequiredInformation), Strings.Get(16757) + AppInfo.AuthorName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
@@ -191,9 +191,9 @@ namespace App
                     }
                 }
             }
-            else if (NC.Choice == 'W')
+            else if (NC.Frequency == 'W')
             {
-                if (Settings.HasField(Strings.Get(68637), Strings.Get(108099)))
+                if (Settings.IsTrue(Strings.Get(68637), Strings.Get(108099)))
                 {
                     // The options are opened only when finishing is allowed and registration is
                     // not checked.

@@ -41,7 +41,7 @@ namespace App
 		{
 			if (page == entryPage)
 			{
-				RefreshEntryPage(null, null);
+				PopulateFromRecord(null, null);
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace App
 			{
 				if (backAllowed)
 				{
-					int previousNumber = Convert.ToInt32(Settings.GetValue(Settings.PreviousFile, Strings.Get(16352), Strings.Get(10513)));
+					int previousNumber = Convert.ToInt32(Settings.GetValue(Settings.LinkedIndex, Strings.Get(16352), Strings.Get(10513)));
 					// Matching the previous file's number returns without a message, and Next
 					// stays disabled.
 					if (previousNumber == number)

@@ -8,7 +8,7 @@ namespace App
 	{
 		private void LoadValues()
 		{
-			numberInput.Text = App.NumberFormat.FormatPhone(Settings.GetNumber("genInfo", "phone"));
+			numberInput.Text = App.NumberFormat.FormatPhone(Settings.GetDouble("genInfo", "phone"));
 			string value;
 			// An empty mask or "na" means no phone number is stored. The skip box then follows the
 			// NA_phone flag, which counts as set unless it is empty or "0".
@@ -26,7 +26,7 @@ namespace App
 			autoStartCheckBox.Checked = value.Equals("1");
 			// A zero amount shows as a blank box rather than "0.00". For example, 1234.5 displays
 			// as "1234.50".
-			double amount = Settings.GetNumber("genInfo", "signatureAmount");
+			double amount = Settings.GetDouble("genInfo", "signatureAmount");
 			if (amount != 0)
 			{
 				widthTextBox.Text = String.Format("{0:0.00}", amount);
@@ -35,7 +35,7 @@ namespace App
 			{
 				widthTextBox.Text = "";
 			}
-			amount = Settings.GetNumber("genInfo", "nextCycleDepositPartial");
+			amount = Settings.GetDouble("genInfo", "nextCycleDepositPartial");
 			if (amount != 0)
 			{
 				heightTextBox.Text = String.Format("{0:0.00}", amount);
@@ -44,7 +44,7 @@ namespace App
 			{
 				heightTextBox.Text = "";
 			}
-			amount = Settings.GetNumber("genInfo", "balanceDue");
+			amount = Settings.GetDouble("genInfo", "balanceDue");
 			if (amount != 0)
 			{
 				marginTopTextBox.Text = String.Format("{0:0.00}", amount);
@@ -53,7 +53,7 @@ namespace App
 			{
 				marginTopTextBox.Text = "";
 			}
-			amount = Settings.GetNumber("genInfo", "refundDirectDepositAmount");
+			amount = Settings.GetDouble("genInfo", "refundDirectDepositAmount");
 			if (amount != 0)
 			{
 				marginLeftTextBox.Text = String.Format("{0:0.00}", amount);
@@ -176,10 +176,10 @@ namespace App
 				if (disabledRadio.Checked)
 				{
 					Settings.SetValue("genInfo", "savingsBank", 0, "0");
-					if (Settings.HasLinkedReturn)
+					if (Settings.IsLinked)
 					{
 						// Choosing "0" here puts "1" into the linked return.
-						Settings.SetValue(Settings.LinkedReturn, "genInfo", "savingsBank", 0, "1");
+						Settings.SetValue(Settings.LinkedIndex, "genInfo", "savingsBank", "1");
 					}
 				}
 				else if (enabledRadio.Checked)

@@ -364,7 +364,7 @@ namespace App
             // setting matches). No selection (-1) or index 2 without the match falls to the else
             // branch.
             if (genderComboBox.SelectedIndex == 0 || ((genderComboBox.SelectedIndex == 1 ||
-                (genderComboBox.SelectedIndex == 2) && Settings.MatchesValue(Strings.Get(68637), Strings.Get(108099)))))
+                (genderComboBox.SelectedIndex == 2) && Settings.IsTrue(Strings.Get(68637), Strings.Get(108099)))))
             {
                 optionsGroup.Enabled = true;
 

@@ -167,7 +167,7 @@ namespace App
 				this.serverPathBox.Visible = false;
 			}
 			// The sections are set up before any value is read from them.
-			this.Settings.RegisterSection(Strings.Get(144387));
+			this.Settings.EnsureSection(Strings.Get(144387));
 			this.Settings.EnsureSection(Strings.Get(144396));
 			this.serverNameBox.Text = this.Settings.GetValue(Strings.Get(144405), Strings.Get(104672)).ToString();
 			this.serverPathBox.Text = this.Settings.GetValue(Strings.Get(144396), Strings.Get(104672)).ToString();

@@ -52,7 +52,7 @@ namespace App
 
             // The help file path is the install folder plus a relative path chosen by language, so
             // English and other languages open different help files.
-            string ns = Region.GetInstallFolder();
+            string ns = App.Region.GetPath();
 
             if (DocumentService.Language == DisplayMode.English)
             {

@@ -86,7 +86,7 @@ namespace App
 				int genderIndex = System.Convert.ToInt32(genderValue) - 1;
 				// Only categories 0 and 1 take the registration options, unless the setting
 				// checked here turns them on for every category.
-				if (genderIndex == 0 || genderIndex == 1 || Settings.IsEnabled(Strings.Get(68637), Strings.Get(108099)))
+				if (genderIndex == 0 || genderIndex == 1 || Settings.IsTrue(Strings.Get(68637), Strings.Get(108099)))
 				{
 					if (allowFinish)
 					{
@@ -111,14 +111,14 @@ namespace App
 							{
 								primaryColorButton.BackColor = Color.FromArgb(h);
 							}
-							h = Settings.GetIntValue(Strings.Get(16352), Strings.Get(88876));
+							h = Settings.GetInt(Strings.Get(16352), Strings.Get(88876));
 							if (h != 0)
 							{
 								secondaryColorButton.BackColor = Color.FromArgb(h);
 							}
 						}
 					}
-					else if (registerValue.Equals(Strings.Get(14528)) || (!allowFinish && !Settings.IsActivated))
+					else if (registerValue.Equals(Strings.Get(14528)) || (!allowFinish && !Settings.IsLinked))
 					{
 						registerCheck.Checked = false;
 					}
@@ -185,7 +185,7 @@ namespace App
 			nextButton.Enabled = true;
 			// Other categories skip every number check and may always go on.
 			if (genderComboBox.SelectedIndex != 0 && genderComboBox.SelectedIndex != 1 &&
-				!Settings.IsEnabled(Strings.Get(68637), Strings.Get(108099)))
+				!Settings.IsTrue(Strings.Get(68637), Strings.Get(108099)))
 			{
 				wizard.EnableNextButton = WizardControl.Status.Yes;
 				return;
@@ -206,7 +206,7 @@ namespace App
 						Settings.ShowMessage(ButtonState.Warning, ErrorCode.InvalidNumber);
 						invalid = true;
 					}
-					else if (number == Settings.OwnNumber)
+					else if (number == Settings.Id)
 					{
 						Settings.ShowMessage(ButtonState.Warning, ErrorCode.SameAsOwnNumber);
 						invalid = true;
@@ -243,7 +243,7 @@ namespace App
 							Settings.ShowMessage(ButtonState.Warning, ErrorCode.InvalidNumber);
 							invalid = true;
 						}
-						else if (number == Settings.OwnNumber)
+						else if (number == Settings.Id)
 						{							
 							Settings.ShowMessage(ButtonState.Warning, ErrorCode.SameAsOwnNumber);
 							invalid = true;

@@ -12,7 +12,6 @@ using Crownwood.Magic.Docking;
 using Crownwood.Magic.Menus;
 using Crownwood.Magic.Collections;
 using Crownwood.Magic.Win32;
-using SeriousBit.Licensing;
 
 namespace App
 {
@@ -208,7 +207,7 @@ namespace App
 
 			// The sex choice is locked only when finishing is not allowed and the current document
 			// is restricted.
-			if (!canFinish && Settings.IsRestricted)
+			if (!canFinish && Settings.IsLinked)
 			{
 				genderComboBox.Enabled = false;
 			}
@@ -240,7 +239,7 @@ namespace App
 
         private void ShowHelp(object sender, EventArgs e)
         {
-            string path = Region.GetHelpFolder();
+            string path = App.Region.GetHelpFolder();
             if (DocumentService.Language == DisplayMode.English)
             {
                 path += Strings.Get(61091);

@@ -345,11 +345,11 @@ namespace App
 
 			if(showPDF)
 			{
-				saveDialog.Filter = Strings.GetString(57607);
+				saveDialog.Filter = Strings.GetString(57607) + "|*.*";
 			}
 			else
 			{
-				saveDialog.Filter = Strings.GetString(57634);
+				saveDialog.Filter = Strings.GetString(57634) + "|*.*";
 			}
 			if(DocumentService.Language == DisplayMode.Simulation)
 			{

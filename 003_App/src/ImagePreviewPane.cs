@@ -1,0 +1,13 @@
+namespace App
+{
+    /// <summary>
+    /// The pane of form pages of a return whose forms are of type TaxForm8453pay.
+    /// </summary>
+    public class ImagePreviewPane : FormPane
+    {
+        public ImagePreviewPane(AppInfo document, ILayoutLeaf leaf, int width, int height)
+            : base(document, leaf, width, height, "TaxForm8453pay")
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace App
+{
+    /// <summary>
+    /// Picks one of the pages of the return (see PageChoiceDialog).
+    /// </summary>
+    public class ValueDialog : PageChoiceDialog
+    {
+        public ValueDialog(AppInfo document)
+            : base(document, 0, int.MaxValue)
+        {
+        }
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App;
+using ZenleRex.TaxEngine;
+using Xunit;
+
+// The program keeps its open returns in static state (DocumentService) and runs one WinForms
+// message loop per thread, so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace App.Tests
+{
+    /// <summary>
+    /// The main window's return jobs, run through MainForm's own handlers. Needs an X display
+    /// (Xvfb). Dialogs the handlers show are answered by a timer and recorded in Shown.
+    /// </summary>
+    public class AppCoreTests : IDisposable
+    {
+        static readonly string H = Strings.Get(16352), First = Strings.Get(16369), Last = Strings.Get(16388), Id = Strings.Get(10513);
+        readonly string dir = Path.Combine(Path.GetTempPath(), "appcore" + Guid.NewGuid().ToString("N"));
+        readonly List<string> Shown = new List<string>();
+        DialogResult answer = DialogResult.No;
+        MainForm form;
+        Timer closer = new Timer { Interval = 50 };
+
+        public AppCoreTests()
+        {
+            Directory.CreateDirectory(dir);
+            ApplicationStorage.Folder = dir;
+            ErrorMessages.Initialize();
+            ApplicationStorage.LoadZenleRexSettings();
+            form = new MainForm(new string[0]);
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f != form && f.Modal && !f.Disposing)
+                    {
+                        Shown.Add(f.GetType().Name + ":" + f.Text + Boxes(f));
+                        // Closed after the tick, so a dialog its closing shows is answered too.
+                        DialogResult result = f is SetupWizardForm ? DialogResult.Cancel : answer;
+                        f.BeginInvoke((Action)delegate { f.DialogResult = result; });
+                    }
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            while (DocumentService.Count > 0) DocumentService.Close(DocumentService.GetDocument(0));
+            form.Dispose();
+        }
+
+        static string Boxes(Control c) => string.Concat(c.Controls.Cast<Control>().Select(x => (x is TextBox ? "|" + x.Text : "") + Boxes(x)));
+
+        object Call(string name, params object[] args) =>
+            typeof(MainForm).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
+        T Field<T>(string name) => (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        // A file holding one return (or a couple when partnerId is given), written by the program's loader.
+        string WriteReturn(string name, int id, string last, int partnerId = 0)
+        {
+            var data = AppInfo.CreateData();
+            var a = new AppInfo(data, 1);
+            a.SetValue(H, First, "Ann"); a.SetValue(H, Last, last); a.SetValue(H, Id, id);
+            if (partnerId != 0)
+            {
+                var b = new AppInfo(data, 2);
+                b.SetValue(H, First, "Bob"); b.SetValue(H, Last, "Roe"); b.SetValue(H, Id, partnerId);
+                a.SetValue(H, Strings.Get(68448), Strings.Get(14511)); a.SetValue(H, Strings.Get(68473), partnerId);
+                b.SetValue(H, Strings.Get(68448), Strings.Get(14511)); b.SetValue(H, Strings.Get(68473), id);
+            }
+            string path = Path.Combine(dir, name);
+            new DocumentLoader(path, data).Write();
+            return path;
+        }
+
+        [Fact]
+        public void StartShowsMenusToolbarAndTabs()
+        {
+            Assert.Equal(5, form.Controls.OfType<MenuStrip>().Single().Items.Count);
+            Assert.Equal(5, form.Controls.OfType<Crownwood.Magic.Controls.TabControl>().Single().TabPages.Count);
+            Assert.True(form.Controls.OfType<ActionButton>().Single().Controls.Count >= 4);
+        }
+
+        [Fact]
+        public void NewReturnBuildsTabsAndPanes()
+        {
+            DocumentService.GetCurrent(true);
+            DocumentService.Current.SetValue(H, First, "Ann"); DocumentService.Current.SetValue(H, Last, "Lee"); DocumentService.Current.SetValue(H, Id, 123456782);
+            Call("RebuildTabPages"); Call("ActivatePage", true, false);
+            var left = Field<Crownwood.Magic.Controls.TabbedGroups>("leftGroups").RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf;
+            Assert.Equal(4, left.TabPages.Count);
+            Assert.NotNull(Field<FormPane>("activeHandle"));
+            Assert.Equal("TaxReturnDataCache", ((DataAccess)Field<DocumentView>("activeView")).FormName);
+        }
+
+        [Fact]
+        public void EditInfoShowsTheReturnsDetailsAndCancelKeepsThem()
+        {
+            Call("OpenFile", WriteReturn("f.xml", 123456782, "Lee"));
+            answer = DialogResult.Yes;
+            Call("RefreshDocument", null, null);
+            Assert.Contains(Shown, s => s.StartsWith("SetupWizardForm") && s.Contains("|Ann") && s.Contains("|Lee"));
+            Assert.Equal("Lee", DocumentService.Current.GetValue(H, Last));
+        }
+
+        [Fact]
+        public void OpenRegistersListsAndBacksUpAReturn_AndRefusesOtherFiles()
+        {
+            string path = WriteReturn("a.xml", 123456782, "Lee");
+            Call("OpenFile", path);
+            Assert.Equal(123456782, DocumentService.Current.Id);
+            Assert.True(Field<HistoryList>("history").Contains(123456782));
+            Assert.Contains(DocumentService.RecentFiles.Cast<string>(), e => e.EndsWith("¿" + path));
+            Assert.True(File.Exists(path + Strings.Get(75880)));
+
+            string other = Path.Combine(dir, "note.txt");
+            File.WriteAllText(other, "not a return");
+            Call("OpenFile", other);
+            Assert.Equal(1, DocumentService.Count);
+            Assert.Contains(Shown, s => s.StartsWith("NoteForm"));
+        }
+
+        [Fact]
+        public void SaveWritesTheReturnAndItReadsBackEqual()
+        {
+            string path = WriteReturn("b.xml", 123456782, "Lee");
+            Call("OpenFile", path);
+            DocumentService.Current.SetValue(H, Last, "Moss");
+            Call("OnOpenPage", null, null);
+            Assert.True(DocumentService.Current.IsSaved);
+            var loader = new DocumentLoader(path); loader.Load();
+            Assert.Equal("Moss", new AppInfo(loader.Data, loader.GetNodes(null)[0].Key).GetValue(H, Last));
+        }
+
+        [Fact]
+        public void ExitAsksToSaveAndClosingWithoutSavingEmptiesTheWindow()
+        {
+            Call("OpenFile", WriteReturn("c.xml", 123456782, "Lee"));
+            DocumentService.Current.SetValue(H, Last, "Moss");
+            answer = DialogResult.Cancel;
+            Assert.False((bool)Call("CanExit"));
+            answer = DialogResult.No;
+            Assert.True((bool)Call("TrySaveChanges"));
+            Assert.Equal(0, DocumentService.Count);
+            Assert.Equal(0, Field<HistoryList>("history").PendingChanges);
+        }
+
+        [Fact]
+        public void CoupleIsLinkedOnOpenThenUnlinkedAndReset()
+        {
+            Call("OpenFile", WriteReturn("d.xml", 123456782, "Lee", 234567891));
+            AppInfo main = DocumentService.Current, partner = main.LinkedDocument;
+            Assert.Equal(234567891, partner.Id);
+            Call("OnMovePage", null, null);
+            Assert.False(main.IsLinked); Assert.False(partner.IsLinked);
+            Call("OnResetPage", null, null);
+            Assert.Equal("", Field<string>("currentFileName"));
+            Assert.False(main.IsSaved);
+        }
+
+        [Fact]
+        public void ValidationListsAnEmptyRequiredField()
+        {
+            Call("OpenFile", WriteReturn("e.xml", 123456782, ""));
+            Call("OpenRecentDocuments", null, null);
+            var list = Application.OpenForms.OfType<ErrorListForm>().Single();
+            Assert.Contains(list.Controls.OfType<ListBox>().Single().Items.Cast<string>(), s => s.Contains(Last));
+            list.Close();
+        }
+
+        [Fact]
+        public void TrialCounterEndsAtItsLimitAndNoticesAnEditedCount()
+        {
+            var bomb = new UsageBomb();
+            for (int i = 0; i < bomb.MaxUsage; i++) bomb.Update();
+            Assert.False(bomb.IsTrialActive);
+            Assert.False(bomb.IsHacked);
+            ApplicationStorage.O("TrialUses", "1");
+            Assert.True(bomb.IsHacked);
+        }
+    }
+}

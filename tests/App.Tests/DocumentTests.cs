@@ -1,0 +1,145 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Content;
+using PdfSharp.Pdf.Content.Objects;
+using PdfSharp.Pdf.IO;
+using ZenleRex.TaxEngine;
+using Xunit;
+
+namespace App.Tests
+{
+    /// <summary>
+    /// Print / PDF (DocumentForm, reached through MainForm.ApplyLockState) and the e-file wizard
+    /// (WizardForm, InstallEngine). Needs an X display (Xvfb); modal dialogs are answered by a timer
+    /// and recorded in Shown.
+    /// </summary>
+    public class DocumentTests : IDisposable
+    {
+        const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly string H = Strings.Get(16352), Id = Strings.Get(10513);
+        readonly string dir = Path.Combine(Path.GetTempPath(), "doctests" + Guid.NewGuid().ToString("N"));
+        readonly List<string> Shown = new List<string>();
+        readonly MainForm form;
+        readonly Timer closer = new Timer { Interval = 50 };
+
+        public DocumentTests()
+        {
+            Directory.CreateDirectory(dir);
+            ApplicationStorage.Folder = dir;
+            ErrorMessages.Initialize();
+            ApplicationStorage.LoadZenleRexSettings();
+            form = new MainForm(new string[0]);
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f != form && f.Modal) { Shown.Add(f.GetType().Name + ":" + f.Text); f.DialogResult = DialogResult.Cancel; }
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            while (DocumentService.Count > 0) DocumentService.Close(DocumentService.GetDocument(0));
+            form.Dispose();
+        }
+
+        static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, F | BindingFlags.Public).Invoke(o, args);
+        static T Get<T>(object o, string name) => (T)(o.GetType().GetField(name, F)?.GetValue(o) ?? o.GetType().GetProperty(name, F).GetValue(o, null));
+
+        AppInfo OpenReturn()
+        {
+            AppInfo d = DocumentService.GetCurrent(true);
+            d.SetValue(H, Strings.Get(16369), "Ann"); d.SetValue(H, Strings.Get(16388), "Lee"); d.SetValue(H, Id, "123456782");
+            d.SetValue("Income", "Salary", "52000"); d.AddForm("Income");
+            d.IsSaved = true;
+            Call(form, "RebuildTabPages"); Call(form, "ActivatePage", true, false);
+            return d;
+        }
+
+        [Fact]
+        public void EvaluationCopyIsBlockedAndAFullCopyOpensThePrintWizard()
+        {
+            OpenReturn();
+            Call(form, "ApplyLockState", true);
+            Assert.Contains(Shown, s => s.EndsWith(Strings.Get(85311)));
+            Assert.DoesNotContain(Shown, s => s.StartsWith("DocumentForm"));
+            typeof(MainForm).GetField("isEvaluation", F).SetValue(form, false);
+            Call(form, "ApplyLockState", true);
+            Assert.Contains(Shown, s => s.StartsWith("DocumentForm"));
+        }
+
+        [Fact]
+        public void PdfHasAPageForEachListedFormWithItsValuesAndTheEvaluationWatermark()
+        {
+            OpenReturn();
+            var doc = new DocumentForm(DocumentService.Current, Get<DocumentView>(form, "activeView"), Get<TabLayoutBuilder>(form, "activeReport"), Get<object>(form, "activeHandle"), true, false);
+            Call(doc, "OnGenerateClicked", null, EventArgs.Empty);
+            StringCollection items = Get<StringCollection>(doc, "collectedItems");
+            var pdf = new PdfDocument();
+            PageRenderer page;
+            do { PdfPage p = pdf.AddPage(); page = new PageRenderer(XGraphics.FromPdfPage(p), p); Call(doc, "PrintPages", doc, page); } while (page.HasMorePages);
+            string file = Path.Combine(dir, "return.pdf");
+            pdf.Save(file);
+
+            PdfDocument read = PdfReader.Open(file, PdfDocumentOpenMode.Import);
+            Assert.Equal(items.Count, read.PageCount);
+            var texts = read.Pages.Cast<PdfPage>().Select(p => ContentReader.ReadContent(p).OfType<COperator>()
+                .Where(o => o.OpCode.Name == "Tj").Select(o => ((CString)o.Operands[0]).Value).ToList()).ToList();
+            Assert.All(texts, t => Assert.Contains(Strings.Get(267410), t));
+            Assert.Contains(texts, t => t.Contains("Income") && t.Contains("52000"));
+        }
+
+        [Fact]
+        public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnce_AndSavesTheConfirmation()
+        {
+            AppInfo d = OpenReturn();
+            Action<AppInfo> calculator = AppInfo.Calculator;
+            AppInfo.Calculator = x => x.SetValue("Totals", "Income", x.GetValue("Income", "Salary"));
+            try
+            {
+                d.SetValue(H, Id, "12345");
+                var w = new WizardForm();
+                Call(w, "MoveToNextPage", null, EventArgs.Empty);
+                Assert.NotEmpty(Get<StringCollection>(w, "blockingItems"));
+                Assert.Equal("", d.GetValue("Totals", "Income"));
+
+                d.SetValue(H, Id, "123456782");
+                Call(w, "MoveToNextPage", null, EventArgs.Empty);
+                Assert.Single(Get<ArrayList>(w, "pendingChanges"));
+                Assert.False(Get<bool>(w, "changesApplied"));
+                Assert.Equal("", d.GetValue("Totals", "Income"));
+
+                d.IsSaved = true;
+                Call(w, "MoveToNextPage", null, EventArgs.Empty);
+                Assert.True(Get<bool>(w, "changesApplied"));
+                Assert.Equal("52000", d.GetValue("Totals", "Income"));
+
+                string efile = Path.Combine(dir, "return.xml");
+                Get<TextBox>(w, "outputfile").Text = efile;
+                Call(w, "OnInstallingPageShowing", null, EventArgs.Empty);
+                Assert.Contains("52000", File.ReadAllText(efile));
+                string text = Path.Combine(dir, "confirmation.txt");
+                using (StreamWriter s = File.CreateText(text)) Call(w, "WriteSummaryReport", s);
+                Assert.Contains("123" + Strings.Get(14576) + "456" + Strings.Get(14576) + "782", File.ReadAllText(text));
+
+                Call(w, "MoveToNextPage", null, EventArgs.Empty);
+                Assert.Single(Get<StringCollection>(w, "conflicts"));
+                w.Dispose();
+            }
+            finally
+            {
+                AppInfo.Calculator = calculator;
+            }
+        }
+    }
+}
