@@ -9,9 +9,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     string fileName = Strings.Get(82020);
     try {
       if (FeatureFlags.UseAlternateExtension) {
-        saveDialog.Filter = Strings.Get(82035);
+        saveDialog.Filter = Strings.Get(82035) + "|*.*";
       } else {
-        saveDialog.Filter = Strings.Get(77847);
+        saveDialog.Filter = Strings.Get(77847) + "|*.*";
       }
       saveDialog.FileName = DefaultSavePath;
       System.Windows.Forms.DialogResult result = saveDialog.ShowDialog();

@@ -423,11 +423,11 @@ namespace App
             }
             if (FeatureFlags.IsWebMode)
             {
-                openDialog.Filter = Strings.Get(77764);
+                openDialog.Filter = Strings.Get(77764) + "|*.*";
             }
             else
             {
-                openDialog.Filter = Strings.Get(77847);
+                openDialog.Filter = Strings.Get(77847) + "|*.*";
             }
             openDialog.InitialDirectory = Header.GetLastDirectory();
             System.Windows.Forms.DialogResult result = openDialog.ShowDialog();
