@@ -89,140 +89,140 @@ namespace ZenleRex.TaxEngine
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
-            public ENHB this[int index]
+            public DependantsRow this[int index]
             {
                 get
                 {
-                    return (ENHB)this.Rows[index];
+                    return (DependantsRow)this.Rows[index];
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event PLHB DependantsRowChangingEvent
+            public event DependantsRowChangeEventHandler DependantsRowChangingEvent
             {
                 add
                 {
-                    PLHB original;
-                    PLHB dependantsRowChanging = this.DependantsRowChanging;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowChanging = this.DependantsRowChanging;
                     do
                     {
                         original = dependantsRowChanging;
-                        PLHB updated = (PLHB)System.Delegate.Combine(original, value);
-                        dependantsRowChanging = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowChanging, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        dependantsRowChanging = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowChanging, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowChanging, original));
                 }
                 remove
                 {
-                    PLHB original;
-                    PLHB dependantsRowChanging = this.DependantsRowChanging;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowChanging = this.DependantsRowChanging;
                     do
                     {
                         original = dependantsRowChanging;
-                        PLHB updated = (PLHB)System.Delegate.Remove(original, value);
-                        dependantsRowChanging = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowChanging, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        dependantsRowChanging = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowChanging, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowChanging, original));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event PLHB DependantsRowChangedEvent
+            public event DependantsRowChangeEventHandler DependantsRowChangedEvent
             {
                 add
                 {
-                    PLHB original;
-                    PLHB dependantsRowChanged = this.DependantsRowChanged;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowChanged = this.DependantsRowChanged;
                     do
                     {
                         original = dependantsRowChanged;
-                        PLHB updated = (PLHB)System.Delegate.Combine(original, value);
-                        dependantsRowChanged = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowChanged, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        dependantsRowChanged = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowChanged, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowChanged, original));
                 }
                 remove
                 {
-                    PLHB original;
-                    PLHB dependantsRowChanged = this.DependantsRowChanged;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowChanged = this.DependantsRowChanged;
                     do
                     {
                         original = dependantsRowChanged;
-                        PLHB updated = (PLHB)System.Delegate.Remove(original, value);
-                        dependantsRowChanged = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowChanged, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        dependantsRowChanged = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowChanged, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowChanged, original));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event PLHB DependantsRowDeletingEvent
+            public event DependantsRowChangeEventHandler DependantsRowDeletingEvent
             {
                 add
                 {
-                    PLHB original;
-                    PLHB dependantsRowDeleting = this.DependantsRowDeleting;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowDeleting = this.DependantsRowDeleting;
                     do
                     {
                         original = dependantsRowDeleting;
-                        PLHB updated = (PLHB)System.Delegate.Combine(original, value);
-                        dependantsRowDeleting = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowDeleting, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        dependantsRowDeleting = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowDeleting, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowDeleting, original));
                 }
                 remove
                 {
-                    PLHB original;
-                    PLHB dependantsRowDeleting = this.DependantsRowDeleting;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowDeleting = this.DependantsRowDeleting;
                     do
                     {
                         original = dependantsRowDeleting;
-                        PLHB updated = (PLHB)System.Delegate.Remove(original, value);
-                        dependantsRowDeleting = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowDeleting, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        dependantsRowDeleting = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowDeleting, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowDeleting, original));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event PLHB DependantsRowDeletedEvent
+            public event DependantsRowChangeEventHandler DependantsRowDeletedEvent
             {
                 add
                 {
-                    PLHB original;
-                    PLHB dependantsRowDeleted = this.DependantsRowDeleted;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowDeleted = this.DependantsRowDeleted;
                     do
                     {
                         original = dependantsRowDeleted;
-                        PLHB updated = (PLHB)System.Delegate.Combine(original, value);
-                        dependantsRowDeleted = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowDeleted, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        dependantsRowDeleted = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowDeleted, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowDeleted, original));
                 }
                 remove
                 {
-                    PLHB original;
-                    PLHB dependantsRowDeleted = this.DependantsRowDeleted;
+                    DependantsRowChangeEventHandler original;
+                    DependantsRowChangeEventHandler dependantsRowDeleted = this.DependantsRowDeleted;
                     do
                     {
                         original = dependantsRowDeleted;
-                        PLHB updated = (PLHB)System.Delegate.Remove(original, value);
-                        dependantsRowDeleted = System.Threading.Interlocked.CompareExchange<PLHB>(ref this.DependantsRowDeleted, updated, original);
+                        DependantsRowChangeEventHandler updated = (DependantsRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        dependantsRowDeleted = System.Threading.Interlocked.CompareExchange<DependantsRowChangeEventHandler>(ref this.DependantsRowDeleted, updated, original);
                     }
                     while (!object.ReferenceEquals(dependantsRowDeleted, original));
                 }
             }
 
             [DebuggerNonUserCode, CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddDependantsRow(ENHB row)
+            public void AddDependantsRow(DependantsRow row)
             {
                 this.Rows.Add(row);
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
-            public ENHB AddDependantsRow(int ID, string CHAMP, string TIA01, string TIA02, string TIA03, string _Table, string Col, int row, string Type, bool IsSupport, bool IsMultiple, bool IsNegativeOk)
+            public DependantsRow AddDependantsRow(int ID, string CHAMP, string TIA01, string TIA02, string TIA03, string _Table, string Col, int row, string Type, bool IsSupport, bool IsMultiple, bool IsNegativeOk)
             {
-                ENHB newRow = (ENHB)this.NewRow();
+                DependantsRow newRow = (DependantsRow)this.NewRow();
                 object[] objArray = new object[12];
                 objArray[0] = ID;
                 objArray[1] = CHAMP;
@@ -316,21 +316,21 @@ namespace ZenleRex.TaxEngine
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
-            public ENHB NewDependantsRow()
+            public DependantsRow NewDependantsRow()
             {
-                return (ENHB)this.NewRow();
+                return (DependantsRow)this.NewRow();
             }
 
             [DebuggerNonUserCode, CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
-                return new ENHB(builder);
+                return new DependantsRow(builder);
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
             protected override Type GetRowType()
             {
-                return typeof(ENHB);
+                return typeof(DependantsRow);
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
@@ -339,7 +339,7 @@ namespace ZenleRex.TaxEngine
                 base.OnRowChanged(e);
                 if (this.DependantsRowChanged != null)
                 {
-                    BRQB.B(this.DependantsRowChanged, this, new TOHB((ENHB)e.Row, e.Action));
+                    BRQB.B(this.DependantsRowChanged, this, new DependantsRowChangeEvent((DependantsRow)e.Row, e.Action));
                 }
             }
 
@@ -349,7 +349,7 @@ namespace ZenleRex.TaxEngine
                 base.OnRowChanging(e);
                 if (this.DependantsRowChanging != null)
                 {
-                    BRQB.B(this.DependantsRowChanging, this, new TOHB((ENHB)e.Row, e.Action));
+                    BRQB.B(this.DependantsRowChanging, this, new DependantsRowChangeEvent((DependantsRow)e.Row, e.Action));
                 }
             }
 
@@ -359,7 +359,7 @@ namespace ZenleRex.TaxEngine
                 base.OnRowDeleted(e);
                 if (this.DependantsRowDeleted != null)
                 {
-                    BRQB.B(this.DependantsRowDeleted, this, new TOHB((ENHB)e.Row, e.Action));
+                    BRQB.B(this.DependantsRowDeleted, this, new DependantsRowChangeEvent((DependantsRow)e.Row, e.Action));
                 }
             }
 
@@ -369,12 +369,12 @@ namespace ZenleRex.TaxEngine
                 base.OnRowDeleting(e);
                 if (this.DependantsRowDeleting != null)
                 {
-                    BRQB.B(this.DependantsRowDeleting, this, new TOHB((ENHB)e.Row, e.Action));
+                    BRQB.B(this.DependantsRowDeleting, this, new DependantsRowChangeEvent((DependantsRow)e.Row, e.Action));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
-            public void RemoveDependantsRow(ENHB row)
+            public void RemoveDependantsRow(DependantsRow row)
             {
                 this.Rows.Remove(row);
             }
@@ -488,20 +488,20 @@ namespace ZenleRex.TaxEngine
 
             private DataColumn columnIsNegativeOk;
 
-            private QLHB ImponetRowChanging;
+            private ImponetRowChangeEventHandler ImponetRowChanging;
 
-            private QLHB ImponetRowChanged;
+            private ImponetRowChangeEventHandler ImponetRowChanged;
 
-            private QLHB ImponetRowDeleting;
+            private ImponetRowChangeEventHandler ImponetRowDeleting;
 
-            private QLHB ImponetRowDeleted;
+            private ImponetRowChangeEventHandler ImponetRowDeleted;
 
             [DebuggerNonUserCode, CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public ImponetDataTable()
             {
                 TableName = OMJB.B(53466);
                 base.BeginInit();
-                this.G();
+                this.InitClass();
                 base.EndInit();
             }
 
@@ -528,7 +528,7 @@ namespace ZenleRex.TaxEngine
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
             protected ImponetDataTable(SerializationInfo info, StreamingContext context) : base(info, context)
             {
-                this.F();
+                this.InitVars();
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
@@ -649,125 +649,125 @@ namespace ZenleRex.TaxEngine
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0"), DebuggerNonUserCode]
-            public FNHB this[int index]
+            public ImponetRow this[int index]
             {
                 get
                 {
-                    return (FNHB)this.Rows[index];
+                    return (ImponetRow)this.Rows[index];
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event QCNetfileDS.QLHB ImponetRowChangingEvent
+            public event QCNetfileDS.ImponetRowChangeEventHandler ImponetRowChangingEvent
             {
                 add
                 {
-                    QLHB original;
-                    QLHB imponetRowChanging = this.ImponetRowChanging;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowChanging = this.ImponetRowChanging;
                     do
                     {
                         original = imponetRowChanging;
-                        QLHB updated = (QLHB)System.Delegate.Combine(original, value);
-                        imponetRowChanging = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowChanging, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        imponetRowChanging = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowChanging, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowChanging, original));
                 }
                 remove
                 {
-                    QLHB original;
-                    QLHB imponetRowChanging = this.ImponetRowChanging;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowChanging = this.ImponetRowChanging;
                     do
                     {
                         original = imponetRowChanging;
-                        QLHB updated = (QLHB)System.Delegate.Remove(original, value);
-                        imponetRowChanging = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowChanging, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        imponetRowChanging = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowChanging, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowChanging, original));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event QLHB ImponetRowChangedEvent
+            public event ImponetRowChangeEventHandler ImponetRowChangedEvent
             {
                 add
                 {
-                    QLHB original;
-                    QLHB imponetRowChanged = this.ImponetRowChanged;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowChanged = this.ImponetRowChanged;
                     do
                     {
                         original = imponetRowChanged;
-                        QLHB updated = (QLHB)System.Delegate.Combine(original, value);
-                        imponetRowChanged = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowChanged, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        imponetRowChanged = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowChanged, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowChanged, original));
                 }
                 remove
                 {
-                    QLHB original;
-                    QLHB imponetRowChanged = this.ImponetRowChanged;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowChanged = this.ImponetRowChanged;
                     do
                     {
                         original = imponetRowChanged;
-                        QLHB updated = (QLHB)System.Delegate.Remove(original, value);
-                        imponetRowChanged = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowChanged, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        imponetRowChanged = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowChanged, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowChanged, original));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event QLHB ImponetRowDeletingEvent
+            public event ImponetRowChangeEventHandler ImponetRowDeletingEvent
             {
                 add
                 {
-                    QLHB original;
-                    QLHB imponetRowDeleting = this.ImponetRowDeleting;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowDeleting = this.ImponetRowDeleting;
                     do
                     {
                         original = imponetRowDeleting;
-                        QLHB updated = (QLHB)System.Delegate.Combine(original, value);
-                        imponetRowDeleting = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowDeleting, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        imponetRowDeleting = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowDeleting, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowDeleting, original));
                 }
                 remove
                 {
-                    QLHB original;
-                    QLHB imponetRowDeleting = this.ImponetRowDeleting;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowDeleting = this.ImponetRowDeleting;
                     do
                     {
                         original = imponetRowDeleting;
-                        QLHB updated = (QLHB)System.Delegate.Remove(original, value);
-                        imponetRowDeleting = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowDeleting, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        imponetRowDeleting = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowDeleting, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowDeleting, original));
                 }
             }
 
             [CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event QLHB ImponetRowDeletedEvent
+            public event ImponetRowChangeEventHandler ImponetRowDeletedEvent
             {
                 add
                 {
-                    QLHB original;
-                    QLHB imponetRowDeleted = this.ImponetRowDeleted;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowDeleted = this.ImponetRowDeleted;
                     do
                     {
                         original = imponetRowDeleted;
-                        QLHB updated = (QLHB)System.Delegate.Combine(original, value);
-                        imponetRowDeleted = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowDeleted, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Combine(original, value);
+                        imponetRowDeleted = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowDeleted, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowDeleted, original));
                 }
                 remove
                 {
-                    QLHB original;
-                    QLHB imponetRowDeleted = this.ImponetRowDeleted;
+                    ImponetRowChangeEventHandler original;
+                    ImponetRowChangeEventHandler imponetRowDeleted = this.ImponetRowDeleted;
                     do
                     {
                         original = imponetRowDeleted;
-                        QLHB updated = (QLHB)System.Delegate.Remove(original, value);
-                        imponetRowDeleted = System.Threading.Interlocked.CompareExchange<QLHB>(ref this.ImponetRowDeleted, updated, original);
+                        ImponetRowChangeEventHandler updated = (ImponetRowChangeEventHandler)System.Delegate.Remove(original, value);
+                        imponetRowDeleted = System.Threading.Interlocked.CompareExchange<ImponetRowChangeEventHandler>(ref this.ImponetRowDeleted, updated, original);
                     }
                     while (!object.ReferenceEquals(imponetRowDeleted, original));
                 }

@@ -323,20 +323,20 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public TaxQCDataRep.QGHB NewTP1086_23_12_pRow() {
-                return ((TaxQCDataRep.QGHB)(this.NewRow()));
+            public TaxQCDataRep.TP1086_23_12_pRow NewTP1086_23_12_pRow() {
+                return ((TaxQCDataRep.TP1086_23_12_pRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TaxQCDataRep.QGHB(builder);
+                return new TaxQCDataRep.TP1086_23_12_pRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
-                return typeof(TaxQCDataRep.QGHB);
+                return typeof(TaxQCDataRep.TP1086_23_12_pRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -344,7 +344,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.TP1086_23_12_pRowChanged != null)) {
-                    global::A.UTKB.B(this.TP1086_23_12_pRowChanged, this, new TaxQCDataRep.VJHB(((TaxQCDataRep.QGHB)(e.Row)), e.Action));
+                    global::A.UTKB.B(this.TP1086_23_12_pRowChanged, this, new TaxQCDataRep.TP1086_23_12_pRowChangeEvent(((TaxQCDataRep.TP1086_23_12_pRow)(e.Row)), e.Action));
                 }
             }
             
@@ -353,7 +353,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.TP1086_23_12_pRowChanging != null)) {
-                    global::A.UTKB.B(this.TP1086_23_12_pRowChanging, this, new TaxQCDataRep.VJHB(((TaxQCDataRep.QGHB)(e.Row)), e.Action));
+                    global::A.UTKB.B(this.TP1086_23_12_pRowChanging, this, new TaxQCDataRep.TP1086_23_12_pRowChangeEvent(((TaxQCDataRep.TP1086_23_12_pRow)(e.Row)), e.Action));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.TP1086_23_12_pRowDeleted != null)) {
-                    global::A.UTKB.B(this.TP1086_23_12_pRowDeleted, this, new TaxQCDataRep.VJHB(((TaxQCDataRep.QGHB)(e.Row)), e.Action));
+                    global::A.UTKB.B(this.TP1086_23_12_pRowDeleted, this, new TaxQCDataRep.TP1086_23_12_pRowChangeEvent(((TaxQCDataRep.TP1086_23_12_pRow)(e.Row)), e.Action));
                 }
             }
             
@@ -371,13 +371,13 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.TP1086_23_12_pRowDeleting != null)) {
-                    global::A.UTKB.B(this.TP1086_23_12_pRowDeleting, this, new TaxQCDataRep.VJHB(((TaxQCDataRep.QGHB)(e.Row)), e.Action));
+                    global::A.UTKB.B(this.TP1086_23_12_pRowDeleting, this, new TaxQCDataRep.TP1086_23_12_pRowChangeEvent(((TaxQCDataRep.TP1086_23_12_pRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void RemoveTP1086_23_12_pRow(TaxQCDataRep.QGHB row) {
+            public void RemoveTP1086_23_12_pRow(TaxQCDataRep.TP1086_23_12_pRow row) {
                 this.Rows.Remove(row);
             }
 

@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class LFHB : DataRow {
+        public sealed partial class TP_DRow : DataRow {
             
             /// <summary>
             /// Every accessor below follows one pattern. The getter unboxes the stored field and
@@ -26,7 +26,7 @@ namespace ZenleRex.TaxEngine {
                 // boxed int or decimal, fails the cast and goes to the catch below.
                 get {
                     try {
-                        return ((double)(this[this.A.GPKDVAGRTRateAmtColumn]));
+                        return ((double)(this[this.A.Line393_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The German message text is fixed. It reports a DBNull value in this
@@ -46,8 +46,8 @@ namespace ZenleRex.TaxEngine {
                     // -0.0 count as equal, so storing -0.0 over 0.0 is skipped and the field keeps
                     // 0.0. NaN never equals itself, so assigning NaN always writes, even over a
                     // stored NaN.
-                    if (((double)(this[this.A.GPKDVAGRTRateAmtColumn]) != value)) {
-                        this[this.A.GPKDVAGRTRateAmtColumn] = value;
+                    if (((double)(this[this.A.Line393_2Column]) != value)) {
+                        this[this.A.Line393_2Column] = value;
                     }
                 }
             }
@@ -61,7 +61,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKProdScreenRoutineNo {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKProdScreenRoutineNoColumn]));
+                        return ((double)(this[this.A.Line393Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenRoutineNo\' in der Tabelle \'TP_D\' hat den " +
@@ -69,8 +69,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKProdScreenRoutineNoColumn]) != value)) {
-                        this[this.A.GPKProdScreenRoutineNoColumn] = value;
+                    if (((double)(this[this.A.Line393Column]) != value)) {
+                        this[this.A.Line393Column] = value;
                     }
                 }
             }
@@ -84,7 +84,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceScreenAgiAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceScreenAgiAmtColumn]));
+                        return ((double)(this[this.A.Line394Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenAgiAmt\' in der Tabelle \'TP_D\' hat den " +
@@ -92,8 +92,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceScreenAgiAmtColumn]) != value)) {
-                        this[this.A.GPKSourceScreenAgiAmtColumn] = value;
+                    if (((double)(this[this.A.Line394Column]) != value)) {
+                        this[this.A.Line394Column] = value;
                     }
                 }
             }
@@ -107,7 +107,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKCreditOthersAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKCreditOthersAmtColumn]));
+                        return ((double)(this[this.A.Line395Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCreditOthersAmt\' in der Tabelle \'TP_D\' hat den DBN" +
@@ -115,8 +115,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKCreditOthersAmtColumn]) != value)) {
-                        this[this.A.GPKCreditOthersAmtColumn] = value;
+                    if (((double)(this[this.A.Line395Column]) != value)) {
+                        this[this.A.Line395Column] = value;
                     }
                 }
             }
@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKBOYCreditAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKBOYCreditAmtColumn]));
+                        return ((double)(this[this.A.Line396Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKBOYCreditAmt\' in der Tabelle \'TP_D\' hat den DBNull" +
@@ -138,8 +138,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKBOYCreditAmtColumn]) != value)) {
-                        this[this.A.GPKBOYCreditAmtColumn] = value;
+                    if (((double)(this[this.A.Line396Column]) != value)) {
+                        this[this.A.Line396Column] = value;
                     }
                 }
             }
@@ -153,7 +153,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKBypassAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKBypassAmtColumn]));
+                        return ((double)(this[this.A.Line397Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKBypassAmt\' in der Tabelle \'TP_D\' hat den DBNull-Wert" +
@@ -161,8 +161,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKBypassAmtColumn]) != value)) {
-                        this[this.A.GPKBypassAmtColumn] = value;
+                    if (((double)(this[this.A.Line397Column]) != value)) {
+                        this[this.A.Line397Column] = value;
                     }
                 }
             }
@@ -176,7 +176,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKCreditsAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKCreditsAmtColumn]));
+                        return ((double)(this[this.A.Line399Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCreditsAmt\' in der Tabelle \'TP_D\' hat den DBNull-We" +
@@ -184,8 +184,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKCreditsAmtColumn]) != value)) {
-                        this[this.A.GPKCreditsAmtColumn] = value;
+                    if (((double)(this[this.A.Line399Column]) != value)) {
+                        this[this.A.Line399Column] = value;
                     }
                 }
             }
@@ -199,7 +199,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKDisasterAddBackAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKDisasterAddBackAmtColumn]));
+                        return ((double)(this[this.A.Line401Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKDisasterAddBackAmt\' in der Tabelle \'TP_D\' hat den " +
@@ -207,8 +207,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKDisasterAddBackAmtColumn]) != value)) {
-                        this[this.A.GPKDisasterAddBackAmtColumn] = value;
+                    if (((double)(this[this.A.Line401Column]) != value)) {
+                        this[this.A.Line401Column] = value;
                     }
                 }
             }
@@ -224,7 +224,7 @@ namespace ZenleRex.TaxEngine {
                 // DBNull or a non-string object. A DBNull field never reads as null; it throws.
                 get {
                     try {
-                        return ((string)(this[this.A.GPKDisasterSubAmtColumn]));
+                        return ((string)(this[this.A.L401AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKDisasterSubAmt\' in der Tabelle \'TP_D\' hat den DBNu" +
@@ -235,7 +235,7 @@ namespace ZenleRex.TaxEngine {
                 // also work on a DBNull field, and every assignment, even of the same text, goes
                 // through the indexer and raises its change events.
                 set {
-                    this[this.A.GPKDisasterSubAmtColumn] = value;
+                    this[this.A.L401AColumn] = value;
                 }
             }
             
@@ -248,7 +248,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKPreStoredResultsScreen {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKPreStoredResultsScreenColumn]));
+                        return ((string)(this[this.A.Line403Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKPreStoredResultsScreen\' in der Tabelle \'TP_D\' hat" +
@@ -256,7 +256,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKPreStoredResultsScreenColumn] = value;
+                    this[this.A.Line403Column] = value;
                 }
             }
             
@@ -269,7 +269,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKModeAmtToBeUsed {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKModeAmtToBeUsedColumn]));
+                        return ((string)(this[this.A.Line404Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKModeAmtToBeUsed\' in der Tabelle \'TP_D\' hat den DBN" +
@@ -277,7 +277,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKModeAmtToBeUsedColumn] = value;
+                    this[this.A.Line404Column] = value;
                 }
             }
             /// <summary>
@@ -289,7 +289,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKSourceScreenTaxTd {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKSourceScreenTaxTdColumn]));
+                        return ((string)(this[this.A.Line405Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenTaxTd\' in der Tabelle \'TP_D\' hat den D" +
@@ -297,7 +297,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKSourceScreenTaxTdColumn] = value;
+                    this[this.A.Line405Column] = value;
                 }
             }
             
@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceScreenMsTd {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceScreenMsTdColumn]));
+                        return ((double)(this[this.A.Line406Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenMsTd\' in der Tabelle \'TP_D\' hat den D" +
@@ -318,8 +318,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceScreenMsTdColumn]) != value)) {
-                        this[this.A.GPKSourceScreenMsTdColumn] = value;
+                    if (((double)(this[this.A.Line406Column]) != value)) {
+                        this[this.A.Line406Column] = value;
                     }
                 }
             }
@@ -333,7 +333,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceScreenSeTd {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceScreenSeTdColumn]));
+                        return ((double)(this[this.A.Line413Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenSeTd\' in der Tabelle \'TP_D\' hat den D" +
@@ -341,8 +341,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceScreenSeTdColumn]) != value)) {
-                        this[this.A.GPKSourceScreenSeTdColumn] = value;
+                    if (((double)(this[this.A.Line413Column]) != value)) {
+                        this[this.A.Line413Column] = value;
                     }
                 }
             }
@@ -356,7 +356,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceITIN {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceITINColumn]));
+                        return ((double)(this[this.A.Line414Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceITIN\' in der Tabelle \'TP_D\' hat den DBNull-W" +
@@ -364,8 +364,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceITINColumn]) != value)) {
-                        this[this.A.GPKSourceITINColumn] = value;
+                    if (((double)(this[this.A.Line414Column]) != value)) {
+                        this[this.A.Line414Column] = value;
                     }
                 }
             }
@@ -379,7 +379,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceSpouseITIN {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceSpouseITINColumn]));
+                        return ((double)(this[this.A.Line415Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceSpouseITIN\' in der Tabelle \'TP_D\' hat den D" +
@@ -387,8 +387,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceSpouseITINColumn]) != value)) {
-                        this[this.A.GPKSourceSpouseITINColumn] = value;
+                    if (((double)(this[this.A.Line415Column]) != value)) {
+                        this[this.A.Line415Column] = value;
                     }
                 }
             }
@@ -402,7 +402,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceSEIN {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceSEINColumn]));
+                        return ((double)(this[this.A.Line422Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceSEIN\' in der Tabelle \'TP_D\' hat den DBNull-" +
@@ -410,8 +410,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceSEINColumn]) != value)) {
-                        this[this.A.GPKSourceSEINColumn] = value;
+                    if (((double)(this[this.A.Line422Column]) != value)) {
+                        this[this.A.Line422Column] = value;
                     }
                 }
             }
@@ -425,7 +425,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKCurrentReturnQuickCalcTaxLiab {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKCurrentReturnQuickCalcTaxLiabColumn]));
+                        return ((double)(this[this.A.Line424Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCurrentReturnQuickCalcTaxLiab\' in der Tabelle \'TP" +
@@ -433,8 +433,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKCurrentReturnQuickCalcTaxLiabColumn]) != value)) {
-                        this[this.A.GPKCurrentReturnQuickCalcTaxLiabColumn] = value;
+                    if (((double)(this[this.A.Line424Column]) != value)) {
+                        this[this.A.Line424Column] = value;
                     }
                 }
             }
@@ -448,7 +448,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceCorpEstPaymentAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceCorpEstPaymentAmtColumn]));
+                        return ((double)(this[this.A.Line425Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceCorpEstPaymentAmt\' in der Tabelle \'TP_D\' ha" +
@@ -456,8 +456,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceCorpEstPaymentAmtColumn]) != value)) {
-                        this[this.A.GPKSourceCorpEstPaymentAmtColumn] = value;
+                    if (((double)(this[this.A.Line425Column]) != value)) {
+                        this[this.A.Line425Column] = value;
                     }
                 }
             }
@@ -471,7 +471,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKError {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKErrorColumn]));
+                        return ((double)(this[this.A.Line430Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKError\' in der Tabelle \'TP_D\' hat den DBNull-Wert" +
@@ -479,8 +479,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKErrorColumn]) != value)) {
-                        this[this.A.GPKErrorColumn] = value;
+                    if (((double)(this[this.A.Line430Column]) != value)) {
+                        this[this.A.Line430Column] = value;
                     }
                 }
             }
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKMessage {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKMessageColumn]));
+                        return ((double)(this[this.A.Line431Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKMessage\' in der Tabelle \'TP_D\' hat den DBNull-Wer" +
@@ -502,8 +502,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKMessageColumn]) != value)) {
-                        this[this.A.GPKMessageColumn] = value;
+                    if (((double)(this[this.A.Line431Column]) != value)) {
+                        this[this.A.Line431Column] = value;
                     }
                 }
             }
@@ -517,7 +517,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKNullOloAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKNullOloAmtColumn]));
+                        return ((double)(this[this.A.Line432Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKNullOloAmt\' in der Tabelle \'TP_D\' hat den DBNull" +
@@ -525,8 +525,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKNullOloAmtColumn]) != value)) {
-                        this[this.A.GPKNullOloAmtColumn] = value;
+                    if (((double)(this[this.A.Line432Column]) != value)) {
+                        this[this.A.Line432Column] = value;
                     }
                 }
             }
@@ -540,7 +540,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKProdScreenMqdAmt {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKProdScreenMqdAmtColumn]));
+                        return ((string)(this[this.A.Line436Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenMqdAmt\' in der Tabelle \'TP_D\' hat den " +
@@ -548,7 +548,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKProdScreenMqdAmtColumn] = value;
+                    this[this.A.Line436Column] = value;
                 }
             }
             
@@ -561,7 +561,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKProdScrnNID {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKProdScrnNIDColumn]));
+                        return ((string)(this[this.A.Line437Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScrnNID\' in der Tabelle \'TP_D\' hat den DBNul" +
@@ -569,7 +569,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKProdScrnNIDColumn] = value;
+                    this[this.A.Line437Column] = value;
                 }
             }
             
@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKProdScreenRoundNID {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKProdScreenRoundNIDColumn]));
+                        return ((string)(this[this.A.Line437_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenRoundNID\' in der Tabelle \'TP_D\' hat de" +
@@ -589,7 +589,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKProdScreenRoundNIDColumn] = value;
+                    this[this.A.Line437_1Column] = value;
                 }
             }
             
@@ -601,7 +601,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKProdScreenEIC {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKProdScreenEICColumn]));
+                        return ((double)(this[this.A.Line438Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenEIC\' in der Tabelle \'TP_D\' hat den DBN" +
@@ -609,8 +609,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKProdScreenEICColumn]) != value)) {
-                        this[this.A.GPKProdScreenEICColumn] = value;
+                    if (((double)(this[this.A.Line438Column]) != value)) {
+                        this[this.A.Line438Column] = value;
                     }
                 }
             }
@@ -624,7 +624,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKProdScreenChildTaxCredit {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKProdScreenChildTaxCreditColumn]));
+                        return ((string)(this[this.A.Line438_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenChildTaxCredit\' in der Tabelle \'TP_D\' " +
@@ -632,7 +632,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKProdScreenChildTaxCreditColumn] = value;
+                    this[this.A.Line438_1Column] = value;
                 }
             }
             
@@ -645,7 +645,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKError1 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKError1Column]));
+                        return ((double)(this[this.A.Line439Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKError1\' in der Tabelle \'TP_D\' hat den DBNull-Wert" +
@@ -653,8 +653,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKError1Column]) != value)) {
-                        this[this.A.GPKError1Column] = value;
+                    if (((double)(this[this.A.Line439Column]) != value)) {
+                        this[this.A.Line439Column] = value;
                     }
                 }
             }
@@ -667,7 +667,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKmessage1 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKmessage1Column]));
+                        return ((double)(this[this.A.Line441Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKmessage1\' in der Tabelle \'TP_D\' hat den DBNull-W" +
@@ -675,8 +675,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKmessage1Column]) != value)) {
-                        this[this.A.GPKmessage1Column] = value;
+                    if (((double)(this[this.A.Line441Column]) != value)) {
+                        this[this.A.Line441Column] = value;
                     }
                 }
             }
@@ -689,15 +689,15 @@ namespace ZenleRex.TaxEngine {
             public double GPError3 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPError3Column]));
+                        return ((double)(this[this.A.Line443Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPError3\' in der Tabelle \'TP_D\' hat den DBNull-Wert.", e);
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPError3Column]) != value)) {
-                        this[this.A.GPError3Column] = value;
+                    if (((double)(this[this.A.Line443Column]) != value)) {
+                        this[this.A.Line443Column] = value;
                     }
                 }
             }
@@ -711,7 +711,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKmessage3 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKmessage3Column]));
+                        return ((double)(this[this.A.Line443_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKmessage3\' in der Tabelle \'TP_D\' hat den DBNull-W" +
@@ -719,8 +719,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKmessage3Column]) != value)) {
-                        this[this.A.GPKmessage3Column] = value;
+                    if (((double)(this[this.A.Line443_1Column]) != value)) {
+                        this[this.A.Line443_1Column] = value;
                     }
                 }
             }
@@ -733,15 +733,15 @@ namespace ZenleRex.TaxEngine {
             public double GPError4 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPError4Column]));
+                        return ((double)(this[this.A.Line443_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPError4\' in der Tabelle \'TP_D\' hat den DBNull-Wert.", e);
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPError4Column]) != value)) {
-                        this[this.A.GPError4Column] = value;
+                    if (((double)(this[this.A.Line443_2Column]) != value)) {
+                        this[this.A.Line443_2Column] = value;
                     }
                 }
             }
@@ -755,7 +755,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKmessage4 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKmessage4Column]));
+                        return ((double)(this[this.A.Line443_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKmessage4\' in der Tabelle \'TP_D\' hat den DBNull-W" +
@@ -763,8 +763,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKmessage4Column]) != value)) {
-                        this[this.A.GPKmessage4Column] = value;
+                    if (((double)(this[this.A.Line443_3Column]) != value)) {
+                        this[this.A.Line443_3Column] = value;
                     }
                 }
             }
@@ -778,7 +778,7 @@ namespace ZenleRex.TaxEngine {
             public double GPCurrentPriorYear2Prefix {
                 get {
                     try {
-                        return ((double)(this[this.A.GPCurrentPriorYear2PrefixColumn]));
+                        return ((double)(this[this.A.Line443_4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPCurrentPriorYear2Prefix\' in der Tabelle \'TP_D\' ha" +
@@ -786,8 +786,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPCurrentPriorYear2PrefixColumn]) != value)) {
-                        this[this.A.GPCurrentPriorYear2PrefixColumn] = value;
+                    if (((double)(this[this.A.Line443_4Column]) != value)) {
+                        this[this.A.Line443_4Column] = value;
                     }
                 }
             }
@@ -800,7 +800,7 @@ namespace ZenleRex.TaxEngine {
             public double GPFederalState {
                 get {
                     try {
-                        return ((double)(this[this.A.GPFederalStateColumn]));
+                        return ((double)(this[this.A.Line443_5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPFederalState\' in der Tabelle \'TP_D\' hat den DBNul" +
@@ -808,8 +808,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPFederalStateColumn]) != value)) {
-                        this[this.A.GPFederalStateColumn] = value;
+                    if (((double)(this[this.A.Line443_5Column]) != value)) {
+                        this[this.A.Line443_5Column] = value;
                     }
                 }
             }
@@ -822,7 +822,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKOnlineSourceBOYCredit {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKOnlineSourceBOYCreditColumn]));
+                        return ((double)(this[this.A.Line443_6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceBOYCredit\' in der Tabelle \'TP_D\' hat" +
@@ -830,8 +830,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKOnlineSourceBOYCreditColumn]) != value)) {
-                        this[this.A.GPKOnlineSourceBOYCreditColumn] = value;
+                    if (((double)(this[this.A.Line443_6Column]) != value)) {
+                        this[this.A.Line443_6Column] = value;
                     }
                 }
             }
@@ -845,7 +845,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKProdScjreenTentativeRefund {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKProdScjreenTentativeRefundColumn]));
+                        return ((string)(this[this.A.Line444Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScjreenTentativeRefund\' in der Tabelle \'TP_D" +
@@ -853,7 +853,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKProdScjreenTentativeRefundColumn] = value;
+                    this[this.A.Line444Column] = value;
                 }
             }
             
@@ -865,7 +865,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceClaimFederalState {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceClaimFederalStateColumn]));
+                        return ((double)(this[this.A.Line445Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceClaimFederalState\' in der Tabelle \'TP_D\' " +
@@ -873,8 +873,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceClaimFederalStateColumn]) != value)) {
-                        this[this.A.GPKSourceClaimFederalStateColumn] = value;
+                    if (((double)(this[this.A.Line445Column]) != value)) {
+                        this[this.A.Line445Column] = value;
                     }
                 }
             }
@@ -888,7 +888,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceAdjustedRefund {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceAdjustedRefundColumn]));
+                        return ((double)(this[this.A.Line446Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceAdjustedRefund\' in der Tabelle \'TP_D\' hat" +
@@ -896,8 +896,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceAdjustedRefundColumn]) != value)) {
-                        this[this.A.GPKSourceAdjustedRefundColumn] = value;
+                    if (((double)(this[this.A.Line446Column]) != value)) {
+                        this[this.A.Line446Column] = value;
                     }
                 }
             }
@@ -910,7 +910,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceLegacyReturn {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceLegacyReturnColumn]));
+                        return ((double)(this[this.A.Line447Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceLegacyReturn\' in der Tabelle \'TP_D\' hat" +
@@ -918,8 +918,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceLegacyReturnColumn]) != value)) {
-                        this[this.A.GPKSourceLegacyReturnColumn] = value;
+                    if (((double)(this[this.A.Line447Column]) != value)) {
+                        this[this.A.Line447Column] = value;
                     }
                 }
             }
@@ -933,7 +933,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKOnlineSourceRefundableCDCCredit {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKOnlineSourceRefundableCDCCreditColumn]));
+                        return ((string)(this[this.A.L448_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceRefundableCDCCredit\' in der Tabelle" +
@@ -941,7 +941,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKOnlineSourceRefundableCDCCreditColumn] = value;
+                    this[this.A.L448_1Column] = value;
                 }
             }
             
@@ -955,7 +955,7 @@ namespace ZenleRex.TaxEngine {
                 // the unboxing and raises the same DBNull message.
                 get {
                     try {
-                        return ((int)(this[this.A.GPKSourceTaxpayerPsiColumn]));
+                        return ((int)(this[this.A.L448_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceTaxpayerPsi\' in der Tabelle \'TP_D\' hat d" +
@@ -966,7 +966,7 @@ namespace ZenleRex.TaxEngine {
                 // DBNull field. On assignment the column converts the boxed int to its data type
                 // or rejects it.
                 set {
-                    this[this.A.GPKSourceTaxpayerPsiColumn] = value;
+                    this[this.A.L448_2Column] = value;
                 }
             }
             
@@ -979,7 +979,7 @@ namespace ZenleRex.TaxEngine {
             public int GPKOnlineSourceCurrentYearCredit {
                 get {
                     try {
-                        return ((int)(this[this.A.GPKOnlineSourceCurrentYearCreditColumn]));
+                        return ((int)(this[this.A.L448_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceCurrentYearCredit\' in der Tabelle \'" +
@@ -987,7 +987,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKOnlineSourceCurrentYearCreditColumn] = value;
+                    this[this.A.L448_3Column] = value;
                 }
             }
             
@@ -1000,7 +1000,7 @@ namespace ZenleRex.TaxEngine {
             public int GPKProdScreenPriorYear3PrefixCarryoverSign {
                 get {
                     try {
-                        return ((int)(this[this.A.GPKProdScreenPriorYear3PrefixCarryoverSignColumn]));
+                        return ((int)(this[this.A.Line448_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKProdScreenPriorYear3PrefixCarryoverSign\' in de" +
@@ -1008,7 +1008,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKProdScreenPriorYear3PrefixCarryoverSignColumn] = value;
+                    this[this.A.Line448_1Column] = value;
                 }
             }
             
@@ -1020,7 +1020,7 @@ namespace ZenleRex.TaxEngine {
             public string GPKSourceNonTaxableStateRefund {
                 get {
                     try {
-                        return ((string)(this[this.A.GPKSourceNonTaxableStateRefundColumn]));
+                        return ((string)(this[this.A.Line448_1OColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceNonTaxableStateRefund\' in der Tabelle \'TP_" +
@@ -1028,7 +1028,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKSourceNonTaxableStateRefundColumn] = value;
+                    this[this.A.Line448_1OColumn] = value;
                 }
             }
             
@@ -1040,7 +1040,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceScreenRechapNonrecpropAmt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceScreenRechapNonrecpropAmtColumn]));
+                        return ((double)(this[this.A.Line448Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceScreenRechapNonrecpropAmt\' in der Tabelle " +
@@ -1048,8 +1048,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceScreenRechapNonrecpropAmtColumn]) != value)) {
-                        this[this.A.GPKSourceScreenRechapNonrecpropAmtColumn] = value;
+                    if (((double)(this[this.A.Line448Column]) != value)) {
+                        this[this.A.Line448Column] = value;
                     }
                 }
             }
@@ -1063,7 +1063,7 @@ namespace ZenleRex.TaxEngine {
             public int GPKSourceCapitalGainTax {
                 get {
                     try {
-                        return ((int)(this[this.A.GPKSourceCapitalGainTaxColumn]));
+                        return ((int)(this[this.A.Line449Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceCapitalGainTax\' in der Tabelle \'TP_D\' hat" +
@@ -1071,7 +1071,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    this[this.A.GPKSourceCapitalGainTaxColumn] = value;
+                    this[this.A.Line449Column] = value;
                 }
             }
             
@@ -1084,7 +1084,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKModeToBeUsed {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKModeToBeUsedColumn]));
+                        return ((double)(this[this.A.Line450Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKModeToBeUsed\' in der Tabelle \'TP_D\' hat den DBN" +
@@ -1092,8 +1092,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKModeToBeUsedColumn]) != value)) {
-                        this[this.A.GPKModeToBeUsedColumn] = value;
+                    if (((double)(this[this.A.Line450Column]) != value)) {
+                        this[this.A.Line450Column] = value;
                     }
                 }
             }
@@ -1106,7 +1106,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKOnlineSourceExcessEICOnW2 {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKOnlineSourceExcessEICOnW2Column]));
+                        return ((double)(this[this.A.Line451Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceExcessEICOnW2\' in der Tabelle \'TP_D\'" +
@@ -1114,8 +1114,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKOnlineSourceExcessEICOnW2Column]) != value)) {
-                        this[this.A.GPKOnlineSourceExcessEICOnW2Column] = value;
+                    if (((double)(this[this.A.Line451Column]) != value)) {
+                        this[this.A.Line451Column] = value;
                     }
                 }
             }
@@ -1128,7 +1128,7 @@ namespace ZenleRex.TaxEngine {
             public double GPSourceDepCareQualWages {
                 get {
                     try {
-                        return ((double)(this[this.A.GPSourceDepCareQualWagesColumn]));
+                        return ((double)(this[this.A.Line451_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPSourceDepCareQualWages\' in der Tabelle \'TP_D\' ha" +
@@ -1136,8 +1136,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPSourceDepCareQualWagesColumn]) != value)) {
-                        this[this.A.GPSourceDepCareQualWagesColumn] = value;
+                    if (((double)(this[this.A.Line451_1Column]) != value)) {
+                        this[this.A.Line451_1Column] = value;
                     }
                 }
             }
@@ -1151,7 +1151,7 @@ namespace ZenleRex.TaxEngine {
             public double GPCurrentPriorYear2PrefixCarryoverSign {
                 get {
                     try {
-                        return ((double)(this[this.A.GPCurrentPriorYear2PrefixCarryoverSignColumn]));
+                        return ((double)(this[this.A.Line451_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPCurrentPriorYear2PrefixCarryoverSign\' in der Tab" +
@@ -1159,8 +1159,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPCurrentPriorYear2PrefixCarryoverSignColumn]) != value)) {
-                        this[this.A.GPCurrentPriorYear2PrefixCarryoverSignColumn] = value;
+                    if (((double)(this[this.A.Line451_2Column]) != value)) {
+                        this[this.A.Line451_2Column] = value;
                     }
                 }
             }
@@ -1174,7 +1174,7 @@ namespace ZenleRex.TaxEngine {
             public double GPCurrentQualifiedDividends {
                 get {
                     try {
-                        return ((double)(this[this.A.GPCurrentQualifiedDividendsColumn]));
+                        return ((double)(this[this.A.Line451_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPCurrentQualifiedDividends\' in der Tabelle \'TP_D" +
@@ -1182,8 +1182,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPCurrentQualifiedDividendsColumn]) != value)) {
-                        this[this.A.GPCurrentQualifiedDividendsColumn] = value;
+                    if (((double)(this[this.A.Line451_3Column]) != value)) {
+                        this[this.A.Line451_3Column] = value;
                     }
                 }
             }
@@ -1197,7 +1197,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKModeProductScreenUsed {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKModeProductScreenUsedColumn]));
+                        return ((double)(this[this.A.Line452Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKModeProductScreenUsed\' in der Tabelle \'TP_D\'" +
@@ -1205,8 +1205,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKModeProductScreenUsedColumn]) != value)) {
-                        this[this.A.GPKModeProductScreenUsedColumn] = value;
+                    if (((double)(this[this.A.Line452Column]) != value)) {
+                        this[this.A.Line452Column] = value;
                     }
                 }
             }
@@ -1219,7 +1219,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKOnlineSourceStateTaxExempt {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKOnlineSourceStateTaxExemptColumn]));
+                        return ((double)(this[this.A.Line453Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKOnlineSourceStateTaxExempt\' in der Tabelle \'T" +
@@ -1227,8 +1227,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKOnlineSourceStateTaxExemptColumn]) != value)) {
-                        this[this.A.GPKOnlineSourceStateTaxExemptColumn] = value;
+                    if (((double)(this[this.A.Line453Column]) != value)) {
+                        this[this.A.Line453Column] = value;
                     }
                 }
             }
@@ -1241,7 +1241,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceMqdCredits {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceMqdCreditsColumn]));
+                        return ((double)(this[this.A.Line454Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceMqdCredits\' in der Tabelle \'TP_D\' hat de" +
@@ -1249,8 +1249,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceMqdCreditsColumn]) != value)) {
-                        this[this.A.GPKSourceMqdCreditsColumn] = value;
+                    if (((double)(this[this.A.Line454Column]) != value)) {
+                        this[this.A.Line454Column] = value;
                     }
                 }
             }
@@ -1263,7 +1263,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKSourceNonCollectible {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKSourceNonCollectibleColumn]));
+                        return ((double)(this[this.A.Line455Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKSourceNonCollectible\' in der Tabelle \'TP_D\' h" +
@@ -1271,8 +1271,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKSourceNonCollectibleColumn]) != value)) {
-                        this[this.A.GPKSourceNonCollectibleColumn] = value;
+                    if (((double)(this[this.A.Line455Column]) != value)) {
+                        this[this.A.Line455Column] = value;
                     }
                 }
             }
@@ -1286,7 +1286,7 @@ namespace ZenleRex.TaxEngine {
             public double GPKCurrentPriorYear1Prefix {
                 get {
                     try {
-                        return ((double)(this[this.A.GPKCurrentPriorYear1PrefixColumn]));
+                        return ((double)(this[this.A.Line456Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für die Spalte \'GPKCurrentPriorYear1Prefix\' in der Tabelle \'TP_D\'" +
@@ -1294,8 +1294,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.GPKCurrentPriorYear1PrefixColumn]) != value)) {
-                        this[this.A.GPKCurrentPriorYear1PrefixColumn] = value;
+                    if (((double)(this[this.A.Line456Column]) != value)) {
+                        this[this.A.Line456Column] = value;
                     }
                 }
             }

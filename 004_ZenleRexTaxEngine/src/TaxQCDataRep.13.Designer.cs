@@ -201,110 +201,110 @@ namespace ZenleRex.TaxEngine
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public SGHB this[int index]
+            public TP128Row this[int index]
             {
                 get
                 {
-                    return ((SGHB)(this.Rows[index]));
+                    return ((TP128Row)(this.Rows[index]));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event NDHB TP128RowChangingEvent
+            public event TP128RowChangeEventHandler TP128RowChangingEvent
             {
                 add
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowChanging;
-                        cur = (NDHB)System.Delegate.Combine(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Combine(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowChanging, cur, prev) != (object)prev);
                 }
                 remove
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowChanging;
-                        cur = (NDHB)System.Delegate.Remove(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Remove(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowChanging, cur, prev) != (object)prev);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event NDHB TP128RowChangedEvent
+            public event TP128RowChangeEventHandler TP128RowChangedEvent
             {
                 add
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowChanged;
-                        cur = (NDHB)System.Delegate.Combine(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Combine(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowChanged, cur, prev) != (object)prev);
                 }
                 remove
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowChanged;
 
-                        cur = (NDHB)System.Delegate.Remove(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Remove(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowChanged, cur, prev) != (object)prev);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event NDHB TP128RowDeletingEvent
+            public event TP128RowChangeEventHandler TP128RowDeletingEvent
             {
                 add
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowDeleting;
-                        cur = (NDHB)System.Delegate.Combine(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Combine(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowDeleting, cur, prev) != (object)prev);
                 }
                 remove
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowDeleting;
-                        cur = (NDHB)System.Delegate.Remove(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Remove(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowDeleting, cur, prev) != (object)prev);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event NDHB TP128RowDeletedEvent
+            public event TP128RowChangeEventHandler TP128RowDeletedEvent
             {
                 add
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowDeleted;
-                        cur = (NDHB)System.Delegate.Combine(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Combine(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowDeleted, cur, prev) != (object)prev);
                 }
                 remove
                 {
-                    NDHB prev, cur;
+                    TP128RowChangeEventHandler prev, cur;
                     do
                     {
                         prev = this.TP128RowDeleted;
-                        cur = (NDHB)System.Delegate.Remove(prev, value);
+                        cur = (TP128RowChangeEventHandler)System.Delegate.Remove(prev, value);
                     }
                     while ((object)System.Threading.Interlocked.CompareExchange(ref this.TP128RowDeleted, cur, prev) != (object)prev);
                 }
@@ -312,16 +312,16 @@ namespace ZenleRex.TaxEngine
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddTP128Row(SGHB row)
+            public void AddTP128Row(TP128Row row)
             {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public SGHB AddTP128Row(int SIN, int Seq, string L16_1, string L16_2, string L16_3, string L18_1, string L18_2, string L20, string L32, string L33, int L34, double L36, double L38, string P1FName, string P1LName, string P1Sin, string P1Addr, double P1Perc, string P2FName, string P2LName, string P2Sin, string P2Addr, double P2Perc, string P3FName, string P3LName, string P3Sin, string P3Addr, double P3Perc, string P4FName, string P4LName, string P4Sin, string P4Addr, double P4Perc, double L110, double L200, double L210, double L212, double L214, double L216, double L228, double L230, double L234, double L238, string L246_2, double L246, double L246_1, double L246_T, string L246_T_1, double L250, double L300, double L310, double L312, double L314, double L316, double L328, double L330, double L334, double L338, double L346, double L346_1, double L346_T, double L350, double L370, double L371, double L372, double L373, string L373_1, double L374, double L375, double L376, double L377, double L378, double L380, double A11, double A12, double A13, double A14, double A15, double A16, double A21, double A22, double A23, double A24, double A25, double A26, double A31, double A32, double A33, double A34, double A35, double A36, double A41, double A42, double A43, double A44, double A45, double A46, double A51, double A52, double A53, double A54, double A55, double A56, double A61, double A62, double A63, double A64, double A65, double A66, double A71, double A72, double A73, double A74, double A75, double A76, double A81, double A82, double A83, double A84, double A85, double A86, double A91, double A92, double A93, double A94, double A95, double A96, string A9Over, double A101, double A102, double A103, double A104, double A105, double A106, double L500, double L600)
+            public TP128Row AddTP128Row(int SIN, int Seq, string L16_1, string L16_2, string L16_3, string L18_1, string L18_2, string L20, string L32, string L33, int L34, double L36, double L38, string P1FName, string P1LName, string P1Sin, string P1Addr, double P1Perc, string P2FName, string P2LName, string P2Sin, string P2Addr, double P2Perc, string P3FName, string P3LName, string P3Sin, string P3Addr, double P3Perc, string P4FName, string P4LName, string P4Sin, string P4Addr, double P4Perc, double L110, double L200, double L210, double L212, double L214, double L216, double L228, double L230, double L234, double L238, string L246_2, double L246, double L246_1, double L246_T, string L246_T_1, double L250, double L300, double L310, double L312, double L314, double L316, double L328, double L330, double L334, double L338, double L346, double L346_1, double L346_T, double L350, double L370, double L371, double L372, double L373, string L373_1, double L374, double L375, double L376, double L377, double L378, double L380, double A11, double A12, double A13, double A14, double A15, double A16, double A21, double A22, double A23, double A24, double A25, double A26, double A31, double A32, double A33, double A34, double A35, double A36, double A41, double A42, double A43, double A44, double A45, double A46, double A51, double A52, double A53, double A54, double A55, double A56, double A61, double A62, double A63, double A64, double A65, double A66, double A71, double A72, double A73, double A74, double A75, double A76, double A81, double A82, double A83, double A84, double A85, double A86, double A91, double A92, double A93, double A94, double A95, double A96, string A9Over, double A101, double A102, double A103, double A104, double A105, double A106, double L500, double L600)
             {
-                SGHB rowTP128Row = ((SGHB)(this.NewRow()));
+                TP128Row rowTP128Row = ((TP128Row)(this.NewRow()));
                 object[] columnValuesArray = { SIN, Seq, L16_1, L16_2, L16_3, L18_1, L18_2, L20, L32, L33, L34, L36, L38,
                                   P1FName, P1LName, P1Sin, P1Addr, P1Perc, P2FName, P2LName, P2Sin, P2Addr, P2Perc,
                                   P3FName, P3LName, P3Sin, P3Addr, P3Perc, P4FName, P4LName, P4Sin, P4Addr, P4Perc,

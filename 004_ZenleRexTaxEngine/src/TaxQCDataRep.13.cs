@@ -2,7 +2,7 @@ namespace ZenleRex.TaxEngine
 {
     public sealed partial class TaxQCDataRep : global::System.Data.DataSet
     {
-        public sealed partial class XFHB : global::System.Data.DataRow
+        public sealed partial class TP_FRow : global::System.Data.DataRow
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine
                         // double. DBNull, or a boxed value of any other type, throws
                         // InvalidCastException. HC reports whether this column is empty, so
                         // callers can test it first instead of relying on the exception.
-                        return ((double)(this[this.A.DSMB]));
+                        return ((double)(this[this.A.IColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -34,14 +34,14 @@ namespace ZenleRex.TaxEngine
                     // holds DBNull, the cast throws InvalidCastException from here. It does not
                     // get the StrongTypingException wrapping that the getter applies. Every setter
                     // in this row follows the same rule.
-                    if ((((double)(this[this.A.DSMB])) != value))
+                    if ((((double)(this[this.A.IColumn])) != value))
                     {
                         // Writing only on a real change stops an equal assignment from raising the
                         // row's column-change events or marking the row as modified. NaN != NaN is
                         // true, so assigning NaN always writes, even over a stored NaN. -0.0 ==
                         // 0.0 is also true, so replacing 0.0 with -0.0 is skipped and the stored
                         // sign stays.
-                        this[this.A.DSMB] = (double)value;
+                        this[this.A.IColumn] = (double)value;
                     }
                 }
             }
@@ -58,7 +58,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.ESMB]));
+                        return ((double)(this[this.A.JColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -67,9 +67,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ESMB])) != value))
+                    if ((((double)(this[this.A.JColumn])) != value))
                     {
-                        this[this.A.ESMB] = (double)value;
+                        this[this.A.JColumn] = (double)value;
                     }
                 }
             }
@@ -85,7 +85,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.FSMB]));
+                        return ((double)(this[this.A.KColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -94,9 +94,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.FSMB])) != value))
+                    if ((((double)(this[this.A.KColumn])) != value))
                     {
-                        this[this.A.FSMB] = (double)value;
+                        this[this.A.KColumn] = (double)value;
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.GSMB]));
+                        return ((double)(this[this.A.LColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -121,9 +121,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.GSMB])) != value))
+                    if ((((double)(this[this.A.LColumn])) != value))
                     {
-                        this[this.A.GSMB] = (double)value;
+                        this[this.A.LColumn] = (double)value;
                     }
                 }
             }
@@ -139,7 +139,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.HSMB]));
+                        return ((double)(this[this.A.MColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -148,9 +148,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.HSMB])) != value))
+                    if ((((double)(this[this.A.MColumn])) != value))
                     {
-                        this[this.A.HSMB] = (double)value;
+                        this[this.A.MColumn] = (double)value;
                     }
                 }
             }
@@ -166,7 +166,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.ISMB]));
+                        return ((double)(this[this.A.NColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -175,9 +175,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ISMB])) != value))
+                    if ((((double)(this[this.A.NColumn])) != value))
                     {
-                        this[this.A.ISMB] = (double)value;
+                        this[this.A.NColumn] = (double)value;
                     }
                 }
             }
@@ -193,7 +193,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.JSMB]));
+                        return ((double)(this[this.A.OColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -202,9 +202,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.JSMB])) != value))
+                    if ((((double)(this[this.A.OColumn])) != value))
                     {
-                        this[this.A.JSMB] = (double)value;
+                        this[this.A.OColumn] = (double)value;
                     }
                 }
             }
@@ -220,7 +220,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.KSMB]));
+                        return ((double)(this[this.A.PColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -229,9 +229,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.KSMB])) != value))
+                    if ((((double)(this[this.A.PColumn])) != value))
                     {
-                        this[this.A.KSMB] = (double)value;
+                        this[this.A.PColumn] = (double)value;
                     }
                 }
             }
@@ -247,7 +247,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.LSMB]));
+                        return ((double)(this[this.A.QColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -256,9 +256,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.LSMB])) != value))
+                    if ((((double)(this[this.A.QColumn])) != value))
                     {
-                        this[this.A.LSMB] = (double)value;
+                        this[this.A.QColumn] = (double)value;
                     }
                 }
             }
@@ -274,7 +274,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.MSMB]));
+                        return ((double)(this[this.A.RColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -283,9 +283,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.MSMB])) != value))
+                    if ((((double)(this[this.A.RColumn])) != value))
                     {
-                        this[this.A.MSMB] = (double)value;
+                        this[this.A.RColumn] = (double)value;
                     }
                 }
             }
@@ -301,7 +301,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.NSMB]));
+                        return ((double)(this[this.A.SColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -310,9 +310,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.NSMB])) != value))
+                    if ((((double)(this[this.A.SColumn])) != value))
                     {
-                        this[this.A.NSMB] = (double)value;
+                        this[this.A.SColumn] = (double)value;
                     }
                 }
             }
@@ -328,7 +328,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.OSMB]));
+                        return ((double)(this[this.A.TColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -337,9 +337,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.OSMB])) != value))
+                    if ((((double)(this[this.A.TColumn])) != value))
                     {
-                        this[this.A.OSMB] = (double)value;
+                        this[this.A.TColumn] = (double)value;
                     }
                 }
             }
@@ -356,7 +356,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.PSMB]));
+                        return ((double)(this[this.A.UColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -365,9 +365,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.PSMB])) != value))
+                    if ((((double)(this[this.A.UColumn])) != value))
                     {
-                        this[this.A.PSMB] = (double)value;
+                        this[this.A.UColumn] = (double)value;
                     }
                 }
             }
@@ -380,7 +380,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.QSMB]));
+                        return ((double)(this[this.A.VColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -389,9 +389,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.QSMB])) != value))
+                    if ((((double)(this[this.A.VColumn])) != value))
                     {
-                        this[this.A.QSMB] = (double)value;
+                        this[this.A.VColumn] = (double)value;
                     }
                 }
             }
@@ -404,7 +404,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.RSMB]));
+                        return ((double)(this[this.A.WColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -413,9 +413,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.RSMB])) != value))
+                    if ((((double)(this[this.A.WColumn])) != value))
                     {
-                        this[this.A.RSMB] = (double)value;
+                        this[this.A.WColumn] = (double)value;
                     }
                 }
             }
@@ -428,7 +428,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.SSMB]));
+                        return ((double)(this[this.A.XColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -437,9 +437,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.SSMB])) != value))
+                    if ((((double)(this[this.A.XColumn])) != value))
                     {
-                        this[this.A.SSMB] = (double)value;
+                        this[this.A.XColumn] = (double)value;
                     }
                 }
             }
@@ -452,7 +452,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.TSMB]));
+                        return ((double)(this[this.A.YColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -461,9 +461,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.TSMB])) != value))
+                    if ((((double)(this[this.A.YColumn])) != value))
                     {
-                        this[this.A.TSMB] = (double)value;
+                        this[this.A.YColumn] = (double)value;
                     }
                 }
             }
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.USMB]));
+                        return ((double)(this[this.A.ZColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -485,9 +485,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.USMB])) != value))
+                    if ((((double)(this[this.A.ZColumn])) != value))
                     {
-                        this[this.A.USMB] = (double)value;
+                        this[this.A.ZColumn] = (double)value;
                     }
                 }
             }
@@ -500,7 +500,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.VSMB]));
+                        return ((double)(this[this.A.ABColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -509,9 +509,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.VSMB])) != value))
+                    if ((((double)(this[this.A.ABColumn])) != value))
                     {
-                        this[this.A.VSMB] = (double)value;
+                        this[this.A.ABColumn] = (double)value;
                     }
                 }
             }
@@ -524,7 +524,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.WSMB]));
+                        return ((double)(this[this.A.BBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -533,9 +533,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.WSMB])) != value))
+                    if ((((double)(this[this.A.BBColumn])) != value))
                     {
-                        this[this.A.WSMB] = (double)value;
+                        this[this.A.BBColumn] = (double)value;
                     }
                 }
             }
@@ -548,7 +548,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.XSMB]));
+                        return ((double)(this[this.A.CBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -557,9 +557,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.XSMB])) != value))
+                    if ((((double)(this[this.A.CBColumn])) != value))
                     {
-                        this[this.A.XSMB] = (double)value;
+                        this[this.A.CBColumn] = (double)value;
                     }
                 }
             }
@@ -572,7 +572,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.YSMB]));
+                        return ((double)(this[this.A.DBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -581,9 +581,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.YSMB])) != value))
+                    if ((((double)(this[this.A.DBColumn])) != value))
                     {
-                        this[this.A.YSMB] = (double)value;
+                        this[this.A.DBColumn] = (double)value;
                     }
                 }
             }
@@ -596,7 +596,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.ZSMB]));
+                        return ((double)(this[this.A.EBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -605,9 +605,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ZSMB])) != value))
+                    if ((((double)(this[this.A.EBColumn])) != value))
                     {
-                        this[this.A.ZSMB] = (double)value;
+                        this[this.A.EBColumn] = (double)value;
                     }
                 }
             }
@@ -620,7 +620,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.ATMB]));
+                        return ((double)(this[this.A.FBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -629,9 +629,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ATMB])) != value))
+                    if ((((double)(this[this.A.FBColumn])) != value))
                     {
-                        this[this.A.ATMB] = (double)value;
+                        this[this.A.FBColumn] = (double)value;
                     }
                 }
             }
@@ -644,7 +644,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.BTMB]));
+                        return ((double)(this[this.A.GBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -653,9 +653,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.BTMB])) != value))
+                    if ((((double)(this[this.A.GBColumn])) != value))
                     {
-                        this[this.A.BTMB] = (double)value;
+                        this[this.A.GBColumn] = (double)value;
                     }
                 }
             }
@@ -668,7 +668,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.CTMB]));
+                        return ((double)(this[this.A.HBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -677,9 +677,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.CTMB])) != value))
+                    if ((((double)(this[this.A.HBColumn])) != value))
                     {
-                        this[this.A.CTMB] = (double)value;
+                        this[this.A.HBColumn] = (double)value;
                     }
                 }
             }
@@ -692,7 +692,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.DTMB]));
+                        return ((double)(this[this.A.IBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -701,9 +701,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.DTMB])) != value))
+                    if ((((double)(this[this.A.IBColumn])) != value))
                     {
-                        this[this.A.DTMB] = (double)value;
+                        this[this.A.IBColumn] = (double)value;
                     }
                 }
             }
@@ -716,7 +716,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.ETMB]));
+                        return ((double)(this[this.A.JBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -725,9 +725,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ETMB])) != value))
+                    if ((((double)(this[this.A.JBColumn])) != value))
                     {
-                        this[this.A.ETMB] = (double)value;
+                        this[this.A.JBColumn] = (double)value;
                     }
                 }
             }
@@ -740,7 +740,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.FTMB]));
+                        return ((double)(this[this.A.KBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -749,9 +749,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.FTMB])) != value))
+                    if ((((double)(this[this.A.KBColumn])) != value))
                     {
-                        this[this.A.FTMB] = (double)value;
+                        this[this.A.KBColumn] = (double)value;
                     }
                 }
             }
@@ -764,7 +764,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.GTMB]));
+                        return ((double)(this[this.A.LBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -773,9 +773,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.GTMB])) != value))
+                    if ((((double)(this[this.A.LBColumn])) != value))
                     {
-                        this[this.A.GTMB] = (double)value;
+                        this[this.A.LBColumn] = (double)value;
                     }
                 }
             }
@@ -788,7 +788,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.HTMB]));
+                        return ((double)(this[this.A.MBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -797,9 +797,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.HTMB])) != value))
+                    if ((((double)(this[this.A.MBColumn])) != value))
                     {
-                        this[this.A.HTMB] = (double)value;
+                        this[this.A.MBColumn] = (double)value;
                     }
                 }
             }
@@ -812,7 +812,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.ITMB]));
+                        return ((double)(this[this.A.NBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -821,9 +821,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ITMB])) != value))
+                    if ((((double)(this[this.A.NBColumn])) != value))
                     {
-                        this[this.A.ITMB] = (double)value;
+                        this[this.A.NBColumn] = (double)value;
                     }
                 }
             }
@@ -836,7 +836,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.JTMB]));
+                        return ((double)(this[this.A.OBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -845,9 +845,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.JTMB])) != value))
+                    if ((((double)(this[this.A.OBColumn])) != value))
                     {
-                        this[this.A.JTMB] = (double)value;
+                        this[this.A.OBColumn] = (double)value;
                     }
                 }
             }
@@ -860,7 +860,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.KTMB]));
+                        return ((double)(this[this.A.PBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -869,9 +869,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.KTMB])) != value))
+                    if ((((double)(this[this.A.PBColumn])) != value))
                     {
-                        this[this.A.KTMB] = (double)value;
+                        this[this.A.PBColumn] = (double)value;
                     }
                 }
             }
@@ -884,7 +884,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.LTMB]));
+                        return ((double)(this[this.A.QBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -893,9 +893,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.LTMB])) != value))
+                    if ((((double)(this[this.A.QBColumn])) != value))
                     {
-                        this[this.A.LTMB] = (double)value;
+                        this[this.A.QBColumn] = (double)value;
                     }
                 }
             }
@@ -908,7 +908,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.MTMB]));
+                        return ((double)(this[this.A.RBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -917,9 +917,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.MTMB])) != value))
+                    if ((((double)(this[this.A.RBColumn])) != value))
                     {
-                        this[this.A.MTMB] = (double)value;
+                        this[this.A.RBColumn] = (double)value;
                     }
                 }
             }
@@ -932,7 +932,7 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        return ((double)(this[this.A.NTMB]));
+                        return ((double)(this[this.A.SBColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -941,9 +941,9 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.NTMB])) != value))
+                    if ((((double)(this[this.A.SBColumn])) != value))
                     {
-                        this[this.A.NTMB] = (double)value;
+                        this[this.A.SBColumn] = (double)value;
                     }
                 }
             }
@@ -954,7 +954,7 @@ namespace ZenleRex.TaxEngine
             {
                 // True only when WRMB holds DBNull. A stored 0 is a value, not an empty field, and
                 // gives false.
-                return this.IsNull(this.A.WRMB);
+                return this.IsNull(this.A.BColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -964,7 +964,7 @@ namespace ZenleRex.TaxEngine
                 // Storing Convert.DBNull is how a field is made empty, and TB returns true
                 // afterwards. The column must allow DBNull; otherwise DataColumn rejects the value
                 // with NoNullAllowedException and the field keeps its old value.
-                this[this.A.WRMB] = global::System.Convert.DBNull;
+                this[this.A.BColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -972,7 +972,7 @@ namespace ZenleRex.TaxEngine
             public bool VB()
             {
                 // True when XRMB holds DBNull; WB is the matching clear.
-                return this.IsNull(this.A.XRMB);
+                return this.IsNull(this.A.CColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -980,7 +980,7 @@ namespace ZenleRex.TaxEngine
             public void WB()
             {
                 // Sets XRMB to DBNull, so VB returns true until a value is stored again.
-                this[this.A.XRMB] = global::System.Convert.DBNull;
+                this[this.A.CColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -988,7 +988,7 @@ namespace ZenleRex.TaxEngine
             public bool XB()
             {
                 // True when YRMB holds DBNull; YB is the matching clear.
-                return this.IsNull(this.A.YRMB);
+                return this.IsNull(this.A.DColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -996,7 +996,7 @@ namespace ZenleRex.TaxEngine
             public void YB()
             {
                 // Sets YRMB to DBNull, so XB returns true until a value is stored again.
-                this[this.A.YRMB] = global::System.Convert.DBNull;
+                this[this.A.DColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1004,7 +1004,7 @@ namespace ZenleRex.TaxEngine
             public bool ZB()
             {
                 // True when ZRMB holds DBNull; AC is the matching clear.
-                return this.IsNull(this.A.ZRMB);
+                return this.IsNull(this.A.EColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1012,7 +1012,7 @@ namespace ZenleRex.TaxEngine
             public void AC()
             {
                 // Sets ZRMB to DBNull, so ZB returns true until a value is stored again.
-                this[this.A.ZRMB] = global::System.Convert.DBNull;
+                this[this.A.EColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1020,7 +1020,7 @@ namespace ZenleRex.TaxEngine
             public bool BC()
             {
                 // True when ASMB holds DBNull; CC is the matching clear.
-                return this.IsNull(this.A.ASMB);
+                return this.IsNull(this.A.FColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1028,7 +1028,7 @@ namespace ZenleRex.TaxEngine
             public void CC()
             {
                 // Sets ASMB to DBNull, so BC returns true until a value is stored again.
-                this[this.A.ASMB] = global::System.Convert.DBNull;
+                this[this.A.FColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1036,7 +1036,7 @@ namespace ZenleRex.TaxEngine
             public bool DC()
             {
                 // True when BSMB holds DBNull; EC is the matching clear.
-                return this.IsNull(this.A.BSMB);
+                return this.IsNull(this.A.GColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1044,7 +1044,7 @@ namespace ZenleRex.TaxEngine
             public void EC()
             {
                 // Sets BSMB to DBNull, so DC returns true until a value is stored again.
-                this[this.A.BSMB] = global::System.Convert.DBNull;
+                this[this.A.GColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1052,18 +1052,18 @@ namespace ZenleRex.TaxEngine
             public bool FC()
             {
                 // True when CSMB holds DBNull; GC is the matching clear.
-                return this.IsNull(this.A.CSMB);
+                return this.IsNull(this.A.HColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void GC()
             {
-                // Inside XFHB an unqualified GC binds to this method rather than to System.GC.
+                // Inside TP_FRow an unqualified GC binds to this method rather than to System.GC.
                 // Garbage-collector calls written in this class therefore need the
                 // global::System.GC form. The method itself sets CSMB to DBNull, after which FC
                 // returns true.
-                this[this.A.CSMB] = global::System.Convert.DBNull;
+                this[this.A.HColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1072,14 +1072,14 @@ namespace ZenleRex.TaxEngine
             {
                 // True when DSMB, the column behind I, holds DBNull. Check it before reading I,
                 // since that getter throws instead of returning a default such as 0.
-                return this.IsNull(this.A.DSMB);
+                return this.IsNull(this.A.IColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void IC()
             {
-                this[this.A.DSMB] = global::System.Convert.DBNull;
+                this[this.A.IColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1088,7 +1088,7 @@ namespace ZenleRex.TaxEngine
             {
                 // True when ESMB, the column behind J, holds DBNull; reading J throws while this
                 // is true.
-                return this.IsNull(this.A.ESMB);
+                return this.IsNull(this.A.JColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1097,7 +1097,7 @@ namespace ZenleRex.TaxEngine
             {
                 // Clears ESMB. Afterwards both reading and assigning J throw until a double is
                 // stored again.
-                this[this.A.ESMB] = global::System.Convert.DBNull;
+                this[this.A.JColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1105,7 +1105,7 @@ namespace ZenleRex.TaxEngine
             public bool LC()
             {
                 // True when FSMB, the column behind K, holds DBNull.
-                return this.IsNull(this.A.FSMB);
+                return this.IsNull(this.A.KColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1114,7 +1114,7 @@ namespace ZenleRex.TaxEngine
             {
                 // Clears FSMB, so LC returns true and K can no longer be read or assigned without
                 // an exception.
-                this[this.A.FSMB] = global::System.Convert.DBNull;
+                this[this.A.KColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1122,7 +1122,7 @@ namespace ZenleRex.TaxEngine
             public bool NC()
             {
                 // True when GSMB, the column behind L, holds DBNull.
-                return this.IsNull(this.A.GSMB);
+                return this.IsNull(this.A.LColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1130,7 +1130,7 @@ namespace ZenleRex.TaxEngine
             public void OC()
             {
                 // Clears GSMB, so NC returns true and both directions of L throw.
-                this[this.A.GSMB] = global::System.Convert.DBNull;
+                this[this.A.LColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1138,7 +1138,7 @@ namespace ZenleRex.TaxEngine
             public bool PC()
             {
                 // True when HSMB, the column behind M, holds DBNull.
-                return this.IsNull(this.A.HSMB);
+                return this.IsNull(this.A.MColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1146,7 +1146,7 @@ namespace ZenleRex.TaxEngine
             public void QC()
             {
                 // Clears HSMB, so PC returns true and both directions of M throw.
-                this[this.A.HSMB] = global::System.Convert.DBNull;
+                this[this.A.MColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1154,7 +1154,7 @@ namespace ZenleRex.TaxEngine
             public bool RC()
             {
                 // True when ISMB, the column behind N, holds DBNull.
-                return this.IsNull(this.A.ISMB);
+                return this.IsNull(this.A.NColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1162,7 +1162,7 @@ namespace ZenleRex.TaxEngine
             public void SC()
             {
                 // Clears ISMB, so RC returns true and both directions of N throw.
-                this[this.A.ISMB] = global::System.Convert.DBNull;
+                this[this.A.NColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1170,7 +1170,7 @@ namespace ZenleRex.TaxEngine
             public bool TC()
             {
                 // True when JSMB, the column behind O, holds DBNull.
-                return this.IsNull(this.A.JSMB);
+                return this.IsNull(this.A.OColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1178,7 +1178,7 @@ namespace ZenleRex.TaxEngine
             public void UC()
             {
                 // Clears JSMB, so TC returns true and both directions of O throw.
-                this[this.A.JSMB] = global::System.Convert.DBNull;
+                this[this.A.OColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1186,7 +1186,7 @@ namespace ZenleRex.TaxEngine
             public bool VC()
             {
                 // True when KSMB, the column behind P, holds DBNull.
-                return this.IsNull(this.A.KSMB);
+                return this.IsNull(this.A.PColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1194,7 +1194,7 @@ namespace ZenleRex.TaxEngine
             public void WC()
             {
                 // Clears KSMB, so VC returns true and both directions of P throw.
-                this[this.A.KSMB] = global::System.Convert.DBNull;
+                this[this.A.PColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1202,7 +1202,7 @@ namespace ZenleRex.TaxEngine
             public bool XC()
             {
                 // True when LSMB, the column behind Q, holds DBNull.
-                return this.IsNull(this.A.LSMB);
+                return this.IsNull(this.A.QColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1210,7 +1210,7 @@ namespace ZenleRex.TaxEngine
             public void YC()
             {
                 // Clears LSMB, so XC returns true and both directions of Q throw.
-                this[this.A.LSMB] = global::System.Convert.DBNull;
+                this[this.A.QColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1218,7 +1218,7 @@ namespace ZenleRex.TaxEngine
             public bool ZC()
             {
                 // True when MSMB, the column behind R, holds DBNull.
-                return this.IsNull(this.A.MSMB);
+                return this.IsNull(this.A.RColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1226,7 +1226,7 @@ namespace ZenleRex.TaxEngine
             public void AD()
             {
                 // Clears MSMB, so ZC returns true and both directions of R throw.
-                this[this.A.MSMB] = global::System.Convert.DBNull;
+                this[this.A.RColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1234,7 +1234,7 @@ namespace ZenleRex.TaxEngine
             public bool BD()
             {
                 // True when NSMB, the column behind S, holds DBNull.
-                return this.IsNull(this.A.NSMB);
+                return this.IsNull(this.A.SColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1242,7 +1242,7 @@ namespace ZenleRex.TaxEngine
             public void CD()
             {
                 // Clears NSMB, so BD returns true and both directions of S throw.
-                this[this.A.NSMB] = global::System.Convert.DBNull;
+                this[this.A.SColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -1251,7 +1251,7 @@ namespace ZenleRex.TaxEngine
             {
                 // True when OSMB, the column behind T, holds DBNull; reading T throws while this
                 // is true.
-                return this.IsNull(this.A.OSMB);
+                return this.IsNull(this.A.TColumn);
             }
         }
     }

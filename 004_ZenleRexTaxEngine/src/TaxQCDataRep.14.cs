@@ -7,7 +7,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class BGHB : System.Data.DataRow {
+        public sealed partial class TP_JRow : System.Data.DataRow {
 
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

@@ -2,7 +2,7 @@ namespace ZenleRex.TaxEngine
 {
     public sealed partial class TaxQCDataRep : global::System.Data.DataSet
     {
-        public sealed partial class ZGHB : global::System.Data.DataRow
+        public sealed partial class TP726_7Row : global::System.Data.DataRow
         {
             /// <summary>
             /// The methods in this class come in pairs that use the same column key: the first
@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine
                 this[global::A.PFPB.B(this.A)] = global::System.Convert.DBNull;
             }
         }
-        public sealed partial class AHHB : global::System.Data.DataRow
+        public sealed partial class TP75_2Row : global::System.Data.DataRow
         {
             /// <summary>
             /// Set once in the constructor and passed to every column lookup in this class.
@@ -319,7 +319,7 @@ namespace ZenleRex.TaxEngine
             /// the path that supplies a DataRowBuilder.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal AHHB(global::System.Data.DataRowBuilder rb) :
+            internal TP75_2Row(global::System.Data.DataRowBuilder rb) :
                     base(rb)
             {
                 // base(rb) has already attached the row to its table, so Table can be read here.

@@ -6,7 +6,7 @@ namespace ZenleRex.TaxEngine
 {
 	public sealed partial class TaxQCDataRep : DataSet
 	{
-		public sealed partial class IHHB : DataRow
+		public sealed partial class TP80P2Row : DataRow
 		{
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public double I

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine {
         public sealed partial class TP776_42DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event YDHB TP776_42RowDeletingEvent {
+            public event TP776_42RowChangeEventHandler TP776_42RowDeletingEvent {
                 add {
                     this.TP776_42RowDeleting += value;
                 }
@@ -23,7 +23,7 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event YDHB TP776_42RowDeletedEvent {
+            public event TP776_42RowChangeEventHandler TP776_42RowDeletedEvent {
                 add {
                     this.TP776_42RowDeleted += value;
                 }
@@ -34,14 +34,14 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddTP776_42Row(DHHB ROW) {
+            public void AddTP776_42Row(TP776_42Row ROW) {
                 this.Rows.Add(ROW);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public DHHB AddTP776_42Row(int SIN, double L1, double L8, double L10, double L16, double L18, double L21, double L22, double L23, double L29, double L24, double L26, double L26_1, double L26_2, double L26_4, double L36, double L27, double L30, double L31, string L31_1, double L32, double L34, double L40, double L42, double L43, double L47, double L47_1, double L47_2, double L48, double L49, double L50, double L51, double L56, double L58, double L59, double L60, double L61, double L62, double L63, double L85, double L86, double L87, double L88, double L95, double L96, double L97, double L98, double L99, double L100, double L101, double L102, double L103, double L104, double L107, double L108, double L109, double L112, double L113, double L116, double L117, double L118, double L119, double L122, double L126, double L127, double L128, double L129, double L130, double L131, double L135, double L136, double L137, double L138, double L139, double L150, double L151, double L153, double L154, double L155, double L156, double L158_1, double L158, double L159, double L160, double L162, double L163_1, double L163_2, double L166, double L167, double L168, double L169, double L170, double L171, double L172, double L182, double L189, double L190, double L191, double L192, double L194, double L195, double L198, double L199, double L200, double L201, double L209, double L209_1, double L209_2, double L210, double L211, double L212, double L213, double L215, double L222, double L224, double L233, double L234, double L235, double L244) {
-                DHHB RETVAL = ((DHHB)(this.NewRow()));
+            public TP776_42Row AddTP776_42Row(int SIN, double L1, double L8, double L10, double L16, double L18, double L21, double L22, double L23, double L29, double L24, double L26, double L26_1, double L26_2, double L26_4, double L36, double L27, double L30, double L31, string L31_1, double L32, double L34, double L40, double L42, double L43, double L47, double L47_1, double L47_2, double L48, double L49, double L50, double L51, double L56, double L58, double L59, double L60, double L61, double L62, double L63, double L85, double L86, double L87, double L88, double L95, double L96, double L97, double L98, double L99, double L100, double L101, double L102, double L103, double L104, double L107, double L108, double L109, double L112, double L113, double L116, double L117, double L118, double L119, double L122, double L126, double L127, double L128, double L129, double L130, double L131, double L135, double L136, double L137, double L138, double L139, double L150, double L151, double L153, double L154, double L155, double L156, double L158_1, double L158, double L159, double L160, double L162, double L163_1, double L163_2, double L166, double L167, double L168, double L169, double L170, double L171, double L172, double L182, double L189, double L190, double L191, double L192, double L194, double L195, double L198, double L199, double L200, double L201, double L209, double L209_1, double L209_2, double L210, double L211, double L212, double L213, double L215, double L222, double L224, double L233, double L234, double L235, double L244) {
+                TP776_42Row RETVAL = ((TP776_42Row)(this.NewRow()));
                 object[] COLUMN_VALUES_LIST = new object[] {
                         SIN,
                         L1,

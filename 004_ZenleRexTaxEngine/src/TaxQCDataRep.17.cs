@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class JHHB : global::System.Data.DataRow {
+        public sealed partial class TP80P3Row : global::System.Data.DataRow {
             /// <summary>
             /// P is the amount in the column selected by ZAQB.B(this.A). The getter and both setter
             /// uses of one property must name the same helper. Otherwise a value read from one
@@ -1024,7 +1024,7 @@ namespace ZenleRex.TaxEngine {
                 }
             }
             /// <summary>
-            /// Inside JHHB an unqualified GC names this property, not System.GC. Any call to the
+            /// Inside TP80P3Row an unqualified GC names this property, not System.GC. Any call to the
             /// garbage collector from this class must be written as global::System.GC.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]

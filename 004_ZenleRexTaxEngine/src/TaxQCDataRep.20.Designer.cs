@@ -119,27 +119,27 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HHHB this[int index] => ((HHHB)(this.Rows[index]));
+            public TP80P1Row this[int index] => ((TP80P1Row)(this.Rows[index]));
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event CEHB TP80P1RowChangingEvent {
+            public event TP80P1RowChangeEventHandler TP80P1RowChangingEvent {
                 add {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowChanging;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowChanging;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Combine(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Combine(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowChanging, w, s);
                     } while (d != s);
                 }
                 remove {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowChanging;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowChanging;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Remove(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Remove(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowChanging, w, s);
                     } while (d != s);
 
@@ -147,73 +147,73 @@ namespace ZenleRex.TaxEngine {
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event CEHB TP80P1RowChangedEvent {
+            public event TP80P1RowChangeEventHandler TP80P1RowChangedEvent {
                 add {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowChanged;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowChanged;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Combine(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Combine(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowChanged, w, s);
                     } while (d != s);
                 }
                 remove {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowChanged;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowChanged;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Remove(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Remove(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowChanged, w, s);
                     } while (d != s);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event CEHB TP80P1RowDeletingEvent {
+            public event TP80P1RowChangeEventHandler TP80P1RowDeletingEvent {
                 add {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowDeleting;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowDeleting;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Combine(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Combine(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowDeleting, w, s);
                     } while (d != s);
                 }
                 remove {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowDeleting;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowDeleting;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Remove(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Remove(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowDeleting, w, s);
                     } while (d != s);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event CEHB TP80P1RowDeletedEvent {
+            public event TP80P1RowChangeEventHandler TP80P1RowDeletedEvent {
                 add {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowDeleted;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowDeleted;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Combine(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Combine(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowDeleted, w, s);
                     } while (d != s);
                 }
                 remove {
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB d = this.TP80P1RowDeleted;
-                    global::ZenleRex.TaxEngine.TaxQCDataRep.CEHB s;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler d = this.TP80P1RowDeleted;
+                    global::ZenleRex.TaxEngine.TaxQCDataRep.TP80P1RowChangeEventHandler s;
 
                     do
                     {
                         s = d;
-                        CEHB w = (CEHB)System.Delegate.Remove(s, value);
+                        TP80P1RowChangeEventHandler w = (TP80P1RowChangeEventHandler)System.Delegate.Remove(s, value);
                         d = System.Threading.Interlocked.CompareExchange(ref this.TP80P1RowDeleted, w, s);
                     } while (d != s);
 
@@ -222,15 +222,15 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddTP80P1Row(HHHB row) {
+            public void AddTP80P1Row(TP80P1Row row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HHHB AddTP80P1Row(int SIN, int Seq, string Desc, string Abri, string L6, string L7, string L8, string L12, string L14, string L16_1, string L16_2, string L16_3, string L18, string L18_1, string L20, string L22_1, string L22_2, string L24_1, string L24_2, string L28, string L30, string L32, string L34, double L38, double L65, double L67, double L69, double L71, double L73, double L75, string L801, string L802, string L82_11, string L82_12, string L82_21, string L82_22, double L83_1, double L83_2, string L861, string L862, double L87, string L90, string L90PC, double L110, double L113, double L114, double L116, double L118, double L120) {
+            public TP80P1Row AddTP80P1Row(int SIN, int Seq, string Desc, string Abri, string L6, string L7, string L8, string L12, string L14, string L16_1, string L16_2, string L16_3, string L18, string L18_1, string L20, string L22_1, string L22_2, string L24_1, string L24_2, string L28, string L30, string L32, string L34, double L38, double L65, double L67, double L69, double L71, double L73, double L75, string L801, string L802, string L82_11, string L82_12, string L82_21, string L82_22, double L83_1, double L83_2, string L861, string L862, double L87, string L90, string L90PC, double L110, double L113, double L114, double L116, double L118, double L120) {
 
-                HHHB row = ((HHHB)(this.NewRow()));
+                TP80P1Row row = ((TP80P1Row)(this.NewRow()));
 
                 object[] rowItems = new object[] {
                                                           SIN,
@@ -500,23 +500,23 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public HHHB NewTP80P1Row()
+            public TP80P1Row NewTP80P1Row()
             {
-                return ((HHHB)(this.NewRow()));
+                return ((TP80P1Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
             {
-                return new HHHB(builder);
+                return new TP80P1Row(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType()
             {
-                return typeof(HHHB);
+                return typeof(TP80P1Row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -526,7 +526,7 @@ namespace ZenleRex.TaxEngine {
                 base.OnRowChanged(e);
                 if ((this.TP80P1RowChanged != null))
                 {
-                    global::A.LUKB.B(this.TP80P1RowChanged, this, new MKHB(((HHHB)(e.Row)), e.Action));
+                    global::A.LUKB.B(this.TP80P1RowChanged, this, new TP80P1RowChangeEvent(((TP80P1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -535,7 +535,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.TP80P1RowChanging != null)) {
-                    global::A.LUKB.B(this.TP80P1RowChanging, this, new MKHB(((HHHB)(e.Row)), e.Action));
+                    global::A.LUKB.B(this.TP80P1RowChanging, this, new TP80P1RowChangeEvent(((TP80P1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -544,7 +544,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.TP80P1RowDeleted != null)) {
-                    global::A.LUKB.B(this.TP80P1RowDeleted, this, new MKHB(((HHHB)(e.Row)), e.Action));
+                    global::A.LUKB.B(this.TP80P1RowDeleted, this, new TP80P1RowChangeEvent(((TP80P1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -553,13 +553,13 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.TP80P1RowDeleting != null)) {
-                    global::A.LUKB.B(this.TP80P1RowDeleting, this, new MKHB(((HHHB)(e.Row)), e.Action));
+                    global::A.LUKB.B(this.TP80P1RowDeleting, this, new TP80P1RowChangeEvent(((TP80P1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void RemoveTP80P1Row(HHHB row) {
+            public void RemoveTP80P1Row(TP80P1Row row) {
                 this.Rows.Remove(row);
             }
         }

@@ -182,20 +182,20 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public IHHB NewTP80P2Row() {
-                return ((IHHB)(this.NewRow()));
+            public TP80P2Row NewTP80P2Row() {
+                return ((TP80P2Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new IHHB(builder);
+                return new TP80P2Row(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
-                return typeof(IHHB);
+                return typeof(TP80P2Row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -203,7 +203,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.TP80P2RowChanged != null)) {
-                    global::A.MUKB.B(this.TP80P2RowChanged, this, new NKHB(((IHHB)(e.Row)), e.Action));
+                    global::A.MUKB.B(this.TP80P2RowChanged, this, new TP80P2RowChangeEvent(((TP80P2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -212,7 +212,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.TP80P2RowChanging != null)) {
-                    global::A.MUKB.B(this.TP80P2RowChanging, this, new NKHB(((IHHB)(e.Row)), e.Action));
+                    global::A.MUKB.B(this.TP80P2RowChanging, this, new TP80P2RowChangeEvent(((TP80P2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.TP80P2RowDeleted != null)) {
-                    global::A.MUKB.B(this.TP80P2RowDeleted, this, new NKHB(((IHHB)(e.Row)), e.Action));
+                    global::A.MUKB.B(this.TP80P2RowDeleted, this, new TP80P2RowChangeEvent(((TP80P2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -230,13 +230,13 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.TP80P2RowDeleting != null)) {
-                    global::A.MUKB.B(this.TP80P2RowDeleting, this, new NKHB(((IHHB)(e.Row)), e.Action));
+                    global::A.MUKB.B(this.TP80P2RowDeleting, this, new TP80P2RowChangeEvent(((TP80P2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void RemoveTP80P2Row(IHHB row) {
+            public void RemoveTP80P2Row(TP80P2Row row) {
                 this.Rows.Remove(row);
             }
             
@@ -529,13 +529,13 @@ namespace ZenleRex.TaxEngine {
             
             private global::System.Data.DataColumn columnL490;
             
-            private EEHB TP80P3RowChanging;
+            private TP80P3RowChangeEventHandler TP80P3RowChanging;
 
-            private EEHB TP80P3RowChanged;
+            private TP80P3RowChangeEventHandler TP80P3RowChanged;
 
-            private EEHB TP80P3RowDeleting;
+            private TP80P3RowChangeEventHandler TP80P3RowDeleting;
 
-            private EEHB TP80P3RowDeleted;
+            private TP80P3RowChangeEventHandler TP80P3RowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

@@ -8,7 +8,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class VFHB : global::System.Data.DataRow {
+        public sealed partial class TP_D462Row : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -194,13 +194,13 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class WFHB : global::System.Data.DataRow {
+        public sealed partial class TP_ERow : global::System.Data.DataRow {
             
             private TP_EDataTable A;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal WFHB(global::System.Data.DataRowBuilder rb)
+            internal TP_ERow(global::System.Data.DataRowBuilder rb)
                         : base(rb) {
                 this.A = ((TP_EDataTable)(this.Table));
             }

@@ -8,7 +8,7 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class ZFHB : global::System.Data.DataRow {
+        public sealed partial class TP_GRRow : global::System.Data.DataRow {
 
             /// <summary>
             ///Gets or sets the WD field.

@@ -8,20 +8,20 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class AGHB : global::System.Data.DataRow {
+        public sealed partial class TP_HRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public int J {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrTipDocIncasare]));
+                        return ((int)(this[this.A.L64N_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipDocIncasare nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipDocIncasare] = value;
+                    this[this.A.L64N_1Column] = value;
                 }
             }
             
@@ -30,14 +30,14 @@ namespace ZenleRex.TaxEngine {
             public string K {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrFurnizori]));
+                        return ((string)(this[this.A.L66F_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrFurnizori nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrFurnizori] = value;
+                    this[this.A.L66F_1Column] = value;
                 }
             }
             
@@ -46,14 +46,14 @@ namespace ZenleRex.TaxEngine {
             public string L {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrTipPhsah]));
+                        return ((string)(this[this.A.L66T_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipPhsah nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipPhsah] = value;
+                    this[this.A.L66T_1Column] = value;
                 }
             }
             
@@ -62,14 +62,14 @@ namespace ZenleRex.TaxEngine {
             public int M {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrTipCorectiiPlataRestTVA]));
+                        return ((int)(this[this.A.L66N_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipCorectiiPlataRestTVA nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipCorectiiPlataRestTVA] = value;
+                    this[this.A.L66N_1Column] = value;
                 }
             }
             
@@ -78,14 +78,14 @@ namespace ZenleRex.TaxEngine {
             public string N {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrDiverse]));
+                        return ((string)(this[this.A.L68F_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrDiverse nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrDiverse] = value;
+                    this[this.A.L68F_1Column] = value;
                 }
             }
             
@@ -94,14 +94,14 @@ namespace ZenleRex.TaxEngine {
             public string O {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrTipAuto]));
+                        return ((string)(this[this.A.L68T_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipAuto nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipAuto] = value;
+                    this[this.A.L68T_1Column] = value;
                 }
             }
             
@@ -110,14 +110,14 @@ namespace ZenleRex.TaxEngine {
             public int P {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrTipAchizitiiTVA]));
+                        return ((int)(this[this.A.L68N_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipAchizitiiTVA nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipAchizitiiTVA] = value;
+                    this[this.A.L68N_1Column] = value;
                 }
             }
             
@@ -126,14 +126,14 @@ namespace ZenleRex.TaxEngine {
             public string Q {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrStoc]));
+                        return ((string)(this[this.A.L74Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrStoc nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrStoc] = value;
+                    this[this.A.L74Column] = value;
                 }
             }
             
@@ -142,14 +142,14 @@ namespace ZenleRex.TaxEngine {
             public string R {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrVchImp]));
+                        return ((string)(this[this.A.L76Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrVchImp nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrVchImp] = value;
+                    this[this.A.L76Column] = value;
                 }
             }
             
@@ -158,14 +158,14 @@ namespace ZenleRex.TaxEngine {
             public string S {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrMfact]));
+                        return ((string)(this[this.A.L78Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrMfact nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrMfact] = value;
+                    this[this.A.L78Column] = value;
                 }
             }
             
@@ -174,14 +174,14 @@ namespace ZenleRex.TaxEngine {
             public string T {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrMelada]));
+                        return ((string)(this[this.A.L80Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrMelada nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrMelada] = value;
+                    this[this.A.L80Column] = value;
                 }
             }
             
@@ -190,15 +190,15 @@ namespace ZenleRex.TaxEngine {
             public double U {
                 get {
                     try {
-                        return ((double)(this[this.A.TaxaFixa]));
+                        return ((double)(this[this.A.L84Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTaxaFixa nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.TaxaFixa])) != value)) {
-                        this[this.A.TaxaFixa] = value;
+                    if ((((double)(this[this.A.L84Column])) != value)) {
+                        this[this.A.L84Column] = value;
                     }
                 }
             }
@@ -208,14 +208,14 @@ namespace ZenleRex.TaxEngine {
             public int V {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrFurnExport]));
+                        return ((int)(this[this.A.Line1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrFurnExport nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrFurnExport] = value;
+                    this[this.A.Line1Column] = value;
                 }
             }
             
@@ -224,14 +224,14 @@ namespace ZenleRex.TaxEngine {
             public string W {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrActAbandRet]));
+                        return ((string)(this[this.A.AdressColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrActAbandRet nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrActAbandRet] = value;
+                    this[this.A.AdressColumn] = value;
                 }
             }
             
@@ -240,14 +240,14 @@ namespace ZenleRex.TaxEngine {
             public string X {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrFurnSinterTax]));
+                        return ((string)(this[this.A.PCColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrFurnSinterTax nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrFurnSinterTax] = value;
+                    this[this.A.PCColumn] = value;
                 }
             }
             
@@ -256,14 +256,14 @@ namespace ZenleRex.TaxEngine {
             public string Y {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrCensMajorare]));
+                        return ((string)(this[this.A.Add_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrCensMajorare nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrCensMajorare] = value;
+                    this[this.A.Add_1Column] = value;
                 }
             }
             
@@ -272,14 +272,14 @@ namespace ZenleRex.TaxEngine {
             public string Z {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrImpSurseStrainePFA_SRL]));
+                        return ((string)(this[this.A.L8_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrImpSurseStrainePFA_SRL nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrImpSurseStrainePFA_SRL] = value;
+                    this[this.A.L8_1Column] = value;
                 }
             }
             
@@ -288,14 +288,14 @@ namespace ZenleRex.TaxEngine {
             public string AB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrImpSurseStraineGreu]));
+                        return ((string)(this[this.A.L10_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrImpSurseStraineGreu nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrImpSurseStraineGreu] = value;
+                    this[this.A.L10_1Column] = value;
                 }
             }
             
@@ -304,14 +304,14 @@ namespace ZenleRex.TaxEngine {
             public string BB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrCenRuralDescOuaG]));
+                        return ((string)(this[this.A.L12_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrCenRuralDescOuaG nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrCenRuralDescOuaG] = value;
+                    this[this.A.L12_1Column] = value;
                 }
             }
             
@@ -320,14 +320,14 @@ namespace ZenleRex.TaxEngine {
             public int CB {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrTVAncasare]));
+                        return ((int)(this[this.A.L14_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTVAncasare nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTVAncasare] = value;
+                    this[this.A.L14_1Column] = value;
                 }
             }
             
@@ -336,14 +336,14 @@ namespace ZenleRex.TaxEngine {
             public string DB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrLM48VerifTVA]));
+                        return ((string)(this[this.A.L18_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrLM48VerifTVA nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrLM48VerifTVA] = value;
+                    this[this.A.L18_1Column] = value;
                 }
             }
             
@@ -352,14 +352,14 @@ namespace ZenleRex.TaxEngine {
             public string EB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrCasaMarcaj]));
+                        return ((string)(this[this.A.L24F_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrCasaMarcaj nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrCasaMarcaj] = value;
+                    this[this.A.L24F_1Column] = value;
                 }
             }
             
@@ -368,14 +368,14 @@ namespace ZenleRex.TaxEngine {
             public string FB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrPInchPerAnt]));
+                        return ((string)(this[this.A.L24T_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrPInchPerAnt nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrPInchPerAnt] = value;
+                    this[this.A.L24T_1Column] = value;
                 }
             }
             
@@ -384,14 +384,14 @@ namespace ZenleRex.TaxEngine {
             public int GB {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrPASincop]));
+                        return ((int)(this[this.A.L24N_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrPASincop nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrPASincop] = value;
+                    this[this.A.L24N_1Column] = value;
                 }
             }
             
@@ -400,14 +400,14 @@ namespace ZenleRex.TaxEngine {
             public string HB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrVchAchConsult]));
+                        return ((string)(this[this.A.L26F_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrVchAchConsult nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrVchAchConsult] = value;
+                    this[this.A.L26F_1Column] = value;
                 }
             }
             
@@ -416,14 +416,14 @@ namespace ZenleRex.TaxEngine {
             public string IB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrTichInvestNeef]));
+                        return ((string)(this[this.A.L26T_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTichInvestNeef nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTichInvestNeef] = value;
+                    this[this.A.L26T_1Column] = value;
                 }
             }
             
@@ -432,14 +432,14 @@ namespace ZenleRex.TaxEngine {
             public int JB {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrTipDeducLocQC]));
+                        return ((int)(this[this.A.L26N_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipDeducLocQC nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipDeducLocQC] = value;
+                    this[this.A.L26N_1Column] = value;
                 }
             }
             
@@ -448,14 +448,14 @@ namespace ZenleRex.TaxEngine {
             public string KB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrTipDeducLocQCMarfuri]));
+                        return ((string)(this[this.A.L28F_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipDeducLocQCMarfuri nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipDeducLocQCMarfuri] = value;
+                    this[this.A.L28F_1Column] = value;
                 }
             }
             
@@ -464,14 +464,14 @@ namespace ZenleRex.TaxEngine {
             public string LB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrTipDeducLocQCInvestitii]));
+                        return ((string)(this[this.A.L28T_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrTipDeducLocQCInvestitii nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrTipDeducLocQCInvestitii] = value;
+                    this[this.A.L28T_1Column] = value;
                 }
             }
             
@@ -480,14 +480,14 @@ namespace ZenleRex.TaxEngine {
             public int MB {
                 get {
                     try {
-                        return ((int)(this[this.A.AtrQCExceptBil]));
+                        return ((int)(this[this.A.L28N_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrQCExceptBil nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrQCExceptBil] = value;
+                    this[this.A.L28N_1Column] = value;
                 }
             }
             
@@ -496,14 +496,14 @@ namespace ZenleRex.TaxEngine {
             public string NB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrCodExceptBil]));
+                        return ((string)(this[this.A.L8_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrCodExceptBil nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrCodExceptBil] = value;
+                    this[this.A.L8_2Column] = value;
                 }
             }
             
@@ -512,14 +512,14 @@ namespace ZenleRex.TaxEngine {
             public string OB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrNotePersAfil]));
+                        return ((string)(this[this.A.L10_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrNotePersAfil nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrNotePersAfil] = value;
+                    this[this.A.L10_2Column] = value;
                 }
             }
             
@@ -528,14 +528,14 @@ namespace ZenleRex.TaxEngine {
             public string PB {
                 get {
                     try {
-                        return ((string)(this[this.A.DeducereInBaza25]));
+                        return ((string)(this[this.A.L12_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joDeducereInBaza25 nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.DeducereInBaza25] = value;
+                    this[this.A.L12_2Column] = value;
                 }
             }
             
@@ -544,14 +544,14 @@ namespace ZenleRex.TaxEngine {
             public int QB {
                 get {
                     try {
-                        return ((int)(this[this.A.DeducSenila]));
+                        return ((int)(this[this.A.L14_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joDeducSenila nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.DeducSenila] = value;
+                    this[this.A.L14_2Column] = value;
                 }
             }
             
@@ -560,14 +560,14 @@ namespace ZenleRex.TaxEngine {
             public string RB {
                 get {
                     try {
-                        return ((string)(this[this.A.VenituriBrutCCluster]));
+                        return ((string)(this[this.A.L18_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joVenituriBrutCCluster nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.VenituriBrutCCluster] = value;
+                    this[this.A.L18_2Column] = value;
                 }
             }
             
@@ -576,14 +576,14 @@ namespace ZenleRex.TaxEngine {
             public string SB {
                 get {
                     try {
-                        return ((string)(this[this.A.CheltTaxaSesizare]));
+                        return ((string)(this[this.A.L24F_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joCheltTaxaSesizare nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.CheltTaxaSesizare] = value;
+                    this[this.A.L24F_2Column] = value;
                 }
             }
             
@@ -592,14 +592,14 @@ namespace ZenleRex.TaxEngine {
             public string TB {
                 get {
                     try {
-                        return ((string)(this[this.A.MinuniAdminCAS_FNU_DDD_DDJ]));
+                        return ((string)(this[this.A.L24T_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joMinuniAdminCAS_FNU_DDD_DDJ nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.MinuniAdminCAS_FNU_DDD_DDJ] = value;
+                    this[this.A.L24T_2Column] = value;
                 }
             }
             
@@ -608,14 +608,14 @@ namespace ZenleRex.TaxEngine {
             public int UB {
                 get {
                     try {
-                        return ((int)(this[this.A.VictimaSTOP]));
+                        return ((int)(this[this.A.L24N_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joVictimaSTOP nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.VictimaSTOP] = value;
+                    this[this.A.L24N_2Column] = value;
                 }
             }
             
@@ -624,14 +624,14 @@ namespace ZenleRex.TaxEngine {
             public string VB {
                 get {
                     try {
-                        return ((string)(this[this.A.InvCompoundAC_BC_JC]));
+                        return ((string)(this[this.A.L26F_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joInvCompoundAC_BC_JC nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.InvCompoundAC_BC_JC] = value;
+                    this[this.A.L26F_2Column] = value;
                 }
             }
             
@@ -640,14 +640,14 @@ namespace ZenleRex.TaxEngine {
             public string WB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrSubventiePrimitaGuvern]));
+                        return ((string)(this[this.A.L26T_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrSubventiePrimitaGuvern nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrSubventiePrimitaGuvern] = value;
+                    this[this.A.L26T_2Column] = value;
                 }
             }
             
@@ -656,14 +656,14 @@ namespace ZenleRex.TaxEngine {
             public int XB {
                 get {
                     try {
-                        return ((int)(this[this.A.MensiunePerFizNR]));
+                        return ((int)(this[this.A.L26N_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joMensiunePerFizNR nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.MensiunePerFizNR] = value;
+                    this[this.A.L26N_2Column] = value;
                 }
             }
             
@@ -672,14 +672,14 @@ namespace ZenleRex.TaxEngine {
             public string YB {
                 get {
                     try {
-                        return ((string)(this[this.A.MDDIntervalParticip]));
+                        return ((string)(this[this.A.L28F_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joMDDIntervalParticip nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.MDDIntervalParticip] = value;
+                    this[this.A.L28F_2Column] = value;
                 }
             }
             
@@ -688,14 +688,14 @@ namespace ZenleRex.TaxEngine {
             public string ZB {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrNprInvestitie]));
+                        return ((string)(this[this.A.L28T_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrNprInvestitie nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrNprInvestitie] = value;
+                    this[this.A.L28T_2Column] = value;
                 }
             }
             
@@ -704,14 +704,14 @@ namespace ZenleRex.TaxEngine {
             public int AC {
                 get {
                     try {
-                        return ((int)(this[this.A.AreListaBlocaje]));
+                        return ((int)(this[this.A.L28N_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAreListaBlocaje nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AreListaBlocaje] = value;
+                    this[this.A.L28N_2Column] = value;
                 }
             }
             
@@ -720,14 +720,14 @@ namespace ZenleRex.TaxEngine {
             public string BC {
                 get {
                     try {
-                        return ((string)(this[this.A.ExceptieFilialaBIVNonRezident]));
+                        return ((string)(this[this.A.L34_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joExceptieFilialaBIVNonRezident nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.ExceptieFilialaBIVNonRezident] = value;
+                    this[this.A.L34_1Column] = value;
                 }
             }
             
@@ -736,14 +736,14 @@ namespace ZenleRex.TaxEngine {
             public string CC {
                 get {
                     try {
-                        return ((string)(this[this.A.LeiInscrisPeCapital]));
+                        return ((string)(this[this.A.L36_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joLeiInscrisPeCapital nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.LeiInscrisPeCapital] = value;
+                    this[this.A.L36_1Column] = value;
                 }
             }
             
@@ -752,14 +752,14 @@ namespace ZenleRex.TaxEngine {
             public string DC {
                 get {
                     try {
-                        return ((string)(this[this.A.RabatRezident]));
+                        return ((string)(this[this.A.L38_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joRabatRezident nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.RabatRezident] = value;
+                    this[this.A.L38_1Column] = value;
                 }
             }
             
@@ -768,14 +768,14 @@ namespace ZenleRex.TaxEngine {
             public string EC {
                 get {
                     try {
-                        return ((string)(this[this.A.ExceptieVenituriOCFiliale]));
+                        return ((string)(this[this.A.L40_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joExceptieVenituriOCFiliale nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.ExceptieVenituriOCFiliale] = value;
+                    this[this.A.L40_1Column] = value;
                 }
             }
             
@@ -784,14 +784,14 @@ namespace ZenleRex.TaxEngine {
             public string FC {
                 get {
                     try {
-                        return ((string)(this[this.A.OCsediuNaturaDreptProp]));
+                        return ((string)(this[this.A.L34_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joOCsediuNaturaDreptProp nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.OCsediuNaturaDreptProp] = value;
+                    this[this.A.L34_2Column] = value;
                 }
             }
             
@@ -800,14 +800,14 @@ namespace ZenleRex.TaxEngine {
             public string GC {
                 get {
                     try {
-                        return ((string)(this[this.A.AtrClienti]));
+                        return ((string)(this[this.A.L36_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAtrClienti nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.AtrClienti] = value;
+                    this[this.A.L36_2Column] = value;
                 }
             }
             
@@ -816,14 +816,14 @@ namespace ZenleRex.TaxEngine {
             public string HC {
                 get {
                     try {
-                        return ((string)(this[this.A.ExceptieFilialaBIV]));
+                        return ((string)(this[this.A.L38_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joExceptieFilialaBIV nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.ExceptieFilialaBIV] = value;
+                    this[this.A.L38_2Column] = value;
                 }
             }
             
@@ -832,14 +832,14 @@ namespace ZenleRex.TaxEngine {
             public string IC {
                 get {
                     try {
-                        return ((string)(this[this.A.ExceptieDobandaBIVNonRezident]));
+                        return ((string)(this[this.A.L40_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joExceptieDobandaBIVNonRezident nu este null", e);
                     }
                 }
                 set {
-                    this[this.A.ExceptieDobandaBIVNonRezident] = value;
+                    this[this.A.L40_2Column] = value;
                 }
             }
             
@@ -848,15 +848,15 @@ namespace ZenleRex.TaxEngine {
             public double JC {
                 get {
                     try {
-                        return ((double)(this[this.A.AjustareImpozit]));
+                        return ((double)(this[this.A.Line41_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAjustareImpozit nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.AjustareImpozit])) != value)) {
-                        this[this.A.AjustareImpozit] = value;
+                    if ((((double)(this[this.A.Line41_1Column])) != value)) {
+                        this[this.A.Line41_1Column] = value;
                     }
                 }
             }
@@ -866,15 +866,15 @@ namespace ZenleRex.TaxEngine {
             public double KC {
                 get {
                     try {
-                        return ((double)(this[this.A.TotalPierdCont]));
+                        return ((double)(this[this.A.Line42_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joTotalPierdCont nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.TotalPierdCont])) != value)) {
-                        this[this.A.TotalPierdCont] = value;
+                    if ((((double)(this[this.A.Line42_1Column])) != value)) {
+                        this[this.A.Line42_1Column] = value;
                     }
                 }
             }
@@ -884,15 +884,15 @@ namespace ZenleRex.TaxEngine {
             public double LC {
                 get {
                     try {
-                        return ((double)(this[this.A.AmortGraph]));
+                        return ((double)(this[this.A.Line43_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAmortGraph nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.AmortGraph])) != value)) {
-                        this[this.A.AmortGraph] = value;
+                    if ((((double)(this[this.A.Line43_1Column])) != value)) {
+                        this[this.A.Line43_1Column] = value;
                     }
                 }
             }
@@ -902,15 +902,15 @@ namespace ZenleRex.TaxEngine {
             public double MC {
                 get {
                     try {
-                        return ((double)(this[this.A.CASTVA]));
+                        return ((double)(this[this.A.Line44_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joCASTVA nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.CASTVA])) != value)) {
-                        this[this.A.CASTVA] = value;
+                    if ((((double)(this[this.A.Line44_1Column])) != value)) {
+                        this[this.A.Line44_1Column] = value;
                     }
                 }
             }
@@ -920,15 +920,15 @@ namespace ZenleRex.TaxEngine {
             public double NC {
                 get {
                     try {
-                        return ((double)(this[this.A.AjustarePierdListav]));
+                        return ((double)(this[this.A.Line46_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAjustarePierdListav nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.AjustarePierdListav])) != value)) {
-                        this[this.A.AjustarePierdListav] = value;
+                    if ((((double)(this[this.A.Line46_1Column])) != value)) {
+                        this[this.A.Line46_1Column] = value;
                     }
                 }
             }
@@ -938,15 +938,15 @@ namespace ZenleRex.TaxEngine {
             public double OC {
                 get {
                     try {
-                        return ((double)(this[this.A.CASAsigAng]));
+                        return ((double)(this[this.A.Line47_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joCASAsigAng nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.CASAsigAng])) != value)) {
-                        this[this.A.CASAsigAng] = value;
+                    if ((((double)(this[this.A.Line47_1Column])) != value)) {
+                        this[this.A.Line47_1Column] = value;
                     }
                 }
             }
@@ -956,15 +956,15 @@ namespace ZenleRex.TaxEngine {
             public double PC {
                 get {
                     try {
-                        return ((double)(this[this.A.AnulPiersCursuriFavorConcesTVA]));
+                        return ((double)(this[this.A.Line48_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joAnulPiersCursuriFavorConcesTVA nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.AnulPiersCursuriFavorConcesTVA])) != value)) {
-                        this[this.A.AnulPiersCursuriFavorConcesTVA] = value;
+                    if ((((double)(this[this.A.Line48_1Column])) != value)) {
+                        this[this.A.Line48_1Column] = value;
                     }
                 }
             }
@@ -974,15 +974,15 @@ namespace ZenleRex.TaxEngine {
             public double QC {
                 get {
                     try {
-                        return ((double)(this[this.A.SomajDatorieCASSett]));
+                        return ((double)(this[this.A.Line49_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joSomajDatorieCASSett nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SomajDatorieCASSett])) != value)) {
-                        this[this.A.SomajDatorieCASSett] = value;
+                    if ((((double)(this[this.A.Line49_1Column])) != value)) {
+                        this[this.A.Line49_1Column] = value;
                     }
                 }
             }
@@ -992,15 +992,15 @@ namespace ZenleRex.TaxEngine {
             public double RC {
                 get {
                     try {
-                        return ((double)(this[this.A.PlafonareAmortGraph]));
+                        return ((double)(this[this.A.Line50_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joPlafonareAmortGraph nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.PlafonareAmortGraph])) != value)) {
-                        this[this.A.PlafonareAmortGraph] = value;
+                    if ((((double)(this[this.A.Line50_1Column])) != value)) {
+                        this[this.A.Line50_1Column] = value;
                     }
                 }
             }
@@ -1010,15 +1010,15 @@ namespace ZenleRex.TaxEngine {
             public double SC {
                 get {
                     try {
-                        return ((double)(this[this.A.TrimEncasarePlataTVAZeroExced]));
+                        return ((double)(this[this.A.Line51_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joTrimEncasarePlataTVAZeroExced nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.TrimEncasarePlataTVAZeroExced])) != value)) {
-                        this[this.A.TrimEncasarePlataTVAZeroExced] = value;
+                    if ((((double)(this[this.A.Line51_1Column])) != value)) {
+                        this[this.A.Line51_1Column] = value;
                     }
                 }
             }
@@ -1028,15 +1028,15 @@ namespace ZenleRex.TaxEngine {
             public double TC {
                 get {
                     try {
-                        return ((double)(this[this.A.D212BaseAddStat]));
+                        return ((double)(this[this.A.Line52_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Proprietatea joD212BaseAddStat nu este null", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.D212BaseAddStat])) != value)) {
-                        this[this.A.D212BaseAddStat] = value;
+                    if ((((double)(this[this.A.Line52_1Column])) != value)) {
+                        this[this.A.Line52_1Column] = value;
                     }
                 }
             }

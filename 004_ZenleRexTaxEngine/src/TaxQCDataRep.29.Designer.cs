@@ -8,22 +8,22 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class EHHB : global::System.Data.DataRow {
+        public sealed partial class TP78Row : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public double x3zbbtrrnft {
                 get {
                     try {
-                        return ((double)(this[this.A.x3zbbtrrnftColumn]));
+                        return ((double)(this[this.A.Line5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x3zbbtrrnft\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x3zbbtrrnftColumn])) != value)) {
-                        this[this.A.x3zbbtrrnftColumn] = value;
+                    if ((((double)(this[this.A.Line5Column])) != value)) {
+                        this[this.A.Line5Column] = value;
                     }
                 }
             }
@@ -33,15 +33,15 @@ namespace ZenleRex.TaxEngine {
             public double x5zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x5zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x5zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x5zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x5zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line6Column])) != value)) {
+                        this[this.A.Line6Column] = value;
                     }
                 }
             }
@@ -51,15 +51,15 @@ namespace ZenleRex.TaxEngine {
             public double x7zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x7zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x7zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x7zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x7zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line7Column])) != value)) {
+                        this[this.A.Line7Column] = value;
                     }
                 }
             }
@@ -69,15 +69,15 @@ namespace ZenleRex.TaxEngine {
             public double x9zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x9zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x9zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x9zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x9zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line8Column])) != value)) {
+                        this[this.A.Line8Column] = value;
                     }
                 }
             }
@@ -87,15 +87,15 @@ namespace ZenleRex.TaxEngine {
             public double x11zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x11zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x11zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x11zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x11zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line9Column])) != value)) {
+                        this[this.A.Line9Column] = value;
                     }
                 }
             }
@@ -105,15 +105,15 @@ namespace ZenleRex.TaxEngine {
             public double x13zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x13zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line10Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x13zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x13zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x13zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line10Column])) != value)) {
+                        this[this.A.Line10Column] = value;
                     }
                 }
             }
@@ -123,15 +123,15 @@ namespace ZenleRex.TaxEngine {
             public double x15zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x15zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x15zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x15zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x15zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line11Column])) != value)) {
+                        this[this.A.Line11Column] = value;
                     }
                 }
             }
@@ -141,15 +141,15 @@ namespace ZenleRex.TaxEngine {
             public double x17zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x17zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x17zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x17zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x17zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line12Column])) != value)) {
+                        this[this.A.Line12Column] = value;
                     }
                 }
             }
@@ -159,15 +159,15 @@ namespace ZenleRex.TaxEngine {
             public double x19zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x19zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x19zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x19zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x19zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line14Column])) != value)) {
+                        this[this.A.Line14Column] = value;
                     }
                 }
             }
@@ -177,15 +177,15 @@ namespace ZenleRex.TaxEngine {
             public double x21zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x21zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line15Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x21zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x21zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x21zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line15Column])) != value)) {
+                        this[this.A.Line15Column] = value;
                     }
                 }
             }
@@ -195,15 +195,15 @@ namespace ZenleRex.TaxEngine {
             public double x23zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x23zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line16Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x23zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x23zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x23zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line16Column])) != value)) {
+                        this[this.A.Line16Column] = value;
                     }
                 }
             }
@@ -213,15 +213,15 @@ namespace ZenleRex.TaxEngine {
             public double x25zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x25zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line17Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x25zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x25zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x25zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line17Column])) != value)) {
+                        this[this.A.Line17Column] = value;
                     }
                 }
             }
@@ -231,15 +231,15 @@ namespace ZenleRex.TaxEngine {
             public double x27zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x27zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line18Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x27zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x27zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x27zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line18Column])) != value)) {
+                        this[this.A.Line18Column] = value;
                     }
                 }
             }
@@ -249,15 +249,15 @@ namespace ZenleRex.TaxEngine {
             public double x29zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x29zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line19Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x29zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x29zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x29zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line19Column])) != value)) {
+                        this[this.A.Line19Column] = value;
                     }
                 }
             }
@@ -267,14 +267,14 @@ namespace ZenleRex.TaxEngine {
             public string x4zbbtrrnft {
                 get {
                     try {
-                        return ((string)(this[this.A.x4zbbtrrnftColumn]));
+                        return ((string)(this[this.A.Line25Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x4zbbtrrnft\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.A.x4zbbtrrnftColumn] = value;
+                    this[this.A.Line25Column] = value;
                 }
             }
             
@@ -283,14 +283,14 @@ namespace ZenleRex.TaxEngine {
             public string x6zbbtrrnfta {
                 get {
                     try {
-                        return ((string)(this[this.A.x6zbbtrrnftaColumn]));
+                        return ((string)(this[this.A.Line26Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x6zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.A.x6zbbtrrnftaColumn] = value;
+                    this[this.A.Line26Column] = value;
                 }
             }
             
@@ -299,15 +299,15 @@ namespace ZenleRex.TaxEngine {
             public double x8zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x8zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line27Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x8zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x8zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x8zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line27Column])) != value)) {
+                        this[this.A.Line27Column] = value;
                     }
                 }
             }
@@ -317,15 +317,15 @@ namespace ZenleRex.TaxEngine {
             public double x10zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x10zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line28Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x10zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x10zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x10zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line28Column])) != value)) {
+                        this[this.A.Line28Column] = value;
                     }
                 }
             }
@@ -335,15 +335,15 @@ namespace ZenleRex.TaxEngine {
             public double x12zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x12zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line29Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x12zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x12zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x12zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line29Column])) != value)) {
+                        this[this.A.Line29Column] = value;
                     }
                 }
             }
@@ -353,15 +353,15 @@ namespace ZenleRex.TaxEngine {
             public double x14zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x14zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line30Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x14zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x14zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x14zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line30Column])) != value)) {
+                        this[this.A.Line30Column] = value;
                     }
                 }
             }
@@ -371,15 +371,15 @@ namespace ZenleRex.TaxEngine {
             public double x16zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x16zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line31Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x16zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x16zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x16zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line31Column])) != value)) {
+                        this[this.A.Line31Column] = value;
                     }
                 }
             }
@@ -389,15 +389,15 @@ namespace ZenleRex.TaxEngine {
             public double x18zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x18zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line32Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x18zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x18zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x18zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line32Column])) != value)) {
+                        this[this.A.Line32Column] = value;
                     }
                 }
             }
@@ -407,15 +407,15 @@ namespace ZenleRex.TaxEngine {
             public double x20zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x20zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line33Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x20zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x20zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x20zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line33Column])) != value)) {
+                        this[this.A.Line33Column] = value;
                     }
                 }
             }
@@ -425,15 +425,15 @@ namespace ZenleRex.TaxEngine {
             public double x22zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x22zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line34Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x22zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x22zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x22zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line34Column])) != value)) {
+                        this[this.A.Line34Column] = value;
                     }
                 }
             }
@@ -443,15 +443,15 @@ namespace ZenleRex.TaxEngine {
             public double x24zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x24zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line35Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x24zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x24zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x24zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line35Column])) != value)) {
+                        this[this.A.Line35Column] = value;
                     }
                 }
             }
@@ -461,15 +461,15 @@ namespace ZenleRex.TaxEngine {
             public double x26zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x26zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line36Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x26zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x26zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x26zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line36Column])) != value)) {
+                        this[this.A.Line36Column] = value;
                     }
                 }
             }
@@ -479,14 +479,14 @@ namespace ZenleRex.TaxEngine {
             public string x28zbbtrrnftb {
                 get {
                     try {
-                        return ((string)(this[this.A.x28zbbtrrnftbColumn]));
+                        return ((string)(this[this.A.Line37_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x28zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.A.x28zbbtrrnftbColumn] = value;
+                    this[this.A.Line37_1Column] = value;
                 }
             }
             
@@ -495,15 +495,15 @@ namespace ZenleRex.TaxEngine {
             public double x30zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x30zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line37Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x30zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x30zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x30zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line37Column])) != value)) {
+                        this[this.A.Line37Column] = value;
                     }
                 }
             }
@@ -513,15 +513,15 @@ namespace ZenleRex.TaxEngine {
             public double x32zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x32zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line38Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x32zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x32zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x32zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line38Column])) != value)) {
+                        this[this.A.Line38Column] = value;
                     }
                 }
             }
@@ -531,15 +531,15 @@ namespace ZenleRex.TaxEngine {
             public double x34zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x34zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line39Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x34zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x34zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x34zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line39Column])) != value)) {
+                        this[this.A.Line39Column] = value;
                     }
                 }
             }
@@ -549,15 +549,15 @@ namespace ZenleRex.TaxEngine {
             public double x36zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x36zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line40Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x36zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x36zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x36zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line40Column])) != value)) {
+                        this[this.A.Line40Column] = value;
                     }
                 }
             }
@@ -567,15 +567,15 @@ namespace ZenleRex.TaxEngine {
             public double x38zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x38zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.Line41Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x38zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x38zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x38zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.Line41Column])) != value)) {
+                        this[this.A.Line41Column] = value;
                     }
                 }
             }
@@ -585,15 +585,15 @@ namespace ZenleRex.TaxEngine {
             public double x40zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x40zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.Line42Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x40zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x40zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x40zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.Line42Column])) != value)) {
+                        this[this.A.Line42Column] = value;
                     }
                 }
             }
@@ -603,14 +603,14 @@ namespace ZenleRex.TaxEngine {
             public string x42zbbtrrnfta {
                 get {
                     try {
-                        return ((string)(this[this.A.x42zbbtrrnftaColumn]));
+                        return ((string)(this[this.A.L34dt1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x42zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.A.x42zbbtrrnftaColumn] = value;
+                    this[this.A.L34dt1Column] = value;
                 }
             }
             
@@ -619,14 +619,14 @@ namespace ZenleRex.TaxEngine {
             public string x44zbbtrrnftb {
                 get {
                     try {
-                        return ((string)(this[this.A.x44zbbtrrnftbColumn]));
+                        return ((string)(this[this.A.L34dt2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x44zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.A.x44zbbtrrnftbColumn] = value;
+                    this[this.A.L34dt2Column] = value;
                 }
             }
             
@@ -635,14 +635,14 @@ namespace ZenleRex.TaxEngine {
             public string x46zbbtrrnfta {
                 get {
                     try {
-                        return ((string)(this[this.A.x46zbbtrrnftaColumn]));
+                        return ((string)(this[this.A.L34dt3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x46zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.A.x46zbbtrrnftaColumn] = value;
+                    this[this.A.L34dt3Column] = value;
                 }
             }
             
@@ -651,15 +651,15 @@ namespace ZenleRex.TaxEngine {
             public double x48zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x48zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34C1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x48zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x48zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x48zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34C1Column])) != value)) {
+                        this[this.A.L34C1Column] = value;
                     }
                 }
             }
@@ -669,15 +669,15 @@ namespace ZenleRex.TaxEngine {
             public double x50zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x50zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34C2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x50zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x50zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x50zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34C2Column])) != value)) {
+                        this[this.A.L34C2Column] = value;
                     }
                 }
             }
@@ -687,15 +687,15 @@ namespace ZenleRex.TaxEngine {
             public double x52zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x52zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34C3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x52zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x52zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x52zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34C3Column])) != value)) {
+                        this[this.A.L34C3Column] = value;
                     }
                 }
             }
@@ -705,15 +705,15 @@ namespace ZenleRex.TaxEngine {
             public double x54zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x54zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_2_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x54zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x54zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x54zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_2_1Column])) != value)) {
+                        this[this.A.L34_2_1Column] = value;
                     }
                 }
             }
@@ -723,15 +723,15 @@ namespace ZenleRex.TaxEngine {
             public double x56zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x56zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_2_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x56zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x56zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x56zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_2_2Column])) != value)) {
+                        this[this.A.L34_2_2Column] = value;
                     }
                 }
             }
@@ -741,15 +741,15 @@ namespace ZenleRex.TaxEngine {
             public double x49zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x49zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_2_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x49zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x49zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x49zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_2_3Column])) != value)) {
+                        this[this.A.L34_2_3Column] = value;
                     }
                 }
             }
@@ -759,15 +759,15 @@ namespace ZenleRex.TaxEngine {
             public double x51zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x51zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_3_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x51zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x51zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x51zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_3_1Column])) != value)) {
+                        this[this.A.L34_3_1Column] = value;
                     }
                 }
             }
@@ -777,15 +777,15 @@ namespace ZenleRex.TaxEngine {
             public double x53zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x53zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_3_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x53zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x53zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x53zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_3_2Column])) != value)) {
+                        this[this.A.L34_3_2Column] = value;
                     }
                 }
             }
@@ -795,15 +795,15 @@ namespace ZenleRex.TaxEngine {
             public double x55zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x55zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_3_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x55zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x55zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x55zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_3_3Column])) != value)) {
+                        this[this.A.L34_3_3Column] = value;
                     }
                 }
             }
@@ -813,15 +813,15 @@ namespace ZenleRex.TaxEngine {
             public double x57zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x57zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_4_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x57zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x57zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x57zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_4_1Column])) != value)) {
+                        this[this.A.L34_4_1Column] = value;
                     }
                 }
             }
@@ -831,15 +831,15 @@ namespace ZenleRex.TaxEngine {
             public double x59zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x59zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_4_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x59zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x59zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x59zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_4_2Column])) != value)) {
+                        this[this.A.L34_4_2Column] = value;
                     }
                 }
             }
@@ -849,15 +849,15 @@ namespace ZenleRex.TaxEngine {
             public double x61zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x61zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_4_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x61zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x61zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x61zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_4_3Column])) != value)) {
+                        this[this.A.L34_4_3Column] = value;
                     }
                 }
             }
@@ -867,15 +867,15 @@ namespace ZenleRex.TaxEngine {
             public double x63zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x63zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_5_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x63zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x63zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x63zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_5_1Column])) != value)) {
+                        this[this.A.L34_5_1Column] = value;
                     }
                 }
             }
@@ -885,15 +885,15 @@ namespace ZenleRex.TaxEngine {
             public double x65zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x65zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_5_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x65zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x65zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x65zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_5_2Column])) != value)) {
+                        this[this.A.L34_5_2Column] = value;
                     }
                 }
             }
@@ -903,15 +903,15 @@ namespace ZenleRex.TaxEngine {
             public double x67zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x67zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_5_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x67zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x67zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x67zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_5_3Column])) != value)) {
+                        this[this.A.L34_5_3Column] = value;
                     }
                 }
             }
@@ -921,15 +921,15 @@ namespace ZenleRex.TaxEngine {
             public double x69zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x69zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_6_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x69zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x69zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x69zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_6_1Column])) != value)) {
+                        this[this.A.L34_6_1Column] = value;
                     }
                 }
             }
@@ -939,15 +939,15 @@ namespace ZenleRex.TaxEngine {
             public double x71zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x71zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_6_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x71zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x71zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x71zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_6_2Column])) != value)) {
+                        this[this.A.L34_6_2Column] = value;
                     }
                 }
             }
@@ -957,15 +957,15 @@ namespace ZenleRex.TaxEngine {
             public double x73zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x73zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_6_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x73zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x73zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x73zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_6_3Column])) != value)) {
+                        this[this.A.L34_6_3Column] = value;
                     }
                 }
             }
@@ -975,15 +975,15 @@ namespace ZenleRex.TaxEngine {
             public double x75zbbtrrnftb {
                 get {
                     try {
-                        return ((double)(this[this.A.x75zbbtrrnftbColumn]));
+                        return ((double)(this[this.A.L34_7_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x75zbbtrrnftb\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x75zbbtrrnftbColumn])) != value)) {
-                        this[this.A.x75zbbtrrnftbColumn] = value;
+                    if ((((double)(this[this.A.L34_7_1Column])) != value)) {
+                        this[this.A.L34_7_1Column] = value;
                     }
                 }
             }
@@ -993,15 +993,15 @@ namespace ZenleRex.TaxEngine {
             public double x77zbbtrrnfta {
                 get {
                     try {
-                        return ((double)(this[this.A.x77zbbtrrnftaColumn]));
+                        return ((double)(this[this.A.L34_7_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'x77zbbtrrnfta\' in table \'TP78\' is DBNull.", e);
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.x77zbbtrrnftaColumn])) != value)) {
-                        this[this.A.x77zbbtrrnftaColumn] = value;
+                    if ((((double)(this[this.A.L34_7_2Column])) != value)) {
+                        this[this.A.L34_7_2Column] = value;
                     }
                 }
             }

@@ -56,30 +56,30 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public ZenleRex.TaxEngine.TaxQCDataRep.YFHB this[int index] {
+            public ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow this[int index] {
                 get {
                     // An index outside 0 to Count - 1 throws; rows marked Deleted are still
                     // returned.
-                    return ((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(this.Rows[index]));
+                    return ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(this.Rows[index]));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event ZenleRex.TaxEngine.TaxQCDataRep.TCHB TP_GRowChangingEvent {
+            public event ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler TP_GRowChangingEvent {
                 // Lock-free subscribe. It reads the current delegate, builds a new combined list,
                 // and publishes it only if the field still holds the value it read. If another
                 // thread changed the field in between, it retries with the newer value, so neither
                 // handler is lost. Delegates are immutable, so a list already being invoked is
                 // never altered.
                 add {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowChanging;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowChanging;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_2 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Combine(tempDelegate, value)));
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_2 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Combine(tempDelegate, value)));
                         // CompareExchange returns what the field held before the call. That equals
                         // tempDelegate only when the swap took place.
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowChanging, value_2, tempDelegate);
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowChanging, value_2, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
@@ -87,90 +87,90 @@ namespace ZenleRex.TaxEngine {
                 // not in it, and null once the last handler is removed, which the null checks in
                 // the On... methods rely on.
                 remove {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowChanging;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowChanging;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_3 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Remove(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowChanging, value_3, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_3 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Remove(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowChanging, value_3, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event ZenleRex.TaxEngine.TaxQCDataRep.TCHB TP_GRowChangedEvent {
+            public event ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler TP_GRowChangedEvent {
                 // Same compare-and-swap pattern as TP_GRowChangingEvent, applied to the
                 // TP_GRowChanged field.
                 add {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowChanged;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowChanged;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_4 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Combine(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowChanged, value_4, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_4 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Combine(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowChanged, value_4, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
                 remove {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowChanged;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowChanged;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_5 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Remove(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowChanged, value_5, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_5 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Remove(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowChanged, value_5, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event ZenleRex.TaxEngine.TaxQCDataRep.TCHB TP_GRowDeletingEvent {
+            public event ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler TP_GRowDeletingEvent {
                 // Same compare-and-swap pattern as TP_GRowChangingEvent, applied to the
                 // TP_GRowDeleting field.
                 add {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowDeleting;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowDeleting;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_6 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Combine(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowDeleting, value_6, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_6 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Combine(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowDeleting, value_6, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
                 remove {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowDeleting;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowDeleting;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_7 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Remove(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowDeleting, value_7, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_7 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Remove(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowDeleting, value_7, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event ZenleRex.TaxEngine.TaxQCDataRep.TCHB TP_GRowDeletedEvent {
+            public event ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler TP_GRowDeletedEvent {
                 // Same compare-and-swap pattern as TP_GRowChangingEvent, applied to the
                 // TP_GRowDeleted field.
                 add {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowDeleted;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowDeleted;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_8 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Combine(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowDeleted, value_8, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_8 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Combine(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowDeleted, value_8, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
                 remove {
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB preValue = this.TP_GRowDeleted;
-                    ZenleRex.TaxEngine.TaxQCDataRep.TCHB tempDelegate;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler preValue = this.TP_GRowDeleted;
+                    ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler tempDelegate;
                     do {
                         tempDelegate = preValue;
-                        ZenleRex.TaxEngine.TaxQCDataRep.TCHB value_9 = ((ZenleRex.TaxEngine.TaxQCDataRep.TCHB)(global::System.Delegate.Remove(tempDelegate, value)));
-                        preValue = global::System.Threading.Interlocked.CompareExchange<TCHB>(ref this.TP_GRowDeleted, value_9, tempDelegate);
+                        ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler value_9 = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEventHandler)(global::System.Delegate.Remove(tempDelegate, value)));
+                        preValue = global::System.Threading.Interlocked.CompareExchange<TP_GRowChangeEventHandler>(ref this.TP_GRowDeleted, value_9, tempDelegate);
                     }
                     while ((object)preValue != (object)tempDelegate);
                 }
@@ -178,16 +178,16 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddTP_GRow(ZenleRex.TaxEngine.TaxQCDataRep.YFHB row) {
+            public void AddTP_GRow(ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public ZenleRex.TaxEngine.TaxQCDataRep.YFHB AddTP_GRow(int SIN, double Line22, double Line24, double Line25, double Line26, double Line28, double Line30, double Line32, double Line34, double Line36, double Line38, double Line40, double Line44, string Line46_1, int Line46_2, string Line46_3, double Line46A, double Line46B, double Line46C, double Line46, double Line47, double Line48, double Line50, string Line51, string Line52, string Line53, double Line54, double Line56, double Line58, double Line60, double Line63, double Line68, double Line71, double Line72, double Line73, double Line74, double Line77, double Line80, double Line84, double Line86, double Line88, double Line94, double Line96, double Line98, double GC01, double GC02, double GC03, double GC04) {
-                // NewRow creates the row through NewRowFromBuilder, so the cast to YFHB always
+            public ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow AddTP_GRow(int SIN, double Line22, double Line24, double Line25, double Line26, double Line28, double Line30, double Line32, double Line34, double Line36, double Line38, double Line40, double Line44, string Line46_1, int Line46_2, string Line46_3, double Line46A, double Line46B, double Line46C, double Line46, double Line47, double Line48, double Line50, string Line51, string Line52, string Line53, double Line54, double Line56, double Line58, double Line60, double Line63, double Line68, double Line71, double Line72, double Line73, double Line74, double Line77, double Line80, double Line84, double Line86, double Line88, double Line94, double Line96, double Line98, double GC01, double GC02, double GC03, double GC04) {
+                // NewRow creates the row through NewRowFromBuilder, so the cast to TP_GRow always
                 // holds.
-                ZenleRex.TaxEngine.TaxQCDataRep.YFHB rowTP_GRow = ((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(this.NewRow()));
+                ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow rowTP_GRow = ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(this.NewRow()));
                 // Values are placed by position, so this order must match the order InitClass adds
                 // the columns. There are 48 values for 48 columns: SIN at index 0, Line46_1 at 13,
                 // GC04 at 47. Reordering either list shifts values into the wrong columns, or
@@ -252,7 +252,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public System.Collections.IEnumerator GetEnumerator() {
-                // Yields untyped DataRow items, including rows marked Deleted; a foreach over YFHB
+                // Yields untyped DataRow items, including rows marked Deleted; a foreach over TP_GRow
                 // casts each one.
                 return this.Rows.GetEnumerator();
             }
@@ -436,26 +436,26 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public ZenleRex.TaxEngine.TaxQCDataRep.YFHB NewTP_GRow() {
+            public ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow NewTP_GRow() {
                 // The returned row is detached and not counted in Count until it is passed to
                 // AddTP_GRow.
-                return ((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(this.NewRow()));
+                return ((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                // Every row this table creates is a YFHB, which keeps the casts in the indexer and
+                // Every row this table creates is a TP_GRow, which keeps the casts in the indexer and
                 // the event methods valid.
-                return new ZenleRex.TaxEngine.TaxQCDataRep.YFHB(builder);
+                return new ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
                 // Must name the same type NewRowFromBuilder creates, so row arrays the table
-                // builds hold YFHB rows.
-                return typeof(ZenleRex.TaxEngine.TaxQCDataRep.YFHB);
+                // builds hold TP_GRow rows.
+                return typeof(ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -466,7 +466,7 @@ namespace ZenleRex.TaxEngine {
                 base.OnRowChanged(e);
                 // With no subscribers, no event arguments are created.
                 if ((this.TP_GRowChanged != null)) {
-                    global::A.CTKB.B(this.TP_GRowChanged, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.DJHB(((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(e.Row)), e.Action));
+                    global::A.CTKB.B(this.TP_GRowChanged, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEvent(((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(e.Row)), e.Action));
                 }
             }
             
@@ -477,7 +477,7 @@ namespace ZenleRex.TaxEngine {
                 // OnRowChanged.
                 base.OnRowChanging(e);
                 if ((this.TP_GRowChanging != null)) {
-                    global::A.CTKB.B(this.TP_GRowChanging, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.DJHB(((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(e.Row)), e.Action));
+                    global::A.CTKB.B(this.TP_GRowChanging, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEvent(((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(e.Row)), e.Action));
                 }
             }
             
@@ -488,7 +488,7 @@ namespace ZenleRex.TaxEngine {
                 // for the original version.
                 base.OnRowDeleted(e);
                 if ((this.TP_GRowDeleted != null)) {
-                    global::A.CTKB.B(this.TP_GRowDeleted, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.DJHB(((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(e.Row)), e.Action));
+                    global::A.CTKB.B(this.TP_GRowDeleted, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEvent(((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(e.Row)), e.Action));
                 }
             }
             
@@ -498,13 +498,13 @@ namespace ZenleRex.TaxEngine {
                 // Raised while the row's values are still readable, before it is marked deleted.
                 base.OnRowDeleting(e);
                 if ((this.TP_GRowDeleting != null)) {
-                    global::A.CTKB.B(this.TP_GRowDeleting, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.DJHB(((ZenleRex.TaxEngine.TaxQCDataRep.YFHB)(e.Row)), e.Action));
+                    global::A.CTKB.B(this.TP_GRowDeleting, this, new global::ZenleRex.TaxEngine.TaxQCDataRep.TP_GRowChangeEvent(((ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void RemoveTP_GRow(ZenleRex.TaxEngine.TaxQCDataRep.YFHB row) {
+            public void RemoveTP_GRow(ZenleRex.TaxEngine.TaxQCDataRep.TP_GRow row) {
                 // Rows.Remove drops the row from the collection at once instead of leaving it in
                 // the Deleted state, and still raises the deleting and deleted events.
                 this.Rows.Remove(row);

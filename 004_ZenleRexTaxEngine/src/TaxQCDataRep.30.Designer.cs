@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine {
     public sealed partial class TaxQCDataRep : global::System.Data.DataSet {
-        public sealed partial class GHHB : global::System.Data.DataRow {
+        public sealed partial class TP80_1Row : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute(
@@ -139,13 +139,13 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class HHHB : global::System.Data.DataRow {
+        public sealed partial class TP80P1Row : global::System.Data.DataRow {
             private TP80P1DataTable tableTP80P1;
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute(
                                                      "System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal HHHB(global::System.Data.DataRowBuilder A) :
+            internal TP80P1Row(global::System.Data.DataRowBuilder A) :
                     base(A) {
                 this.tableTP80P1 = ((TP80P1DataTable)(this.Table));
             }

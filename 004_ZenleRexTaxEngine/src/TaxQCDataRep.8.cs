@@ -6,12 +6,6 @@ namespace ZenleRex.TaxEngine {
     using System.Xml.Schema;
     
     
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("TaxQCDataRep")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
     public sealed partial class TaxQCDataRep : DataSet {
         [Serializable()]
         [XmlSchemaProviderAttribute("GetTypedTableSchema")]

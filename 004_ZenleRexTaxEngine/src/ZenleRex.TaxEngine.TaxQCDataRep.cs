@@ -10,10 +10,10 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public sealed partial class NHHB : global::System.Data.DataRow {
+        public sealed partial class VD358Row : global::System.Data.DataRow {
             
             /// <summary>
-            /// NHHB gives typed access to one row of the table reached through A: K and L hold text
+            /// VD358Row gives typed access to one row of the table reached through A: K and L hold text
             /// and every other property holds a double amount. Every read and write goes through
             /// the DataRow indexer, so the table's column checks and change events apply here too.
             /// The DebuggerNonUserCode attribute lets a debugger step over these accessors when
@@ -27,7 +27,7 @@ namespace ZenleRex.TaxEngine {
                 // string.
                 get {
                     try {
-                        return ((string)(this[this.A.KColumn]));
+                        return ((string)(this[this.A.AddrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The InvalidCastException is kept as the inner exception, and the message
@@ -41,7 +41,7 @@ namespace ZenleRex.TaxEngine {
                 // Writing K therefore works on a cell that holds DBNull, and assigning the same
                 // text again still goes through the indexer and raises the change events.
                 set {
-                    this[this.A.KColumn] = value;
+                    this[this.A.AddrColumn] = value;
                 }
             }
             
@@ -52,7 +52,7 @@ namespace ZenleRex.TaxEngine {
                 // writes without comparing.
                 get {
                     try {
-                        return ((string)(this[this.A.LColumn]));
+                        return ((string)(this[this.A.PhColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'L\'. DB null value was retrieved. The current" +
@@ -62,7 +62,7 @@ namespace ZenleRex.TaxEngine {
                 set {
                     // No length or content check is made here; whatever the column itself enforces
                     // is the only limit on the text.
-                    this[this.A.LColumn] = value;
+                    this[this.A.PhColumn] = value;
                 }
             }
             
@@ -77,7 +77,7 @@ namespace ZenleRex.TaxEngine {
                     try {
                         // The cast is an unbox, not a numeric conversion: it succeeds only when
                         // the boxed object is exactly a double.
-                        return ((double)(this[this.A.MColumn]));
+                        return ((double)(this[this.A.Line1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The two literals are joined at compile time into one constant, so
@@ -92,13 +92,13 @@ namespace ZenleRex.TaxEngine {
                     // the setter. It is not wrapped in StrongTypingException. So M cannot be given
                     // its first value through this property; the cell must already hold a double,
                     // or be written through the row indexer.
-                    if ((((double)(this[this.A.MColumn])) != value)) {
+                    if ((((double)(this[this.A.Line1Column])) != value)) {
                         // The write happens only when the amount differs, so storing the same
                         // amount again raises no column change events and leaves an Unchanged row
                         // Unchanged. The test is exact double equality. For example, 0.1 + 0.2
                         // written over 0.3 is a real write, because the sum is
                         // 0.30000000000000004.
-                        this[this.A.MColumn] = value;
+                        this[this.A.Line1Column] = value;
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine {
             public double N {
                 get {
                     try {
-                        return ((double)(this[this.A.NColumn]));
+                        return ((double)(this[this.A.Line2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'N\'. DB null value was retrieved. The current" +
@@ -122,8 +122,8 @@ namespace ZenleRex.TaxEngine {
                 set {
                     // If the stored N is NaN, the != test is true for every incoming value, NaN
                     // included, so each assignment writes and raises events again.
-                    if ((((double)(this[this.A.NColumn])) != value)) {
-                        this[this.A.NColumn] = value;
+                    if ((((double)(this[this.A.Line2Column])) != value)) {
+                        this[this.A.Line2Column] = value;
                     }
                 }
             }
@@ -140,7 +140,7 @@ namespace ZenleRex.TaxEngine {
                         // Only InvalidCastException is caught. Other exceptions from the indexer
                         // pass through unchanged, such as DeletedRowInaccessibleException when the
                         // row has been deleted.
-                        return ((double)(this[this.A.OColumn]));
+                        return ((double)(this[this.A.Line3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'O\'. DB null value was retrieved. The current" +
@@ -150,8 +150,8 @@ namespace ZenleRex.TaxEngine {
                 set {
                     // -0.0 and 0.0 compare equal, so writing -0.0 over a stored 0.0 is skipped and
                     // the cell keeps +0.0.
-                    if ((((double)(this[this.A.OColumn])) != value)) {
-                        this[this.A.OColumn] = value;
+                    if ((((double)(this[this.A.Line3Column])) != value)) {
+                        this[this.A.Line3Column] = value;
                     }
                 }
             }
@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine {
             public double P {
                 get {
                     try {
-                        return ((double)(this[this.A.PColumn]));
+                        return ((double)(this[this.A.Line4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'P\'. DB null value was retrieved. The current" +
@@ -176,8 +176,8 @@ namespace ZenleRex.TaxEngine {
                     // While the row is inside BeginEdit, the indexer read returns the proposed
                     // version. The comparison is therefore against the last value written in this
                     // edit, not the one saved before it.
-                    if ((((double)(this[this.A.PColumn])) != value)) {
-                        this[this.A.PColumn] = value;
+                    if ((((double)(this[this.A.Line4Column])) != value)) {
+                        this[this.A.Line4Column] = value;
                     }
                 }
             }
@@ -191,7 +191,7 @@ namespace ZenleRex.TaxEngine {
             public double Q {
                 get {
                     try {
-                        return ((double)(this[this.A.QColumn]));
+                        return ((double)(this[this.A.Line5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'Q\'. DB null value was retrieved. The current" +
@@ -199,8 +199,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.QColumn])) != value)) {
-                        this[this.A.QColumn] = value;
+                    if ((((double)(this[this.A.Line5Column])) != value)) {
+                        this[this.A.Line5Column] = value;
                     }
                 }
             }
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine {
             public double R {
                 get {
                     try {
-                        return ((double)(this[this.A.RColumn]));
+                        return ((double)(this[this.A.Line6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'R\'. DB null value was retrieved. The current" +
@@ -222,8 +222,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.RColumn])) != value)) {
-                        this[this.A.RColumn] = value;
+                    if ((((double)(this[this.A.Line6Column])) != value)) {
+                        this[this.A.Line6Column] = value;
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace ZenleRex.TaxEngine {
             public double S {
                 get {
                     try {
-                        return ((double)(this[this.A.SColumn]));
+                        return ((double)(this[this.A.Line7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'S\'. DB null value was retrieved. The current" +
@@ -245,8 +245,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SColumn])) != value)) {
-                        this[this.A.SColumn] = value;
+                    if ((((double)(this[this.A.Line7Column])) != value)) {
+                        this[this.A.Line7Column] = value;
                     }
                 }
             }
@@ -260,7 +260,7 @@ namespace ZenleRex.TaxEngine {
             public double T {
                 get {
                     try {
-                        return ((double)(this[this.A.TColumn]));
+                        return ((double)(this[this.A.L10_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'T\'. DB null value was retrieved. The current" +
@@ -268,8 +268,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.TColumn])) != value)) {
-                        this[this.A.TColumn] = value;
+                    if ((((double)(this[this.A.L10_AColumn])) != value)) {
+                        this[this.A.L10_AColumn] = value;
                     }
                 }
             }
@@ -283,7 +283,7 @@ namespace ZenleRex.TaxEngine {
             public double U {
                 get {
                     try {
-                        return ((double)(this[this.A.UColumn]));
+                        return ((double)(this[this.A.L11_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'U\'. DB null value was retrieved. The current" +
@@ -291,8 +291,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.UColumn])) != value)) {
-                        this[this.A.UColumn] = value;
+                    if ((((double)(this[this.A.L11_AColumn])) != value)) {
+                        this[this.A.L11_AColumn] = value;
                     }
                 }
             }
@@ -306,7 +306,7 @@ namespace ZenleRex.TaxEngine {
             public double V {
                 get {
                     try {
-                        return ((double)(this[this.A.VColumn]));
+                        return ((double)(this[this.A.L12_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'V\'. DB null value was retrieved. The current" +
@@ -314,8 +314,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.VColumn])) != value)) {
-                        this[this.A.VColumn] = value;
+                    if ((((double)(this[this.A.L12_AColumn])) != value)) {
+                        this[this.A.L12_AColumn] = value;
                     }
                 }
             }
@@ -329,7 +329,7 @@ namespace ZenleRex.TaxEngine {
             public double W {
                 get {
                     try {
-                        return ((double)(this[this.A.WColumn]));
+                        return ((double)(this[this.A.L13_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'W\'. DB null value was retrieved. The current" +
@@ -337,8 +337,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.WColumn])) != value)) {
-                        this[this.A.WColumn] = value;
+                    if ((((double)(this[this.A.L13_AColumn])) != value)) {
+                        this[this.A.L13_AColumn] = value;
                     }
                 }
             }
@@ -352,7 +352,7 @@ namespace ZenleRex.TaxEngine {
             public double X {
                 get {
                     try {
-                        return ((double)(this[this.A.XColumn]));
+                        return ((double)(this[this.A.L14_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'X\'. DB null value was retrieved. The current" +
@@ -360,8 +360,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.XColumn])) != value)) {
-                        this[this.A.XColumn] = value;
+                    if ((((double)(this[this.A.L14_AColumn])) != value)) {
+                        this[this.A.L14_AColumn] = value;
                     }
                 }
             }
@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine {
             public double Y {
                 get {
                     try {
-                        return ((double)(this[this.A.YColumn]));
+                        return ((double)(this[this.A.L15_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'Y\'. DB null value was retrieved. The current" +
@@ -383,8 +383,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YColumn])) != value)) {
-                        this[this.A.YColumn] = value;
+                    if ((((double)(this[this.A.L15_AColumn])) != value)) {
+                        this[this.A.L15_AColumn] = value;
                     }
                 }
             }
@@ -398,7 +398,7 @@ namespace ZenleRex.TaxEngine {
             public double Z {
                 get {
                     try {
-                        return ((double)(this[this.A.ZColumn]));
+                        return ((double)(this[this.A.L16_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'Z\'. DB null value was retrieved. The current" +
@@ -406,8 +406,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ZColumn])) != value)) {
-                        this[this.A.ZColumn] = value;
+                    if ((((double)(this[this.A.L16_AColumn])) != value)) {
+                        this[this.A.L16_AColumn] = value;
                     }
                 }
             }
@@ -421,7 +421,7 @@ namespace ZenleRex.TaxEngine {
             public double AB {
                 get {
                     try {
-                        return ((double)(this[this.A.ABColumn]));
+                        return ((double)(this[this.A.L17_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'AB\'. DB null value was retrieved. The current" +
@@ -429,8 +429,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ABColumn])) != value)) {
-                        this[this.A.ABColumn] = value;
+                    if ((((double)(this[this.A.L17_AColumn])) != value)) {
+                        this[this.A.L17_AColumn] = value;
                     }
                 }
             }
@@ -444,7 +444,7 @@ namespace ZenleRex.TaxEngine {
             public double BB {
                 get {
                     try {
-                        return ((double)(this[this.A.BBColumn]));
+                        return ((double)(this[this.A.L18_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'BB\'. DB null value was retrieved. The current" +
@@ -452,8 +452,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.BBColumn])) != value)) {
-                        this[this.A.BBColumn] = value;
+                    if ((((double)(this[this.A.L18_AColumn])) != value)) {
+                        this[this.A.L18_AColumn] = value;
                     }
                 }
             }
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine {
             public double CB {
                 get {
                     try {
-                        return ((double)(this[this.A.CBColumn]));
+                        return ((double)(this[this.A.L19_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'CB\'. DB null value was retrieved. The current" +
@@ -475,8 +475,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.CBColumn])) != value)) {
-                        this[this.A.CBColumn] = value;
+                    if ((((double)(this[this.A.L19_AColumn])) != value)) {
+                        this[this.A.L19_AColumn] = value;
                     }
                 }
             }
@@ -490,7 +490,7 @@ namespace ZenleRex.TaxEngine {
             public double DB {
                 get {
                     try {
-                        return ((double)(this[this.A.DBColumn]));
+                        return ((double)(this[this.A.L20_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'DB\'. DB null value was retrieved. The current" +
@@ -498,8 +498,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.DBColumn])) != value)) {
-                        this[this.A.DBColumn] = value;
+                    if ((((double)(this[this.A.L20_AColumn])) != value)) {
+                        this[this.A.L20_AColumn] = value;
                     }
                 }
             }
@@ -513,7 +513,7 @@ namespace ZenleRex.TaxEngine {
             public double EB {
                 get {
                     try {
-                        return ((double)(this[this.A.EBColumn]));
+                        return ((double)(this[this.A.L21_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'EB\'. DB null value was retrieved. The current" +
@@ -521,8 +521,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.EBColumn])) != value)) {
-                        this[this.A.EBColumn] = value;
+                    if ((((double)(this[this.A.L21_AColumn])) != value)) {
+                        this[this.A.L21_AColumn] = value;
                     }
                 }
             }
@@ -536,7 +536,7 @@ namespace ZenleRex.TaxEngine {
             public double FB {
                 get {
                     try {
-                        return ((double)(this[this.A.FBColumn]));
+                        return ((double)(this[this.A.L23_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'FB\'. DB null value was retrieved. The current" +
@@ -544,8 +544,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.FBColumn])) != value)) {
-                        this[this.A.FBColumn] = value;
+                    if ((((double)(this[this.A.L23_AColumn])) != value)) {
+                        this[this.A.L23_AColumn] = value;
                     }
                 }
             }
@@ -559,7 +559,7 @@ namespace ZenleRex.TaxEngine {
             public double GB {
                 get {
                     try {
-                        return ((double)(this[this.A.GBColumn]));
+                        return ((double)(this[this.A.L24_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'GB\'. DB null value was retrieved. The current" +
@@ -567,8 +567,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.GBColumn])) != value)) {
-                        this[this.A.GBColumn] = value;
+                    if ((((double)(this[this.A.L24_AColumn])) != value)) {
+                        this[this.A.L24_AColumn] = value;
                     }
                 }
             }
@@ -582,7 +582,7 @@ namespace ZenleRex.TaxEngine {
             public double HB {
                 get {
                     try {
-                        return ((double)(this[this.A.HBColumn]));
+                        return ((double)(this[this.A.L26_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'HB\'. DB null value was retrieved. The current" +
@@ -590,8 +590,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.HBColumn])) != value)) {
-                        this[this.A.HBColumn] = value;
+                    if ((((double)(this[this.A.L26_AColumn])) != value)) {
+                        this[this.A.L26_AColumn] = value;
                     }
                 }
             }
@@ -605,7 +605,7 @@ namespace ZenleRex.TaxEngine {
             public double IB {
                 get {
                     try {
-                        return ((double)(this[this.A.IBColumn]));
+                        return ((double)(this[this.A.L27_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'IB\'. DB null value was retrieved. The current" +
@@ -613,8 +613,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.IBColumn])) != value)) {
-                        this[this.A.IBColumn] = value;
+                    if ((((double)(this[this.A.L27_AColumn])) != value)) {
+                        this[this.A.L27_AColumn] = value;
                     }
                 }
             }
@@ -628,7 +628,7 @@ namespace ZenleRex.TaxEngine {
             public double JB {
                 get {
                     try {
-                        return ((double)(this[this.A.JBColumn]));
+                        return ((double)(this[this.A.L30_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'JB\'. DB null value was retrieved. The current" +
@@ -636,8 +636,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.JBColumn])) != value)) {
-                        this[this.A.JBColumn] = value;
+                    if ((((double)(this[this.A.L30_AColumn])) != value)) {
+                        this[this.A.L30_AColumn] = value;
                     }
                 }
             }
@@ -651,7 +651,7 @@ namespace ZenleRex.TaxEngine {
             public double KB {
                 get {
                     try {
-                        return ((double)(this[this.A.KBColumn]));
+                        return ((double)(this[this.A.L33_AColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'KB\'. DB null value was retrieved. The current" +
@@ -659,8 +659,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.KBColumn])) != value)) {
-                        this[this.A.KBColumn] = value;
+                    if ((((double)(this[this.A.L33_AColumn])) != value)) {
+                        this[this.A.L33_AColumn] = value;
                     }
                 }
             }
@@ -674,7 +674,7 @@ namespace ZenleRex.TaxEngine {
             public double LB {
                 get {
                     try {
-                        return ((double)(this[this.A.LBColumn]));
+                        return ((double)(this[this.A.L10_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'LB\'. DB null value was retrieved. The current" +
@@ -682,8 +682,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LBColumn])) != value)) {
-                        this[this.A.LBColumn] = value;
+                    if ((((double)(this[this.A.L10_BColumn])) != value)) {
+                        this[this.A.L10_BColumn] = value;
                     }
                 }
             }
@@ -697,7 +697,7 @@ namespace ZenleRex.TaxEngine {
             public double MB {
                 get {
                     try {
-                        return ((double)(this[this.A.MBColumn]));
+                        return ((double)(this[this.A.L11_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'MB\'. DB null value was retrieved. The current" +
@@ -705,8 +705,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.MBColumn])) != value)) {
-                        this[this.A.MBColumn] = value;
+                    if ((((double)(this[this.A.L11_BColumn])) != value)) {
+                        this[this.A.L11_BColumn] = value;
                     }
                 }
             }
@@ -720,7 +720,7 @@ namespace ZenleRex.TaxEngine {
             public double NB {
                 get {
                     try {
-                        return ((double)(this[this.A.NBColumn]));
+                        return ((double)(this[this.A.L12_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'NB\'. DB null value was retrieved. The current" +
@@ -728,8 +728,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.NBColumn])) != value)) {
-                        this[this.A.NBColumn] = value;
+                    if ((((double)(this[this.A.L12_BColumn])) != value)) {
+                        this[this.A.L12_BColumn] = value;
                     }
                 }
             }
@@ -743,7 +743,7 @@ namespace ZenleRex.TaxEngine {
             public double OB {
                 get {
                     try {
-                        return ((double)(this[this.A.OBColumn]));
+                        return ((double)(this[this.A.L13_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'OB\'. DB null value was retrieved. The current" +
@@ -751,8 +751,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OBColumn])) != value)) {
-                        this[this.A.OBColumn] = value;
+                    if ((((double)(this[this.A.L13_BColumn])) != value)) {
+                        this[this.A.L13_BColumn] = value;
                     }
                 }
             }
@@ -766,7 +766,7 @@ namespace ZenleRex.TaxEngine {
             public double PB {
                 get {
                     try {
-                        return ((double)(this[this.A.PBColumn]));
+                        return ((double)(this[this.A.L14_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'PB\'. DB null value was retrieved. The current" +
@@ -774,8 +774,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.PBColumn])) != value)) {
-                        this[this.A.PBColumn] = value;
+                    if ((((double)(this[this.A.L14_BColumn])) != value)) {
+                        this[this.A.L14_BColumn] = value;
                     }
                 }
             }
@@ -789,7 +789,7 @@ namespace ZenleRex.TaxEngine {
             public double QB {
                 get {
                     try {
-                        return ((double)(this[this.A.QBColumn]));
+                        return ((double)(this[this.A.L15_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'QB\'. DB null value was retrieved. The current" +
@@ -797,8 +797,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.QBColumn])) != value)) {
-                        this[this.A.QBColumn] = value;
+                    if ((((double)(this[this.A.L15_BColumn])) != value)) {
+                        this[this.A.L15_BColumn] = value;
                     }
                 }
             }
@@ -812,7 +812,7 @@ namespace ZenleRex.TaxEngine {
             public double RB {
                 get {
                     try {
-                        return ((double)(this[this.A.RBColumn]));
+                        return ((double)(this[this.A.L16_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'RB\'. DB null value was retrieved. The current" +
@@ -820,8 +820,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.RBColumn])) != value)) {
-                        this[this.A.RBColumn] = value;
+                    if ((((double)(this[this.A.L16_BColumn])) != value)) {
+                        this[this.A.L16_BColumn] = value;
                     }
                 }
             }
@@ -835,7 +835,7 @@ namespace ZenleRex.TaxEngine {
             public double SB {
                 get {
                     try {
-                        return ((double)(this[this.A.SBColumn]));
+                        return ((double)(this[this.A.L17_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'SB\'. DB null value was retrieved. The current" +
@@ -843,8 +843,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SBColumn])) != value)) {
-                        this[this.A.SBColumn] = value;
+                    if ((((double)(this[this.A.L17_BColumn])) != value)) {
+                        this[this.A.L17_BColumn] = value;
                     }
                 }
             }
@@ -857,7 +857,7 @@ namespace ZenleRex.TaxEngine {
             public double TB {
                 get {
                     try {
-                        return ((double)(this[this.A.TBColumn]));
+                        return ((double)(this[this.A.L18_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'TB\'. DB null value was retrieved. The current" +
@@ -865,8 +865,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.TBColumn])) != value)) {
-                        this[this.A.TBColumn] = value;
+                    if ((((double)(this[this.A.L18_BColumn])) != value)) {
+                        this[this.A.L18_BColumn] = value;
                     }
                 }
             }
@@ -880,7 +880,7 @@ namespace ZenleRex.TaxEngine {
             public double UB {
                 get {
                     try {
-                        return ((double)(this[this.A.UBColumn]));
+                        return ((double)(this[this.A.L19_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'UB\'. DB null value was retrieved. The current" +
@@ -888,8 +888,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.UBColumn])) != value)) {
-                        this[this.A.UBColumn] = value;
+                    if ((((double)(this[this.A.L19_BColumn])) != value)) {
+                        this[this.A.L19_BColumn] = value;
                     }
                 }
             }
@@ -903,7 +903,7 @@ namespace ZenleRex.TaxEngine {
             public double VB {
                 get {
                     try {
-                        return ((double)(this[this.A.VBColumn]));
+                        return ((double)(this[this.A.L20_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'VB\'. DB null value was retrieved. The current" +
@@ -911,8 +911,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.VBColumn])) != value)) {
-                        this[this.A.VBColumn] = value;
+                    if ((((double)(this[this.A.L20_BColumn])) != value)) {
+                        this[this.A.L20_BColumn] = value;
                     }
                 }
             }
@@ -926,7 +926,7 @@ namespace ZenleRex.TaxEngine {
             public double WB {
                 get {
                     try {
-                        return ((double)(this[this.A.WBColumn]));
+                        return ((double)(this[this.A.L21_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'WB\'. DB null value was retrieved. The current" +
@@ -934,8 +934,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.WBColumn])) != value)) {
-                        this[this.A.WBColumn] = value;
+                    if ((((double)(this[this.A.L21_BColumn])) != value)) {
+                        this[this.A.L21_BColumn] = value;
                     }
                 }
             }
@@ -948,7 +948,7 @@ namespace ZenleRex.TaxEngine {
             public double XB {
                 get {
                     try {
-                        return ((double)(this[this.A.XBColumn]));
+                        return ((double)(this[this.A.L23_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'XB\'. DB null value was retrieved. The current" +
@@ -956,8 +956,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.XBColumn])) != value)) {
-                        this[this.A.XBColumn] = value;
+                    if ((((double)(this[this.A.L23_BColumn])) != value)) {
+                        this[this.A.L23_BColumn] = value;
                     }
                 }
             }
@@ -971,7 +971,7 @@ namespace ZenleRex.TaxEngine {
             public double YB {
                 get {
                     try {
-                        return ((double)(this[this.A.YBColumn]));
+                        return ((double)(this[this.A.L24_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'YB\'. DB null value was retrieved. The current" +
@@ -979,8 +979,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YBColumn])) != value)) {
-                        this[this.A.YBColumn] = value;
+                    if ((((double)(this[this.A.L24_BColumn])) != value)) {
+                        this[this.A.L24_BColumn] = value;
                     }
                 }
             }
@@ -994,7 +994,7 @@ namespace ZenleRex.TaxEngine {
             public double ZB {
                 get {
                     try {
-                        return ((double)(this[this.A.ZBColumn]));
+                        return ((double)(this[this.A.L26_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'ZB\'. DB null value was retrieved. The current" +
@@ -1002,8 +1002,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ZBColumn])) != value)) {
-                        this[this.A.ZBColumn] = value;
+                    if ((((double)(this[this.A.L26_BColumn])) != value)) {
+                        this[this.A.L26_BColumn] = value;
                     }
                 }
             }
@@ -1017,7 +1017,7 @@ namespace ZenleRex.TaxEngine {
             public double AC {
                 get {
                     try {
-                        return ((double)(this[this.A.ACColumn]));
+                        return ((double)(this[this.A.L27_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'AC\'. DB null value was retrieved. The current" +
@@ -1025,8 +1025,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ACColumn])) != value)) {
-                        this[this.A.ACColumn] = value;
+                    if ((((double)(this[this.A.L27_BColumn])) != value)) {
+                        this[this.A.L27_BColumn] = value;
                     }
                 }
             }
@@ -1039,7 +1039,7 @@ namespace ZenleRex.TaxEngine {
             public double BC {
                 get {
                     try {
-                        return ((double)(this[this.A.BCColumn]));
+                        return ((double)(this[this.A.L30_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'BC\'. DB null value was retrieved. The current" +
@@ -1047,8 +1047,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.BCColumn])) != value)) {
-                        this[this.A.BCColumn] = value;
+                    if ((((double)(this[this.A.L30_BColumn])) != value)) {
+                        this[this.A.L30_BColumn] = value;
                     }
                 }
             }
@@ -1062,7 +1062,7 @@ namespace ZenleRex.TaxEngine {
             public double CC {
                 get {
                     try {
-                        return ((double)(this[this.A.CCColumn]));
+                        return ((double)(this[this.A.L33_BColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'CC\'. DB null value was retrieved. The current" +
@@ -1070,8 +1070,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.CCColumn])) != value)) {
-                        this[this.A.CCColumn] = value;
+                    if ((((double)(this[this.A.L33_BColumn])) != value)) {
+                        this[this.A.L33_BColumn] = value;
                     }
                 }
             }
@@ -1085,7 +1085,7 @@ namespace ZenleRex.TaxEngine {
             public double DC {
                 get {
                     try {
-                        return ((double)(this[this.A.DCColumn]));
+                        return ((double)(this[this.A.L10_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'DC\'. DB null value was retrieved. The current" +
@@ -1093,8 +1093,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.DCColumn])) != value)) {
-                        this[this.A.DCColumn] = value;
+                    if ((((double)(this[this.A.L10_CColumn])) != value)) {
+                        this[this.A.L10_CColumn] = value;
                     }
                 }
             }
@@ -1107,7 +1107,7 @@ namespace ZenleRex.TaxEngine {
             public double EC {
                 get {
                     try {
-                        return ((double)(this[this.A.ECColumn]));
+                        return ((double)(this[this.A.L11_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'EC\'. DB null value was retrieved. The current" +
@@ -1115,8 +1115,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ECColumn])) != value)) {
-                        this[this.A.ECColumn] = value;
+                    if ((((double)(this[this.A.L11_CColumn])) != value)) {
+                        this[this.A.L11_CColumn] = value;
                     }
                 }
             }
@@ -1130,7 +1130,7 @@ namespace ZenleRex.TaxEngine {
             public double FC {
                 get {
                     try {
-                        return ((double)(this[this.A.FCColumn]));
+                        return ((double)(this[this.A.L12_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'FC\'. DB null value was retrieved. The current" +
@@ -1138,8 +1138,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.FCColumn])) != value)) {
-                        this[this.A.FCColumn] = value;
+                    if ((((double)(this[this.A.L12_CColumn])) != value)) {
+                        this[this.A.L12_CColumn] = value;
                     }
                 }
             }
@@ -1153,7 +1153,7 @@ namespace ZenleRex.TaxEngine {
             public double GC {
                 get {
                     try {
-                        return ((double)(this[this.A.GCColumn]));
+                        return ((double)(this[this.A.L13_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'GC\'. DB null value was retrieved. The current" +
@@ -1161,8 +1161,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.GCColumn])) != value)) {
-                        this[this.A.GCColumn] = value;
+                    if ((((double)(this[this.A.L13_CColumn])) != value)) {
+                        this[this.A.L13_CColumn] = value;
                     }
                 }
             }
@@ -1176,7 +1176,7 @@ namespace ZenleRex.TaxEngine {
             public double HC {
                 get {
                     try {
-                        return ((double)(this[this.A.HCColumn]));
+                        return ((double)(this[this.A.L14_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'HC\'. DB null value was retrieved. The current" +
@@ -1184,8 +1184,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.HCColumn])) != value)) {
-                        this[this.A.HCColumn] = value;
+                    if ((((double)(this[this.A.L14_CColumn])) != value)) {
+                        this[this.A.L14_CColumn] = value;
                     }
                 }
             }
@@ -1198,7 +1198,7 @@ namespace ZenleRex.TaxEngine {
             public double IC {
                 get {
                     try {
-                        return ((double)(this[this.A.ICColumn]));
+                        return ((double)(this[this.A.L15_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'IC\'. DB null value was retrieved. The current" +
@@ -1206,8 +1206,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ICColumn])) != value)) {
-                        this[this.A.ICColumn] = value;
+                    if ((((double)(this[this.A.L15_CColumn])) != value)) {
+                        this[this.A.L15_CColumn] = value;
                     }
                 }
             }
@@ -1220,7 +1220,7 @@ namespace ZenleRex.TaxEngine {
             public double JC {
                 get {
                     try {
-                        return ((double)(this[this.A.JCColumn]));
+                        return ((double)(this[this.A.L16_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'JC\'. DB null value was retrieved. The current" +
@@ -1228,8 +1228,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.JCColumn])) != value)) {
-                        this[this.A.JCColumn] = value;
+                    if ((((double)(this[this.A.L16_CColumn])) != value)) {
+                        this[this.A.L16_CColumn] = value;
                     }
                 }
             }
@@ -1243,7 +1243,7 @@ namespace ZenleRex.TaxEngine {
             public double KC {
                 get {
                     try {
-                        return ((double)(this[this.A.KCColumn]));
+                        return ((double)(this[this.A.L17_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'KC\'. DB null value was retrieved. The current" +
@@ -1251,8 +1251,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.KCColumn])) != value)) {
-                        this[this.A.KCColumn] = value;
+                    if ((((double)(this[this.A.L17_CColumn])) != value)) {
+                        this[this.A.L17_CColumn] = value;
                     }
                 }
             }
@@ -1266,7 +1266,7 @@ namespace ZenleRex.TaxEngine {
             public double LC {
                 get {
                     try {
-                        return ((double)(this[this.A.LCColumn]));
+                        return ((double)(this[this.A.L18_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'LC\'. DB null value was retrieved. The current" +
@@ -1274,8 +1274,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LCColumn])) != value)) {
-                        this[this.A.LCColumn] = value;
+                    if ((((double)(this[this.A.L18_CColumn])) != value)) {
+                        this[this.A.L18_CColumn] = value;
                     }
                 }
             }
@@ -1289,7 +1289,7 @@ namespace ZenleRex.TaxEngine {
             public double MC {
                 get {
                     try {
-                        return ((double)(this[this.A.MCColumn]));
+                        return ((double)(this[this.A.L19_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'MC\'. DB null value was retrieved. The current" +
@@ -1297,8 +1297,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.MCColumn])) != value)) {
-                        this[this.A.MCColumn] = value;
+                    if ((((double)(this[this.A.L19_CColumn])) != value)) {
+                        this[this.A.L19_CColumn] = value;
                     }
                 }
             }
@@ -1312,7 +1312,7 @@ namespace ZenleRex.TaxEngine {
             public double NC {
                 get {
                     try {
-                        return ((double)(this[this.A.NCColumn]));
+                        return ((double)(this[this.A.L20_CColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error loading datatype for column \'NC\'. DB null value was retrieved. The current" +
@@ -1320,8 +1320,8 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.NCColumn])) != value)) {
-                        this[this.A.NCColumn] = value;
+                    if ((((double)(this[this.A.L20_CColumn])) != value)) {
+                        this[this.A.L20_CColumn] = value;
                     }
                 }
             }
