@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Schema;
 
 using ZenleRex.TaxEngine.CRAXML;
-using ZenleRex.TaxEngine.TaxDataRep;
 
 namespace		A
 {

@@ -401,7 +401,7 @@ namespace A
 
         foreach (DataRow row in DHKB.B(NE).Rows)
         {
-            TaxQCDataRep.HFHB taxChild = row as TaxQCDataRep.HFHB;
+            TaxQCDataRep.TP_A_CRow taxChild = row as TaxQCDataRep.TP_A_CRow;
 
             // -1 marks a missing or unparsable birth date, and such rows never qualify. Age is the
             // year difference only, read from the first four characters of an eight-character
@@ -448,7 +448,7 @@ namespace A
 
         foreach (DataRow row in DHKB.B(NE).Rows)
         {
-            TaxQCDataRep.HFHB taxChild = row as TaxQCDataRep.HFHB;
+            TaxQCDataRep.TP_A_CRow taxChild = row as TaxQCDataRep.TP_A_CRow;
 
             int childYearofBirth = -1;
             if (!taxChild.CB())
@@ -592,7 +592,7 @@ namespace A
     {
         foreach (DataRow row in EIKB.B(NE).Rows)
         {
-            TaxQCDataRep.FFHB taxChild = row as TaxQCDataRep.FFHB;
+            TaxQCDataRep.TP_A_ARow taxChild = row as TaxQCDataRep.TP_A_ARow;
 
             if (!taxChild.U())
             {
@@ -618,7 +618,7 @@ namespace A
 
         foreach (DataRow row in EIKB.B(NE).Rows)
         {
-            TaxQCDataRep.FFHB taxChild = row as TaxQCDataRep.FFHB;
+            TaxQCDataRep.TP_A_ARow taxChild = row as TaxQCDataRep.TP_A_ARow;
 
             int childYearofBirth = -1;
             if (!taxChild.AB())
@@ -664,7 +664,7 @@ namespace A
 
         foreach (DataRow row in EIKB.B(NE).Rows)
         {
-            TaxQCDataRep.FFHB taxChild = row as TaxQCDataRep.FFHB;
+            TaxQCDataRep.TP_A_ARow taxChild = row as TaxQCDataRep.TP_A_ARow;
 
             int childYearofBirth = -1;
             if (!taxChild.AB())
@@ -744,7 +744,7 @@ namespace A
     {
         foreach (DataRow row in QIKB.B(NE).Rows)
         {
-            TaxQCDataRep.GFHB taxChild = row as TaxQCDataRep.GFHB;
+            TaxQCDataRep.TP_A_BRow taxChild = row as TaxQCDataRep.TP_A_BRow;
 
             int childYearofBirth = -1;
             if (!taxChild.T())
@@ -787,7 +787,7 @@ namespace A
 
         foreach (DataRow row in SSJB.B(N.JD).Rows)
         {
-            TaxDataRep.ZVHB taxMinorMajor = row as TaxDataRep.ZVHB;
+            TaxDataRep.DependantRow taxMinorMajor = row as TaxDataRep.DependantRow;
 
             if (!taxMinorMajor.VB())
             {
@@ -831,7 +831,7 @@ namespace A
 
         foreach (DataRow row in SSJB.B(N.JD).Rows)
         {
-            TaxDataRep.ZVHB taxMinorMajor = row as TaxDataRep.ZVHB;
+            TaxDataRep.DependantRow taxMinorMajor = row as TaxDataRep.DependantRow;
 
             if (!taxMinorMajor.VB())
             {

@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Collections;
 using System.Windows.Forms;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRep;
 
 namespace A
 {
@@ -96,7 +95,7 @@ namespace A
 			C = "";
 			foreach( System.Data.DataRow dr in SSJB.B(N.JD).Rows)
 			{
-				ZenleRex.TaxEngine.TaxDataRep.ZVHB hb = dr as ZenleRex.TaxEngine.TaxDataRep.ZVHB;
+				ZenleRex.TaxEngine.TaxDataRep.DependantRow hb = dr as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
 				if ( dr == null) continue;
 				if ( hb.ZB() || hb.XB()) continue;
 				if ( A.Equals( hb.G + OMJB.B(650) + hb.F ))
@@ -396,7 +395,7 @@ namespace A
 
 			// The table must have at least one row, and row 0 must be an LEHB, or the checks below
 			// throw.
-			ZenleRex.TaxEngine.TaxQCDataRep.LEHB clsLEHB = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LEHB;
+			ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow clsLEHB = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow;
 			if ( HS(clsLEHB, OMJB.B(15004)))
 			{
 				if ( clsLEHB.W() || clsLEHB.H.Length != 5 || clsLEHB.Y() || clsLEHB.I.Length != 3 || clsLEHB.AB() || clsLEHB.J.Length == 0)
@@ -430,7 +429,7 @@ namespace A
 
 			if ( UAB)
 			{
-				ZenleRex.TaxEngine.TaxQCDataRep.MGHB clsMGHB = HZJB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.MGHB;
+				ZenleRex.TaxEngine.TaxQCDataRep.TP_SDRow clsMGHB = HZJB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.TP_SDRow;
 				if ( !clsMGHB.X() && clsMGHB.G.Equals(OMJB.B(599)))
 				{
 					if ( clsMGHB.DB() && clsMGHB.J > 0)
@@ -569,7 +568,7 @@ namespace A
 				}
 			}
 		}
-		public override void JN( string A, ZenleRex.TaxEngine.TaxDataRep.PLJB B, bool C)
+		public override void JN( string A, PLJB B, bool C)
 		{
 			// N.QD stays set only for the duration of this run. The finally block resets it and
 			// calls KN even if IBB throws.
@@ -658,7 +657,7 @@ namespace A
 		{
 			get
 			{
-				ZenleRex.TaxEngine.TaxQCDataRep.LEHB clsLEHB = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LEHB;
+				ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow clsLEHB = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow;
 				return( HS( clsLEHB, OMJB.B(15004)));
 
 			}
@@ -796,7 +795,7 @@ namespace A
 			{
 				return;
 			}
-			this.RE = RYJB.B( this.OE).Rows[ this.O] as ZenleRex.TaxEngine.TaxQCDataRep.LFHB;
+			this.RE = RYJB.B( this.OE).Rows[ this.O] as ZenleRex.TaxEngine.TaxQCDataRep.TP_DRow;
 			this.PE = true;
 			if ( !( this.HS( this.XE, OMJB.B(18562))))
 			{

@@ -2,6 +2,7 @@ namespace A
 {
     using ZenleRex;
     using ZenleRex.TaxEngine;
+    using TaxEngine = ZenleRex.TaxEngine;
     using System;
     using System.Data;
 
@@ -556,7 +557,7 @@ namespace A
             {
                 // The table must have at least one row, and that row must be an NFHB. If it is
                 // not, the as cast gives null and the first assignment throws.
-                TaxEngine.TaxQCDataRep.NFHB line = TaxQCDataRep.BGHB(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.NFHB;
+                TaxEngine.TaxQCDataRep.TP_D148Row line = TaxQCDataRep.BGHB(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.TP_D148Row;
                 // source records which parts are nonzero by MR's test. It ends as 0 when none are,
                 // as the part's number (C=1 through I=7) when exactly one is, and as 19 when two
                 // or more are. The result goes to QE.PC.
@@ -652,7 +653,7 @@ namespace A
         {
             get
             {
-                TaxEngine.TaxQCDataRep.OFHB line = TaxQCDataRep.XGTGHB(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.OFHB;
+                TaxEngine.TaxQCDataRep.TP_D154Row line = TaxQCDataRep.XGTGHB(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.TP_D154Row;
                 // This uses the same numbering as GDB, with C=1, D=2, E=3, I=4, J=5, K=6, L=7,
                 // M=8, N=9, O=10, P=11, Q=12, R=13, S=14 and T=15. The value 66 marks two or more
                 // nonzero parts. The result goes to QE.QC.

@@ -8,7 +8,7 @@ namespace A
     {
         private void GFB()
         {
-            ZenleRex.TaxEngine.TaxQCDataRep.NFHB row = (ZenleRex.TaxEngine.TaxQCDataRep.NFHB)QJKB.B(this.NE).Rows[0];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_D148Row row = (ZenleRex.TaxEngine.TaxQCDataRep.TP_D148Row)QJKB.B(this.NE).Rows[0];
             int code = this.QE.UH;
             // The stored code is kept only when it lies in 1–21 or 23–26. Zero or below, 22, and
             // 27 or above are recalculated from scratch, so a stored 22 is never carried over.
@@ -498,7 +498,7 @@ namespace A
                 int count = 0;
                 foreach (System.Data.DataRow dataRow in SSJB.B(this.N.JD).Rows)
                 {
-                    ZenleRex.TaxEngine.TaxDataRep.ZVHB dependant = (ZenleRex.TaxEngine.TaxDataRep.ZVHB)dataRow;
+                    ZenleRex.TaxEngine.TaxDataRep.DependantRow dependant = (ZenleRex.TaxEngine.TaxDataRep.DependantRow)dataRow;
                     // Rows where VB() is true, or where E is not exactly 8 characters, are never
                     // counted. The first four characters must be digits, or Convert.ToInt32 throws
                     // a FormatException.
@@ -550,13 +550,13 @@ namespace A
         {
             get
             {
-                ZenleRex.TaxEngine.TaxQCDataRep.DGHB incomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.DGHB)ZJKB.B(this.NE).Rows[0];
+                ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow incomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow)ZJKB.B(this.NE).Rows[0];
                 return this.KR(incomeRow.W) || this.KR(incomeRow.C) || this.KR(incomeRow.D) || this.KR(incomeRow.E) || this.KR(incomeRow.G) || this.KR(incomeRow.H) || this.KR(incomeRow.I) || this.KR(incomeRow.J) || this.KR(incomeRow.M) || this.KR(incomeRow.P) || this.KR(incomeRow.Q);
             }
         }
         private void MFB()
         {
-            ZenleRex.TaxEngine.TaxQCDataRep.DGHB incomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.DGHB)ZJKB.B(this.NE).Rows[0];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow incomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow)ZJKB.B(this.NE).Rows[0];
             incomeRow.E = this.V.EC;
             if (this.NR(this.V.EC) && this.KR(this.V.FC))
             {
@@ -605,7 +605,7 @@ namespace A
         }
         private void OFB()
         {
-            ZenleRex.TaxEngine.TaxQCDataRep.EGHB row = (ZenleRex.TaxEngine.TaxQCDataRep.EGHB)DKKB.B(this.NE).Rows[0];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_MRow row = (ZenleRex.TaxEngine.TaxQCDataRep.TP_MRow)DKKB.B(this.NE).Rows[0];
             row.D = this.Q.GC;
             row.E = row.C + row.D;
             if (!this.HS(row, OMJB.B(23651)))
@@ -631,7 +631,7 @@ namespace A
         }
         private void QFB()
         {
-            ZenleRex.TaxEngine.TaxQCDataRep.FGHB row = (ZenleRex.TaxEngine.TaxQCDataRep.FGHB)VYJB.B(NE).Rows[0];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_NRow row = (ZenleRex.TaxEngine.TaxQCDataRep.TP_NRow)VYJB.B(NE).Rows[0];
             row.C = HR(ZJKB.B(this.NE), OMJB.B(4046));
             row.D = this.QE.HD;
             row.G = row.C + row.D + row.E + row.F;
@@ -772,7 +772,7 @@ namespace A
         {
             // The row index O is shared with the income rows here and with the spouse table at
             // 787.
-            ZenleRex.TaxEngine.TaxQCDataRep.HGHB row = (ZenleRex.TaxEngine.TaxQCDataRep.HGHB)PYJB.B(this.NE).Rows[this.O];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_PRow row = (ZenleRex.TaxEngine.TaxQCDataRep.TP_PRow)PYJB.B(this.NE).Rows[this.O];
             // W keeps at most the first four characters of V, so "123456" gives "1234" and "12"
             // stays "12". W is empty when ND() is true.
             if (!row.ND() && row.V.Length > 4)
@@ -789,8 +789,8 @@ namespace A
         }
         private void XFB()
         {
-            ZenleRex.TaxEngine.TaxQCDataRep.HGHB row = (ZenleRex.TaxEngine.TaxQCDataRep.HGHB)PYJB.B(NE).Rows[this.O];
-            ZenleRex.TaxEngine.TaxQCDataRep.DGHB incomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.DGHB)ZJKB.B(NE).Rows[this.O];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_PRow row = (ZenleRex.TaxEngine.TaxQCDataRep.TP_PRow)PYJB.B(NE).Rows[this.O];
+            ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow incomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow)ZJKB.B(NE).Rows[this.O];
             // This first value of eligible can be overridden at 744 and 753. Only its final value
             // decides IB at 931 and 1050 and HB at 1107.
             bool eligible = this.MR(HR(LCKB.B(NE), OMJB.B(4422)) + HR(LCKB.B(NE), OMJB.B(23692))) && (this.CR() >= 18 || (this.CR() < 18 && this.YCB));
@@ -852,7 +852,7 @@ namespace A
             // They still feed S at 827.
             if (this.PE)
             {
-                ZenleRex.TaxEngine.TaxQCDataRep.DGHB spouseIncomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.DGHB)ZJKB.B(OE).Rows[O];
+                ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow spouseIncomeRow = (ZenleRex.TaxEngine.TaxQCDataRep.TP_LRow)ZJKB.B(OE).Rows[O];
                 row.N = this.RE.IB + this.RE.KB;
                 row.O = this.RE.MB;
                 row.P = this.ZR(FYJB.B(this.OE), OMJB.B(21937));

@@ -12,19 +12,19 @@ namespace A
         private TaxQCDataRep NE;
         private TaxQCDataRep OE;
         private bool PE;
-        private TaxQCDataRep.LFHB QE;
-        private TaxQCDataRep.LFHB RE;
-        private TaxQCDataRep.ZFHB SE;
-        private TaxQCDataRep.HGHB TE;
-        private TaxQCDataRep.IGHB UE;
-        private TaxQCDataRep.NGHB VE;
-        private TaxQCDataRep.KGHB WE;
-        private TaxQCDataRep.JFHB XE;
-        private TaxQCDataRep.WFHB YE;
-        private TaxQCDataRep.CGHB ZE;
-        private TaxQCDataRep.GGHB AF;
-        private TaxQCDataRep.AGHB BF;
-        private TaxQCDataRep.DHHB CF;
+        private TaxQCDataRep.TP_DRow QE;
+        private TaxQCDataRep.TP_DRow RE;
+        private TaxQCDataRep.TP_GRRow SE;
+        private TaxQCDataRep.TP_PRow TE;
+        private TaxQCDataRep.TP_P1Row UE;
+        private TaxQCDataRep.TP_TRow VE;
+        private TaxQCDataRep.TP_RRow WE;
+        private TaxQCDataRep.TP_BRow XE;
+        private TaxQCDataRep.TP_ERow YE;
+        private TaxQCDataRep.TP_KRow ZE;
+        private TaxQCDataRep.TP_ORow AF;
+        private TaxQCDataRep.TP_HRow BF;
+        private TaxQCDataRep.TP776_42Row CF;
         private DataTable DF;
         private DataTable EF;
         private DataTable FF;
@@ -49,18 +49,18 @@ namespace A
                 this.NE = new TaxQCDataRep();
                 A.SB(this.NE, A.DB, C);
             }
-            this.QE = RYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.LFHB;
-            this.SE = QYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.ZFHB;
-            this.TE = PYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.HGHB;
-            this.UE = OYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.IGHB;
-            this.VE = NYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.NGHB;
-            this.WE = MYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.KGHB;
-            this.XE = LYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.JFHB;
-            this.ZE = KYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.CGHB;
-            this.YE = JYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.WFHB;
-            this.AF = IYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.GGHB;
-            this.BF = HYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.AGHB;
-            this.CF = GYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.DHHB;
+            this.QE = RYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_DRow;
+            this.SE = QYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_GRRow;
+            this.TE = PYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_PRow;
+            this.UE = OYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_P1Row;
+            this.VE = NYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_TRow;
+            this.WE = MYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_RRow;
+            this.XE = LYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_BRow;
+            this.ZE = KYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_KRow;
+            this.YE = JYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_ERow;
+            this.AF = IYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_ORow;
+            this.BF = HYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP_HRow;
+            this.CF = GYJB.B(this.NE).Rows[this.O] as TaxQCDataRep.TP776_42Row;
             this.DF = this.N.MD(OMJB.B(1302));
             this.EF = this.N.MD(OMJB.B(2874));
             this.FF = this.N.MD(OMJB.B(2518));
@@ -225,7 +225,7 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.UGHB row = SYJB.B(this.NE).Rows[0] as TaxQCDataRep.UGHB;
+                TaxQCDataRep.TP232_1Row row = SYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP232_1Row;
                 if (this.KR(row.CB))
                 {
                     return true;
@@ -236,7 +236,7 @@ namespace A
 
         public void BAB()
         {
-            TaxQCDataRep.UGHB row = SYJB.B(this.NE).Rows[0] as TaxQCDataRep.UGHB;
+            TaxQCDataRep.TP232_1Row row = SYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP232_1Row;
             // CB is built and copied to QE.LD before the second block runs, which then uses CB as
             // the cap for DB.
             row.X = ((row.F + row.K) + row.P) + row.U;
@@ -276,7 +276,7 @@ namespace A
             {
                 return false;
             }
-            TaxQCDataRep.VGHB row = TYJB.B(this.NE).Rows[A] as TaxQCDataRep.VGHB;
+            TaxQCDataRep.TP348Row row = TYJB.B(this.NE).Rows[A] as TaxQCDataRep.TP348Row;
             return this.KR(row.U);
         }
 
@@ -317,8 +317,8 @@ namespace A
                 this.N.ZD((DataTable)TYJB.B(this.NE), OMJB.B(2463), index, this.N.DB);
             }
             this.FE = false;
-            TaxQCDataRep.VGHB row = TYJB.B(this.NE).Rows[index] as TaxQCDataRep.VGHB;
-            TaxDataRep.BZHB slip = SXJB.B(this.N.JD).Rows[index] as TaxDataRep.BZHB;
+            TaxQCDataRep.TP348Row row = TYJB.B(this.NE).Rows[index] as TaxQCDataRep.TP348Row;
+            TaxDataRep.T1MRow slip = SXJB.B(this.N.JD).Rows[index] as TaxDataRep.T1MRow;
             slip.X = this.ES(slip.V, slip.W);
             // Below 40, the slip's DC and BC are cleared and the slip adds nothing to GD. A value
             // of exactly 40 goes on to the full calculation.
@@ -361,8 +361,8 @@ namespace A
 
         private void FAB()
         {
-            TaxQCDataRep.YFHB source = WYJB.B(this.NE).Rows[0] as TaxQCDataRep.YFHB;
-            TaxQCDataRep.FGHB totals = VYJB.B(this.NE).Rows[0] as TaxQCDataRep.FGHB;
+            TaxQCDataRep.TP_GRow source = WYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_GRow;
+            TaxQCDataRep.TP_NRow totals = VYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_NRow;
             // J is reset to 40000 on every run.
             this.CF.J = 40000.0;
             this.CF.PB = source.SB + this.CF.OB;
@@ -494,7 +494,7 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.FHHB row = XYJB.B(this.NE).Rows[0] as TaxQCDataRep.FHHB;
+                TaxQCDataRep.TP78_4Row row = XYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP78_4Row;
                 return this.KR(row.M);
             }
         }
@@ -506,8 +506,8 @@ namespace A
         private void HAB()
         {
             bool flag;
-            TaxQCDataRep.FHHB row = XYJB.B(this.NE).Rows[0] as TaxQCDataRep.FHHB;
-            TaxQCDataRep.PFHB result = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.PFHB;
+            TaxQCDataRep.TP78_4Row row = XYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP78_4Row;
+            TaxQCDataRep.TP_D207Row result = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D207Row;
             row.E = row.C + row.D;
             flag = this.HS(row, OMJB.B(18536));
             row.R = this.ES(row.O + row.P, row.Q);
@@ -597,8 +597,8 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.PFHB row = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.PFHB;
-                TaxQCDataRep.OFHB other = ZYJB.B(this.NE).Rows[0] as TaxQCDataRep.OFHB;
+                TaxQCDataRep.TP_D207Row row = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D207Row;
+                TaxQCDataRep.TP_D154Row other = ZYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D154Row;
                 if (this.KR(row.J))
                 {
                     return true;
@@ -609,9 +609,9 @@ namespace A
 
         private void JAB()
         {
-            TaxQCDataRep.AHHB row = AZJB.B(this.NE).Rows[0] as TaxQCDataRep.AHHB;
-            TaxQCDataRep.PFHB result = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.PFHB;
-            TaxQCDataRep.OFHB summary = ZYJB.B(this.NE).Rows[0] as TaxQCDataRep.OFHB;
+            TaxQCDataRep.TP75_2Row row = AZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP75_2Row;
+            TaxQCDataRep.TP_D207Row result = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D207Row;
+            TaxQCDataRep.TP_D154Row summary = ZYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D154Row;
             if (this.VD.Equals(OMJB.B(18549)))
             {
                 if (!row.NE())
@@ -713,15 +713,15 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.EHHB row = BZJB.B(this.NE).Rows[0] as TaxQCDataRep.EHHB;
+                TaxQCDataRep.TP78Row row = BZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP78Row;
                 return this.KR(row.OB);
             }
         }
 
         private void LAB()
         {
-            TaxQCDataRep.EHHB row = BZJB.B(this.NE).Rows[0] as TaxQCDataRep.EHHB;
-            TaxQCDataRep.PFHB result = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.PFHB;
+            TaxQCDataRep.TP78Row row = BZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP78Row;
+            TaxQCDataRep.TP_D207Row result = YYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D207Row;
             if (this.VD.Equals(OMJB.B(18573)))
             {
                 if (!row.YJ())
@@ -833,7 +833,7 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.CHHB row = CZJB.B(this.NE).Rows[0] as TaxQCDataRep.CHHB;
+                TaxQCDataRep.TP772Row row = CZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP772Row;
                 if (this.KR(row.JC))
                 {
                     return true;
@@ -845,8 +845,8 @@ namespace A
         private void NAB()
         {
             // The source row is taken at index this.O of the general data set, not the Quebec one.
-            TaxDataRep.MZHB sourceRow = QSJB.B(this.N.JD).Rows[this.O] as TaxDataRep.MZHB;
-            TaxQCDataRep.CHHB row = CZJB.B(this.NE).Rows[0] as TaxQCDataRep.CHHB;
+            TaxDataRep.T2209Row sourceRow = QSJB.B(this.N.JD).Rows[this.O] as TaxDataRep.T2209Row;
+            TaxQCDataRep.TP772Row row = CZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP772Row;
             row.D = this.QE.HG;
             row.E = this.QE.DH;
             row.G = (row.D + row.E) + row.F;
@@ -926,7 +926,7 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.LHHB row = DZJB.B(this.NE).Rows[0] as TaxQCDataRep.LHHB;
+                TaxQCDataRep.TP965_32Row row = DZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP965_32Row;
                 if (this.KR(row.Q))
                 {
                     return true;
@@ -953,7 +953,7 @@ namespace A
 
         private void PAB()
         {
-            TaxQCDataRep.LHHB row = DZJB.B(this.NE).Rows[0] as TaxQCDataRep.LHHB;
+            TaxQCDataRep.TP965_32Row row = DZJB.B(this.NE).Rows[0] as TaxQCDataRep.TP965_32Row;
             row.C = this.QE.WD;
             row.D = this.QE.PE;
             row.E = this.QE.OC;
@@ -1064,7 +1064,7 @@ namespace A
         {
             get
             {
-                TaxQCDataRep.OFHB row = ZYJB.B(this.NE).Rows[0] as TaxQCDataRep.OFHB;
+                TaxQCDataRep.TP_D154Row row = ZYJB.B(this.NE).Rows[0] as TaxQCDataRep.TP_D154Row;
                 if (this.KR(row.S))
                 {
                     return true;
