@@ -31,10 +31,10 @@ namespace App
         public static int CurrentYear = DateTime.Now.Year;
 
         /// <summary>
-        /// Runs the calculation of a return; set by whatever supplies the engine. With none set,
-        /// a recalculation changes no value.
+        /// Runs the calculation of a return: by default 004's engine (MAHB.QZ through the
+        /// return's JLJB). With none set, a recalculation changes no value.
         /// </summary>
-        public static Action<AppInfo> Calculator;
+        public static Action<AppInfo> Calculator = delegate(AppInfo info) { info.Engine.N.Recalculate(); };
 
         private DataSet data;
         private readonly int returnKey;
@@ -68,12 +68,32 @@ namespace App
         /// </summary>
         public static DataSet CreateData()
         {
-            return new DataSet("TaxReturn");
+            return new ZenleRex.TaxEngine.TaxDataRep();
         }
 
         public DataSet Data
         {
             get { return data; }
+        }
+
+        private A.RAHB engine;
+
+        /// <summary>
+        /// The engine of this return, made on first use over its DataSet: changes to the return's
+        /// tables reach MAHB.PZ, and its review messages reach the validation list.
+        /// </summary>
+        public A.RAHB Engine
+        {
+            get
+            {
+                if (engine == null)
+                {
+                    A.JLJB engineReturn = new A.JLJB((ZenleRex.TaxEngine.TaxDataRep)data);
+                    engineReturn.NC = A.OMJB.B(1327);
+                    engine = A.RAHB.Open(engineReturn, Math.Max(0, returnKey - 1));
+                }
+                return engine;
+            }
         }
 
         public int ReturnKey

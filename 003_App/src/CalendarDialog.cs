@@ -19,6 +19,13 @@ namespace App
             StartPosition = FormStartPosition.CenterParent;
             dates.Dock = DockStyle.Fill;
             Controls.Add(dates);
+            // Without a button the modal list could only be left through the window frame.
+            Button ok = new Button();
+            ok.Text = "OK";
+            ok.DialogResult = DialogResult.OK;
+            ok.Dock = DockStyle.Bottom;
+            Controls.Add(ok);
+            AcceptButton = CancelButton = ok;
             Fill();
         }
 

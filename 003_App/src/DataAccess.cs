@@ -109,6 +109,11 @@ namespace App
                     missing.Add(field[0] + " " + field[1] + ": required, not filled in.");
                 }
             }
+            // The engine's review messages (RAHB WN) of this return.
+            foreach (string message in document.Engine.Errors())
+            {
+                missing.Add(message);
+            }
             return missing;
         }
     }

@@ -161,6 +161,9 @@ namespace App
         {
             // A selected index of 0 or 1 maps to 'M' and 2 maps to 'W'. Any other index, including
             // -1 for no selection, falls through to 'S'.
+            // The status is kept in the return as its one-based digit, the form OnFormLoad reads.
+            if (genderComboBox.SelectedIndex != -1 && !closeConfirmed)
+                Settings.SetValue(Strings.Get(16352), Strings.Get(79202), (genderComboBox.SelectedIndex + 1).ToString());
             CalendarDialog NC = new CalendarDialog();
 
             if (genderComboBox.SelectedIndex == 0 || genderComboBox.SelectedIndex == 1)

@@ -50,6 +50,17 @@ namespace App
 			return Settings != null;
 		}
 
+		/// <summary>
+		/// The wizard ends by hiding itself. Mono enables the windows ShowDialog disabled only when
+		/// the dialog is closed, so the owner is enabled again here once the wizard is hidden.
+		/// </summary>
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			if (!Visible && Modal && Owner != null)
+				Owner.Enabled = true;
+		}
+
 		/// <summary>Finishing the wizard accepts what it collected.</summary>
 		private void OnWizardFinished(object sender, EventArgs e)
 		{

@@ -252,8 +252,11 @@ namespace Crownwood.Magic.Controls
 
         private void OnFinishButton(object sender, EventArgs e)
         {
+            // Finish takes the focus off the page too, so the page keeps what was typed on it.
+            LeaveByButton();
             if (FinishClick != null)
                 FinishClick(this, EventArgs.Empty);
+            _leftByButton = null;
         }
 
         private void OnCancelButton(object sender, EventArgs e)

@@ -25,6 +25,8 @@ namespace App.Tests
         readonly List<string> Shown = new List<string>();
         DialogResult answer = DialogResult.No;
         MainForm form;
+        Action<Form> interview;
+        Form interviewed;
         Timer closer = new Timer { Interval = 50 };
 
         public AppCoreTests()
@@ -37,9 +39,11 @@ namespace App.Tests
             closer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f != form && f.Modal && !f.Disposing)
+                    if (f != form && f.Modal && !f.Disposing && f != interviewed)
                     {
                         Shown.Add(f.GetType().Name + ":" + f.Text + Boxes(f));
+                        // With an interview set, the setup wizard is filled in and finished by it.
+                        if (f is SetupWizardForm && interview != null) { interviewed = f; f.BeginInvoke((Action)delegate { interview(f); }); continue; }
                         // Closed after the tick, so a dialog its closing shows is answered too.
                         DialogResult result = f is SetupWizardForm ? DialogResult.Cancel : answer;
                         f.BeginInvoke((Action)delegate { f.DialogResult = result; });
@@ -88,15 +92,39 @@ namespace App.Tests
         }
 
         [Fact]
-        public void NewReturnBuildsTabsAndPanes()
+        public void NewReturnRunsTheInterviewThenBuildsTabsPanesAndHistory()
         {
-            DocumentService.GetCurrent(true);
-            DocumentService.Current.SetValue(H, First, "Ann"); DocumentService.Current.SetValue(H, Last, "Lee"); DocumentService.Current.SetValue(H, Id, 123456782);
-            Call("RebuildTabPages"); Call("ActivatePage", true, false);
+            interview = w =>
+            {
+                Func<string, object> get = n => typeof(SetupWizardForm).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
+                var wizard = (Crownwood.Magic.Controls.WizardControl)get("wizard");
+                ((TextBox)get("firstNameTextBox")).Text = "Ann"; ((TextBox)get("lastNameTextBox")).Text = "Lee";
+                ((RadioButton)get("choiceOneButton")).Checked = true;
+                ((TextBox)get("digitsOneBox")).Text = "046"; ((TextBox)get("digitsTwoBox")).Text = "454"; ((TextBox)get("digitsThreeBox")).Text = "286";
+                ((ComboBox)get("monthCombo")).SelectedIndex = 2; ((ComboBox)get("dayCombo2")).SelectedIndex = 13; ((TextBox)get("yearBox")).Text = "1980";
+                wizard.NextButton.PerformClick();
+                ((TextBox)get("numberInput")).Text = "6135551234";
+                wizard.NextButton.PerformClick();
+                ((ComboBox)get("genderComboBox")).SelectedIndex = 5;
+                wizard.NextButton.PerformClick();
+                wizard.NextButton.PerformClick();
+                foreach (string r in new[] { "fullModeRadio", "enabledRadio", "autoRadio" }) ((RadioButton)get(r)).Checked = true;
+                wizard.NextButton.PerformClick();
+                wizard.NextButton.PerformClick();
+                ((CheckedListBox)get("mainPagesList")).SetItemChecked(2, true);
+                wizard.FinishButton.PerformClick();
+            };
+            form.Show();
+            Call("OnActionRequested", null, null);
+            Assert.Equal(46454286, DocumentService.Current.Id);
+            Assert.Equal(4, DocumentService.Current.GetInt(H, Strings.Get(143160)));
+            Assert.Equal("6", DocumentService.Current.GetValue(H, Strings.Get(79202)));
+            Assert.True(Field<HistoryList>("history").Contains(46454286));
+            Assert.Equal("Ann" + Strings.Get(14576) + "Lee", Field<HistoryList>("history").Controls.OfType<TreeView>().Single().Nodes[0].Text);
             var left = Field<Crownwood.Magic.Controls.TabbedGroups>("leftGroups").RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf;
             Assert.Equal(4, left.TabPages.Count);
-            Assert.NotNull(Field<FormPane>("activeHandle"));
             Assert.Equal("TaxReturnDataCache", ((DataAccess)Field<DocumentView>("activeView")).FormName);
+            Assert.True(form.Enabled);
         }
 
         [Fact]
@@ -170,7 +198,12 @@ namespace App.Tests
             Call("OpenFile", WriteReturn("e.xml", 123456782, ""));
             Call("OpenRecentDocuments", null, null);
             var list = Application.OpenForms.OfType<ErrorListForm>().Single();
-            Assert.Contains(list.Controls.OfType<ListBox>().Single().Items.Cast<string>(), s => s.Contains(Last));
+            var items = list.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToList();
+            Assert.Contains(items, s => s.Contains(Last));
+            // The engine's review messages of the return are listed too.
+            var review = DocumentService.Current.Engine.Errors().Cast<string>().ToList();
+            Assert.NotEmpty(review);
+            Assert.All(review, m => Assert.Contains(m, items));
             list.Close();
         }
 
