@@ -475,5 +475,14 @@ namespace App
 			}
 			return cc.Count;
 		}
+
+		/// <summary>Mono enables the windows ShowDialog disabled only when the dialog is closed, so
+		/// once this dialog hides, its owner (else the main window) is enabled again.</summary>
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			if (!Visible && Modal)
+				(Owner ?? Application.OpenForms[0]).Enabled = true;
+		}
 	}
 }

@@ -664,5 +664,14 @@ namespace App
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
             tempForm.Dispose();
         }
+
+        /// <summary>Mono enables the windows ShowDialog disabled only when the dialog is closed, so
+        /// once this dialog hides, its owner (else the main window) is enabled again.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal)
+                (Owner ?? Application.OpenForms[0]).Enabled = true;
+        }
     } // End class
 }

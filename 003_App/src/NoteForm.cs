@@ -23,5 +23,14 @@ namespace App
             // Hiding rather than closing keeps the form undisposed, so it can be shown again.
             this.Hide();
         }
+
+        /// <summary>Mono enables the windows ShowDialog disabled only when the dialog is closed, so
+        /// once this dialog hides, its owner (else the main window) is enabled again.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal)
+                (Owner ?? Application.OpenForms[0]).Enabled = true;
+        }
     }
 }

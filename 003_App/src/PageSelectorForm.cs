@@ -189,5 +189,14 @@ namespace App
             // The form is hidden rather than closed or disposed, so the caller keeps the instance.
             this.Hide();
         }
+
+        /// <summary>Mono enables the windows ShowDialog disabled only when the dialog is closed, so
+        /// once this dialog hides, its owner (else the main window) is enabled again.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal)
+                (Owner ?? Application.OpenForms[0]).Enabled = true;
+        }
     }
 }
