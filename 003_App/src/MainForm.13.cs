@@ -236,6 +236,9 @@ public sealed partial class MainForm : Form
         // 
         itemImages.ImageSize = new System.Drawing.Size(16, 16);
         itemImages.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject(Strings.Get(83650));
+        // MainForm.resources holds no image stream of that name, so the list takes the program's
+        // 16x16 strip: the selected list button shows image 9 of it (OnItemSelected).
+        foreach (System.Drawing.Image image in icons.ImageList.Images) itemImages.Images.Add(image);
         itemImages.TransparentColor = System.Drawing.Color.Transparent;
         // 
         // ExplorerTab

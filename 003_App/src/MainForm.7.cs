@@ -55,9 +55,11 @@ namespace App
         private void ResizeTabPanels(object sender, PaintEventArgs e)
         {
             int newWidth, newHeight;
-            Panel pan = null;
+            Control pan = null;
             TabPage tp = sender as TabPage;
-            pan = tp.Control as Panel;
+            // The pages of the returns hold their windows themselves (DocumentTab), not in a
+            // Panel, so without one the windows of the whole form are resized.
+            pan = (Control)(tp.Control as Panel) ?? this;
             if (pan == null)
                 return;
             float fontRatio = (float)ZoomPercent / 100.0f;
@@ -69,7 +71,7 @@ namespace App
                 newWidth = (int)(baseWidth * fontRatio);
                 newHeight = (int)(baseHeight * fontRatio);
                 lastScale = fontRatio;
-                foreach (Control c in pan.Controls)
+                foreach (Control c in Windows(pan))
                 {
                     TabArgument tpw = c as TabArgument;
                     if (tpw != null)
@@ -90,6 +92,16 @@ namespace App
                 }
             }
        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Windows(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in Windows(c))
+                    yield return inner;
+            }
+        }
 
         protected void UpdateCloseMenu(ToolStripMenuItem menu)
         {
