@@ -11,7 +11,8 @@ namespace App
     /// file it belongs to: a value is addressed by section (a table) and key (a column), and each
     /// row carries the ReturnKey of the return it belongs to, so the two returns of a couple share
     /// one DataSet and one file. Values are kept as text (numbers in the invariant culture); a
-    /// value never set reads as "".
+    /// value never set reads as "". A section that names a table of the engine's return (see
+    /// EngineTable) is read and written at that table's rows, so the engine recalculates it.
     /// </summary>
     public partial class AppInfo
     {
@@ -168,8 +169,35 @@ namespace App
             return GetValue(section, key, 0);
         }
 
+        /// <summary>
+        /// The table of the engine's return that section names: a typed table of the return's
+        /// DataSet or a table of its Quebec part (made with the engine). Null for the program's
+        /// own sections. Line n of this return is row EngineRow + n of such a table.
+        /// </summary>
+        private DataTable EngineTable(string section)
+        {
+            DataTable table = data.Tables[section];
+            if (table != null)
+            {
+                return table.GetType() == typeof(DataTable) ? null : table;
+            }
+            DataSet quebec = data is ZenleRex.TaxEngine.TaxDataRep ? Engine.N.QB : null;
+            return quebec != null && quebec.Tables.Contains(section) ? quebec.Tables[section] : null;
+        }
+
+        /// <summary>The row of the engine's tables that the engine follows for this return.</summary>
+        private int EngineRow
+        {
+            get { return Math.Max(0, returnKey - 1); }
+        }
+
         public string GetValue(string section, string key, int line)
         {
+            DataTable engineTable = EngineTable(section);
+            if (engineTable != null)
+            {
+                return Convert.ToString(Engine.N.TE(engineTable, key, EngineRow + line), CultureInfo.InvariantCulture);
+            }
             DataRow row = FindRow(section, line, false);
             if (row == null || !row.Table.Columns.Contains(key) || row.IsNull(key))
             {
@@ -250,11 +278,30 @@ namespace App
 
         public void SetValue(string section, string key, int line, object value)
         {
-            DataRow row = FindRow(section, line, true);
-            DataTable table = row.Table;
-            if (!table.Columns.Contains(key))
+            DataTable table = EngineTable(section);
+            DataRow row;
+            if (table == null)
             {
-                table.Columns.Add(key, typeof(string));
+                row = FindRow(section, line, true);
+                table = row.Table;
+                if (!table.Columns.Contains(key))
+                {
+                    table.Columns.Add(key, typeof(string));
+                }
+            }
+            else
+            {
+                // The engine's typed rows cannot read an empty cell, and its tables take no new
+                // keys; a change of a cell reaches the engine (MAHB.PZ).
+                while (table.Rows.Count <= EngineRow + line)
+                {
+                    table.Rows.Add(A.JLJB.NewRow(table));
+                }
+                if (!table.Columns.Contains(key))
+                {
+                    return;
+                }
+                row = table.Rows[EngineRow + line];
             }
             DataColumn column = table.Columns[key];
             string text = value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
@@ -433,6 +480,20 @@ namespace App
                         sections.Add(table.TableName);
                     }
                 }
+                // The engine's forms that hold a row of this return, its Quebec part included.
+                if (data is ZenleRex.TaxEngine.TaxDataRep)
+                {
+                    foreach (DataSet set in new DataSet[] { data, Engine.N.QB })
+                    {
+                        foreach (DataTable table in set.Tables)
+                        {
+                            if (table.Rows.Count > EngineRow && EngineTable(table.TableName) == table)
+                            {
+                                sections.Add(table.TableName);
+                            }
+                        }
+                    }
+                }
                 return sections.ToArray();
             }
         }
@@ -441,7 +502,7 @@ namespace App
         public string[] GetKeys(string section)
         {
             System.Collections.Generic.List<string> keys = new System.Collections.Generic.List<string>();
-            DataTable table = data.Tables[section];
+            DataTable table = EngineTable(section) ?? data.Tables[section];
             if (table != null)
             {
                 foreach (DataColumn column in table.Columns)

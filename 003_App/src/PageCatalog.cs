@@ -89,8 +89,8 @@ namespace App
         }
 
         /// <summary>
-        /// Brings the page named key to the front, showing it first if it was hidden (refresh is
-        /// then set). False when the catalogue has no such page.
+        /// Brings the page named key to the front, showing it first if it was hidden or not yet
+        /// shown (refresh is then set). False when the catalogue has no such page.
         /// </summary>
         public bool TrySelect(string key, ref bool refresh)
         {
@@ -99,7 +99,7 @@ namespace App
             {
                 return false;
             }
-            if (!entries[i].Visible)
+            if (!entries[i].Visible || leaf.FindTabEntryByName(key) == null)
             {
                 ShowPage(key);
                 refresh = true;

@@ -9,7 +9,8 @@ namespace App
     /// <summary>
     /// One page of a form, shown in a tab: the page's image when its file exists, and a box for
     /// each value of the page's section of the return. What is typed in a box is stored in the
-    /// return at once. The page is sized to the paper at 100 percent zoom.
+    /// return at once, unless the field does not take it. The page is sized to the paper at 100
+    /// percent zoom.
     /// </summary>
     public partial class TabArgument : Panel
     {
@@ -98,7 +99,30 @@ namespace App
             TextBox box = (TextBox)sender;
             if (!box.Text.Equals(document.GetValue(section, box.Name)))
             {
-                document.SetValue(section, box.Name, box.Text);
+                try
+                {
+                    document.SetValue(section, box.Name, box.Text);
+                }
+                catch (FormatException)
+                {
+                    // Not a number where the form takes one: the entry is refused.
+                }
+                catch (OverflowException)
+                {
+                }
+                catch (ArgumentException)
+                {
+                    // Longer than the field takes.
+                }
+                // The box shows what the return holds; a value of the engine's forms may have
+                // changed others of the page.
+                foreach (Control control in Controls)
+                {
+                    if (control is TextBox)
+                    {
+                        control.Text = document.GetValue(section, control.Name);
+                    }
+                }
             }
         }
     }

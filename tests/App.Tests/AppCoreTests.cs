@@ -59,6 +59,7 @@ namespace App.Tests
             form.Dispose();
         }
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         static string Boxes(Control c) => string.Concat(c.Controls.Cast<Control>().Select(x => (x is TextBox ? "|" + x.Text : "") + Boxes(x)));
 
         object Call(string name, params object[] args) =>
@@ -205,6 +206,39 @@ namespace App.Tests
             Assert.NotEmpty(review);
             Assert.All(review, m => Assert.Contains(m, items));
             list.Close();
+        }
+
+        // The column a typed row's property writes (the column names are hidden strings).
+        static string Col<R>(System.Data.DataTable t, Action<R> set) where R : System.Data.DataRow
+        {
+            var row = (R)A.JLJB.NewRow(t); var before = row.ItemArray; set(row);
+            return t.Columns[Enumerable.Range(0, before.Length).First(i => !Equals(before[i], row.ItemArray[i]))].ColumnName;
+        }
+
+        [Fact]
+        public void ASlipAndItsQuebecFormTypedInTheReturnAreRecalculatedByTheEngine()
+        {
+            Call("OpenFile", WriteReturn("q.xml", 123456782, "Lee"));
+            AppInfo doc = DocumentService.Current;
+            string slips = A.OMJB.B(3940), tp348 = A.OMJB.B(22733), tpd = A.OMJB.B(16912);
+            var t1m = doc.Data.Tables[slips];
+            Assert.Contains(tpd, Field<TabLayoutBuilder>("activeReport").Entries.Where(e => e != null).Select(e => e.Key));
+            string v = Col<TaxDataRep.T1MRow>(t1m, r => r.V = 1);
+            doc.SetValue(slips, Col<TaxDataRep.T1MRow>(t1m, r => r.CC = 1), 3000);
+            doc.SetValue(slips, Col<TaxDataRep.T1MRow>(t1m, r => r.W = 1), 20);
+            doc.SetValue(slips, v, 30);
+            // The engine gave the slip its Quebec form; its page is shown and typed in.
+            Call("LoadSelectedNode", form, doc.Id, Field<DocumentView>("activeView"));
+            Call("SelectPage", tp348);
+            var page = All(form).OfType<TabArgument>().Single(p => p.Section == tp348);
+            var box = page.Controls.OfType<TextBox>().Single(b => b.Name == Col<TaxQCDataRep.TP348Row>(((TaxQCDataRep)doc.Engine.N.QB).Tables[tp348], r => r.N = 1));
+            Action<string> type = text => { box.Text = text; typeof(TabArgument).GetMethod("OnFieldLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { box, EventArgs.Empty }); };
+            type("500");
+            type("abc"); // a number field refuses text and shows what the return holds
+            Assert.Equal("500", box.Text);
+            doc.SetValue(slips, v, 120);
+            Assert.Equal("100", doc.GetValue(slips, Col<TaxDataRep.T1MRow>(t1m, r => r.X = 1)));
+            Assert.Equal("500", doc.GetValue(tpd, Col<TaxQCDataRep.TP_DRow>(((TaxQCDataRep)doc.Engine.N.QB).Tables[tpd], r => r.GD = 1)));
         }
 
         [Fact]
