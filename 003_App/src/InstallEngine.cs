@@ -18,7 +18,7 @@ namespace App
     ///   UndoChanges puts the return back as it was before it;
     /// - GetWarnings: what the return's own check reports;
     /// - GetConflicts: the return was filed already (not for an amended return);
-    /// - Begin / Show / ShowSelected / End: writes the e-file (the return's data as XML) or, for
+    /// - Begin / Show / ShowSelected / End: writes the e-file (through the return's engine) or, for
     ///   paper filing, a PDF listing of the return, and records the filing date in the return.
     /// </summary>
     public static class InstallEngine
@@ -147,15 +147,14 @@ namespace App
             }
         }
 
-        /// <summary>Writes the e-file: the return's data as XML, one step a table.</summary>
+        /// <summary>
+        /// Writes the e-file: the return's Quebec declaration (TP-1.D) written by its engine
+        /// (RAHB.JN), which checks it against the schema first (KAHB.RQ).
+        /// </summary>
         public static void Show(string file, IInstallWizard wizard)
         {
-            DataSet data = active.Data;
-            foreach (DataTable table in data.Tables)
-            {
-                wizard.AdvanceProgress();
-            }
-            data.WriteXml(file, XmlWriteMode.WriteSchema);
+            active.Engine.JN(file, null, false);
+            wizard.AdvanceProgress();
             MarkFiled();
         }
 

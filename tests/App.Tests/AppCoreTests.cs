@@ -209,7 +209,7 @@ namespace App.Tests
         }
 
         // The column a typed row's property writes (the column names are hidden strings).
-        static string Col<R>(System.Data.DataTable t, Action<R> set) where R : System.Data.DataRow
+        internal static string Col<R>(System.Data.DataTable t, Action<R> set) where R : System.Data.DataRow
         {
             var row = (R)A.JLJB.NewRow(t); var before = row.ItemArray; set(row);
             return t.Columns[Enumerable.Range(0, before.Length).First(i => !Equals(before[i], row.ItemArray[i]))].ColumnName;

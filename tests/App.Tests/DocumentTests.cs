@@ -103,6 +103,8 @@ namespace App.Tests
         public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnce_AndSavesTheConfirmation()
         {
             AppInfo d = OpenReturn();
+            string care = A.OMJB.B(19341);
+            d.SetValue(care, AppCoreTests.Col<TaxQCDataRep.TP_HRow>(d.Engine.N.QB.Tables[care], r => r.AB = "x"), "Tremblay");
             Action<AppInfo> calculator = AppInfo.Calculator;
             AppInfo.Calculator = x => x.SetValue("Totals", "Income", x.GetValue("Income", "Salary"));
             try
@@ -127,7 +129,8 @@ namespace App.Tests
                 string efile = Path.Combine(dir, "return.xml");
                 Get<TextBox>(w, "outputfile").Text = efile;
                 Call(w, "OnInstallingPageShowing", null, EventArgs.Empty);
-                Assert.Contains("52000", File.ReadAllText(efile));
+                var written = new System.Xml.XmlDocument(); written.Load(efile);
+                Assert.Equal("Tremblay", written.GetElementsByTagName("Nom")[0].InnerText);
                 string text = Path.Combine(dir, "confirmation.txt");
                 using (StreamWriter s = File.CreateText(text)) Call(w, "WriteSummaryReport", s);
                 Assert.Contains("123" + Strings.Get(14576) + "456" + Strings.Get(14576) + "782", File.ReadAllText(text));
