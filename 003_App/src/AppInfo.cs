@@ -24,6 +24,8 @@ namespace App
         private const string ProgramSection = "AppInfo";
         private const string FormsKey = "Forms";
         private const string StoragePathKey = "StoragePath";
+        /// <summary>The property of the file's DataSet that keeps a return's Quebec part.</summary>
+        private const string QuebecProperty = "Quebec";
 
         /// <summary>The name shown in titles after the program's prefix.</summary>
         public static string AuthorName = "ZenleRex";
@@ -80,8 +82,9 @@ namespace App
         private A.RAHB engine;
 
         /// <summary>
-        /// The engine of this return, made on first use over its DataSet: changes to the return's
-        /// tables reach MAHB.PZ, and its review messages reach the validation list.
+        /// The engine of this return, made on first use over its DataSet and the Quebec part kept
+        /// in it (KeepQuebecPart): changes to the return's tables reach MAHB.PZ, and its review
+        /// messages reach the validation list.
         /// </summary>
         public A.RAHB Engine
         {
@@ -89,11 +92,31 @@ namespace App
             {
                 if (engine == null)
                 {
-                    A.JLJB engineReturn = new A.JLJB((ZenleRex.TaxEngine.TaxDataRep)data);
+                    ZenleRex.TaxEngine.TaxQCDataRep quebec = new ZenleRex.TaxEngine.TaxQCDataRep();
+                    object kept = data.ExtendedProperties[QuebecProperty + returnKey];
+                    if (kept != null)
+                    {
+                        quebec.ReadXml(new StringReader(kept.ToString()), XmlReadMode.IgnoreSchema);
+                    }
+                    A.JLJB engineReturn = new A.JLJB((ZenleRex.TaxEngine.TaxDataRep)data, quebec);
                     engineReturn.NC = A.OMJB.B(1327);
                     engine = A.RAHB.Open(engineReturn, Math.Max(0, returnKey - 1));
                 }
                 return engine;
+            }
+        }
+
+        /// <summary>
+        /// Keeps the Quebec part of the return (made with its engine) in the file's DataSet, so it
+        /// is written with the file and read back when the engine is made again.
+        /// </summary>
+        public void KeepQuebecPart()
+        {
+            if (engine != null)
+            {
+                StringWriter quebec = new StringWriter(CultureInfo.InvariantCulture);
+                engine.N.QB.WriteXml(quebec, XmlWriteMode.IgnoreSchema);
+                data.ExtendedProperties[QuebecProperty + returnKey] = quebec.ToString();
             }
         }
 

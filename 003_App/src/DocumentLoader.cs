@@ -8,9 +8,10 @@ using System.Text;
 namespace App
 {
     /// <summary>
-    /// Reads and writes a return file: the XML of the file's DataSet with its schema. A file
-    /// written with a password carries a hash of it, and loading such a file without the same
-    /// password fails with the message of string 75267, which makes OpenFile ask for it.
+    /// Reads and writes a return file: the XML of the file's DataSet with its schema (and the
+    /// Quebec part of each open return of it, AppInfo.KeepQuebecPart). A file written with a
+    /// password carries a hash of it, and loading such a file without the same password fails
+    /// with the message of string 75267, which makes OpenFile ask for it.
     /// </summary>
     public class DocumentLoader : IDocumentSource
     {
@@ -84,6 +85,13 @@ namespace App
             else
             {
                 data.ExtendedProperties[PasswordProperty] = Hash(password);
+            }
+            for (int i = 0; i < DocumentService.Count; i++)
+            {
+                if (DocumentService.GetDocument(i).Data == data)
+                {
+                    DocumentService.GetDocument(i).KeepQuebecPart();
+                }
             }
             data.WriteXml(path, XmlWriteMode.WriteSchema);
             data.AcceptChanges();

@@ -38,12 +38,14 @@ namespace App.Tests
             form = new MainForm(new string[0]);
             closer.Tick += delegate
             {
+                // A timer of an earlier test that outlived its Dispose (run on another thread) stops here.
+                if (form.IsDisposed) { closer.Stop(); return; }
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f != form && f.Modal && !f.Disposing && f != interviewed)
                     {
                         Shown.Add(f.GetType().Name + ":" + f.Text + Boxes(f));
                         // With an interview set, the setup wizard is filled in and finished by it.
-                        if (f is SetupWizardForm && interview != null) { interviewed = f; f.BeginInvoke((Action)delegate { interview(f); }); continue; }
+                        if (f is SetupWizardForm && interview != null) { if (f.Visible) { interviewed = f; f.BeginInvoke((Action)delegate { interview(f); }); } continue; }
                         // Closed after the tick, so a dialog its closing shows is answered too.
                         DialogResult result = f is SetupWizardForm ? DialogResult.Cancel : answer;
                         f.BeginInvoke((Action)delegate { f.DialogResult = result; });
@@ -218,7 +220,8 @@ namespace App.Tests
         [Fact]
         public void ASlipAndItsQuebecFormTypedInTheReturnAreRecalculatedByTheEngine()
         {
-            Call("OpenFile", WriteReturn("q.xml", 123456782, "Lee"));
+            string path = WriteReturn("q.xml", 123456782, "Lee");
+            Call("OpenFile", path);
             AppInfo doc = DocumentService.Current;
             string slips = A.OMJB.B(3940), tp348 = A.OMJB.B(22733), tpd = A.OMJB.B(16912);
             var t1m = doc.Data.Tables[slips];
@@ -239,6 +242,10 @@ namespace App.Tests
             doc.SetValue(slips, v, 120);
             Assert.Equal("100", doc.GetValue(slips, Col<TaxDataRep.T1MRow>(t1m, r => r.X = 1)));
             Assert.Equal("500", doc.GetValue(tpd, Col<TaxQCDataRep.TP_DRow>(((TaxQCDataRep)doc.Engine.N.QB).Tables[tpd], r => r.GD = 1)));
+            // Saved with the return and read back with it.
+            Call("OnOpenPage", null, null);
+            var loader = new DocumentLoader(path); loader.Load();
+            Assert.Equal("500", new AppInfo(loader.Data, 1).GetValue(tp348, box.Name));
         }
 
         [Fact]

@@ -31,6 +31,8 @@ namespace App.Tests
             form = new MainForm(new string[0]);
             closer.Tick += delegate
             {
+                // A timer of an earlier test that outlived its Dispose (run on another thread) stops here.
+                if (form.IsDisposed) { closer.Stop(); return; }
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f != form && f.Modal && !f.Disposing)
                     {

@@ -31,6 +31,8 @@ namespace App.Tests
             form = new SetupWizardForm(true);
             closer.Tick += delegate
             {
+                // A timer of an earlier test that outlived its Dispose (run on another thread) stops here.
+                if (form.IsDisposed) { closer.Stop(); return; }
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f != form && f.Modal) { shown.Add(f.Text); f.DialogResult = DialogResult.OK; }
             };
