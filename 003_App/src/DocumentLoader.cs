@@ -88,9 +88,10 @@ namespace App
             }
             for (int i = 0; i < DocumentService.Count; i++)
             {
-                if (DocumentService.GetDocument(i).Data == data)
+                AppInfo document = DocumentService.GetDocument(i);
+                if (document.Data == data)
                 {
-                    DocumentService.GetDocument(i).KeepQuebecPart();
+                    document.KeepQuebecPart();
                 }
             }
             data.WriteXml(path, XmlWriteMode.WriteSchema);

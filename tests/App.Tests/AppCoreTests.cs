@@ -61,7 +61,6 @@ namespace App.Tests
             form.Dispose();
         }
 
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         static string Boxes(Control c) => string.Concat(c.Controls.Cast<Control>().Select(x => (x is TextBox ? "|" + x.Text : "") + Boxes(x)));
 
         object Call(string name, params object[] args) =>
@@ -233,7 +232,7 @@ namespace App.Tests
             // The engine gave the slip its Quebec form; its page is shown and typed in.
             Call("LoadSelectedNode", form, doc.Id, Field<DocumentView>("activeView"));
             Call("SelectPage", tp348);
-            var page = All(form).OfType<TabArgument>().Single(p => p.Section == tp348);
+            var page = NavigationTests.All(form).OfType<TabArgument>().Single(p => p.Section == tp348);
             var box = page.Controls.OfType<TextBox>().Single(b => b.Name == Col<TaxQCDataRep.TP348Row>(((TaxQCDataRep)doc.Engine.N.QB).Tables[tp348], r => r.N = 1));
             Action<string> type = text => { box.Text = text; typeof(TabArgument).GetMethod("OnFieldLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { box, EventArgs.Empty }); };
             type("500");
