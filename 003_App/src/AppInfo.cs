@@ -21,7 +21,7 @@ namespace App
         /// <summary>The column of the line number of a row within its section.</summary>
         public const string LineColumn = "Line";
         /// <summary>The program's own section: forms added, storage path.</summary>
-        private const string ProgramSection = "AppInfo";
+        internal const string ProgramSection = "AppInfo";
         private const string FormsKey = "Forms";
         private const string StoragePathKey = "StoragePath";
         /// <summary>The property of the file's DataSet that keeps a return's Quebec part.</summary>

@@ -61,7 +61,8 @@ namespace App
                 int pending = 0;
                 foreach (Entry entry in entries)
                 {
-                    AppInfo info = DocumentService.FindById(entry.Id);
+                    // A return whose number changed since it was listed is found by its view.
+                    AppInfo info = DocumentService.FindById(entry.Id) ?? (entry.View is DataAccess ? ((DataAccess)entry.View).Document : null);
                     if (info != null && !info.IsSaved)
                     {
                         pending++;

@@ -37,9 +37,10 @@ namespace App
             get { return Strings.Get(10513); }
         }
 
+        /// <summary>The filing date's key, kept with the program's own values of the return.</summary>
         private static string FiledKey
         {
-            get { return Strings.Get(57581); }
+            get { return "Filed"; }
         }
 
         public static StringCollection GetBlockingItems()
@@ -120,7 +121,7 @@ namespace App
         public static StringCollection GetConflicts(bool isUpgrade)
         {
             StringCollection conflicts = new StringCollection();
-            string filed = DocumentService.Current.GetValue(Section, FiledKey);
+            string filed = DocumentService.Current.GetValue(AppInfo.ProgramSection, FiledKey);
             if (!isUpgrade && filed.Length != 0)
             {
                 conflicts.Add(ErrorMessages.Get(ErrorCode.NumberAlreadyUsed, filed));
@@ -210,7 +211,7 @@ namespace App
 
         private static void MarkFiled()
         {
-            active.SetValue(Section, FiledKey, DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
+            active.SetValue(AppInfo.ProgramSection, FiledKey, DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
         }
 
         private static void Restore(AppInfo document, DataSet saved)

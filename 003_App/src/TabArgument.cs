@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -20,6 +21,7 @@ namespace App
         private readonly string path;
         private readonly bool editable;
         private string section;
+        private DataTable table;
 
         public TabArgument(AppInfo document, int index, int width, int height, int page, string path, bool editable)
         {
@@ -54,6 +56,15 @@ namespace App
         private void BuildFields()
         {
             Controls.Clear();
+            if (table != null)
+            {
+                table.ColumnChanged -= OnValueChanged;
+            }
+            table = document.Data.Tables[section];
+            if (table != null)
+            {
+                table.ColumnChanged += OnValueChanged;
+            }
             List<string> keys = new List<string>();
             if (section.Equals(Strings.Get(16352)))
             {
@@ -92,6 +103,24 @@ namespace App
                 Controls.Add(box);
                 top += 28;
             }
+        }
+
+        /// <summary>A value changed elsewhere (the interview, a recalculation) shows in its box.</summary>
+        private void OnValueChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            foreach (Control box in Controls.Find(e.Column.ColumnName, false))
+            {
+                box.Text = document.GetValue(section, box.Name);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (table != null)
+            {
+                table.ColumnChanged -= OnValueChanged;
+            }
+            base.Dispose(disposing);
         }
 
         private void OnFieldLeave(object sender, EventArgs e)

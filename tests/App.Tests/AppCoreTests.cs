@@ -35,6 +35,7 @@ namespace App.Tests
             ApplicationStorage.Folder = dir;
             ErrorMessages.Initialize();
             ApplicationStorage.LoadZenleRexSettings();
+            TakeStaleQuit();
             form = new MainForm(new string[0]);
             closer.Tick += delegate
             {
@@ -59,6 +60,24 @@ namespace App.Tests
             closer.Dispose();
             while (DocumentService.Count > 0) DocumentService.Close(DocumentService.GetDocument(0));
             form.Dispose();
+        }
+
+        /// <summary>
+        /// Under Mono, dialogs of earlier tests (the print wizard's) that the GC finalizes post a
+        /// quit message, which ends the next dialog at once with Cancel. Their finalizers run here
+        /// and a short empty dialog takes the message.
+        /// </summary>
+        internal static void TakeStaleQuit()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            using (var drain = new Form())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate { timer.Stop(); drain.Close(); };
+                timer.Start();
+                drain.ShowDialog();
+            }
         }
 
         static string Boxes(Control c) => string.Concat(c.Controls.Cast<Control>().Select(x => (x is TextBox ? "|" + x.Text : "") + Boxes(x)));
@@ -137,6 +156,41 @@ namespace App.Tests
             Call("RefreshDocument", null, null);
             Assert.Contains(Shown, s => s.StartsWith("SetupWizardForm") && s.Contains("|Ann") && s.Contains("|Lee"));
             Assert.Equal("Lee", DocumentService.Current.GetValue(H, Last));
+        }
+
+        List<TabArgument> IdentityPages() => NavigationTests.All(form).OfType<TabArgument>().Where(p => p.Section == H).ToList();
+
+        [Fact]
+        public void EditInfoShowsTheNewDetailsInTheOpenPage()
+        {
+            Call("OpenFile", WriteReturn("g.xml", 123456782, "Lee"));
+            List<TabArgument> pages = IdentityPages();
+            interview = w =>
+            {
+                Func<string, object> get = n => typeof(SetupWizardForm).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
+                ((TextBox)get("firstNameTextBox")).Text = "Lucie";
+                ((Crownwood.Magic.Controls.WizardControl)get("wizard")).FinishButton.PerformClick();
+            };
+            form.Show();
+            Call("RefreshDocument", null, null);
+            Assert.Equal("Lucie", DocumentService.Current.GetValue(H, First));
+            Assert.All(pages, page => Assert.Equal("Lucie", page.Controls.OfType<TextBox>().Single(b => b.Name == First).Text));
+        }
+
+        [Fact]
+        public void ANumberTypedInThePageIsAskedAboutAndSavedOnExit()
+        {
+            string path = WriteReturn("h.xml", 123456782, "Lee");
+            Call("OpenFile", path);
+            TabArgument page = IdentityPages()[0];
+            TextBox box = page.Controls.OfType<TextBox>().Single(b => b.Name == Id);
+            box.Text = "234567891";
+            typeof(TabArgument).GetMethod("OnFieldLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { box, EventArgs.Empty });
+            answer = DialogResult.Yes;
+            Assert.True((bool)Call("CanExit"));
+            Assert.Contains(Shown, s => s.StartsWith("RegistrationDialog"));
+            var loader = new DocumentLoader(path); loader.Load();
+            Assert.Equal(234567891, new AppInfo(loader.Data, 1).Id);
         }
 
         [Fact]

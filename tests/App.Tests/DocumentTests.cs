@@ -25,7 +25,7 @@ namespace App.Tests
     public class DocumentTests : IDisposable
     {
         const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
-        static readonly string H = Strings.Get(16352), Id = Strings.Get(10513);
+        static readonly string H = Strings.Get(16352), Id = Strings.Get(10513), Birth = Strings.Get(57581);
         readonly string dir = Path.Combine(Path.GetTempPath(), "doctests" + Guid.NewGuid().ToString("N"));
         readonly List<string> Shown = new List<string>();
         readonly MainForm form;
@@ -37,6 +37,7 @@ namespace App.Tests
             ApplicationStorage.Folder = dir;
             ErrorMessages.Initialize();
             ApplicationStorage.LoadZenleRexSettings();
+            AppCoreTests.TakeStaleQuit();
             form = new MainForm(new string[0]);
             closer.Tick += delegate
             {
@@ -62,6 +63,7 @@ namespace App.Tests
         {
             AppInfo d = DocumentService.GetCurrent(true);
             d.SetValue(H, Strings.Get(16369), "Ann"); d.SetValue(H, Strings.Get(16388), "Lee"); d.SetValue(H, Id, "123456782");
+            d.SetValue(H, Birth, "19750612");
             d.SetValue("Income", "Salary", "52000"); d.AddForm("Income");
             d.IsSaved = true;
             Call(form, "RebuildTabPages"); Call(form, "ActivatePage", true, false);
@@ -102,7 +104,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnce_AndSavesTheConfirmation()
+        public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnceKeepingTheBirthDate_AndSavesTheConfirmation()
         {
             AppInfo d = OpenReturn();
             string care = A.OMJB.B(19341);
@@ -126,6 +128,7 @@ namespace App.Tests
                 d.IsSaved = true;
                 Call(w, "MoveToNextPage", null, EventArgs.Empty);
                 Assert.True(Get<bool>(w, "changesApplied"));
+                Assert.Empty(Get<StringCollection>(w, "conflicts"));
                 Assert.Equal("52000", d.GetValue("Totals", "Income"));
 
                 string efile = Path.Combine(dir, "return.xml");
@@ -133,6 +136,7 @@ namespace App.Tests
                 Call(w, "OnInstallingPageShowing", null, EventArgs.Empty);
                 var written = new System.Xml.XmlDocument(); written.Load(efile);
                 Assert.Equal("Tremblay", written.GetElementsByTagName("Nom")[0].InnerText);
+                Assert.Equal("19750612", d.GetValue(H, Birth));
                 string text = Path.Combine(dir, "confirmation.txt");
                 using (StreamWriter s = File.CreateText(text)) Call(w, "WriteSummaryReport", s);
                 Assert.Contains("123" + Strings.Get(14576) + "456" + Strings.Get(14576) + "782", File.ReadAllText(text));

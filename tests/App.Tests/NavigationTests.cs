@@ -28,6 +28,7 @@ namespace App.Tests
             ApplicationStorage.Folder = dir;
             ErrorMessages.Initialize();
             ApplicationStorage.LoadZenleRexSettings();
+            AppCoreTests.TakeStaleQuit();
             form = new MainForm(new string[0]);
             closer.Tick += delegate
             {

@@ -27,6 +27,7 @@ namespace App.Tests
         public SetupWizardTests()
         {
             ErrorMessages.Initialize();
+            AppCoreTests.TakeStaleQuit();
             doc = DocumentService.GetCurrent(true);
             form = new SetupWizardForm(true);
             closer.Tick += delegate
