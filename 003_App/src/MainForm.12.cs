@@ -118,6 +118,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
           titleParts[7] = currentFileName;
           this.Text = string.Concat(titleParts);
           CurrentDocument.SetFileName(currentFileName);
+          CurrentDocument.Commit();
           if (countedUse) {
             // The remaining uses shown are the lower of the local figure and usageBomb.UsageLeft.
             // For example, limit 10 and usageCount 6 give 4, but a UsageLeft of 2 shows 2.

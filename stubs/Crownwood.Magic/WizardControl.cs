@@ -15,7 +15,7 @@ namespace Crownwood.Magic.Controls
     /// </summary>
     public class WizardControl : UserControl
     {
-        /// <summary>Default lets the wizard decide from the page position; Yes and No force it.</summary>
+        /// <summary>Default lets the wizard decide from the page position (a Finish shown on purpose can be clicked); Yes and No force it.</summary>
         public enum Status
         {
             Default,
@@ -159,7 +159,7 @@ namespace Crownwood.Magic.Controls
             _helpButton.Visible = Decide(_showHelp, true);
             _backButton.Enabled = Decide(_enableBack, index > 0);
             _nextButton.Enabled = Decide(_enableNext, index >= 0 && index < last);
-            _finishButton.Enabled = Decide(_enableFinish, index >= 0 && index == last);
+            _finishButton.Enabled = Decide(_enableFinish, index >= 0 && (index == last || _showFinish == Status.Yes));
             _cancelButton.Enabled = Decide(_enableCancel, true);
             _helpButton.Enabled = Decide(_enableHelp, true);
         }

@@ -49,7 +49,7 @@ namespace App.Tests
                         if (f is SetupWizardForm && interview != null) { if (f.Visible) { interviewed = f; f.BeginInvoke((Action)delegate { interview(f); }); } continue; }
                         // Closed after the tick, so a dialog its closing shows is answered too.
                         DialogResult result = f is SetupWizardForm ? DialogResult.Cancel : answer;
-                        f.BeginInvoke((Action)delegate { f.DialogResult = result; });
+                        f.BeginInvoke((Action)delegate { if (result == DialogResult.OK && f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.DialogResult = result; });
                     }
             };
             closer.Start();
@@ -220,6 +220,21 @@ namespace App.Tests
             Assert.True(DocumentService.Current.IsSaved);
             var loader = new DocumentLoader(path); loader.Load();
             Assert.Equal("Moss", new AppInfo(loader.Data, loader.GetNodes(null)[0].Key).GetValue(H, Last));
+        }
+
+        [Fact]
+        public void SaveAsWritesANewReturnThatThenCountsAsSaved()
+        {
+            AppInfo d = DocumentService.GetCurrent(true);
+            d.SetValue(H, First, "Paul"); d.SetValue(H, Last, "Roy"); d.SetValue(H, Id, "123456782");
+            Call("RebuildTabPages"); Call("ActivatePage", true, false);
+            Queue.SaveFolder(dir);
+            answer = DialogResult.OK;
+            Call("SaveDocument", null, null);
+            Assert.StartsWith(dir, d.FileName);
+            Assert.True(d.IsSaved);
+            var loader = new DocumentLoader(d.FileName); loader.Load();
+            Assert.Equal("Roy", new AppInfo(loader.Data, loader.GetNodes(null)[0].Key).GetValue(H, Last));
         }
 
         [Fact]

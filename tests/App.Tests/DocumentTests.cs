@@ -104,7 +104,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnceKeepingTheBirthDate_AndSavesTheConfirmation()
+        public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnceKeepingTheBirthDate_SavesTheConfirmation_AndFinishCloses()
         {
             AppInfo d = OpenReturn();
             string care = A.OMJB.B(19341);
@@ -140,6 +140,15 @@ namespace App.Tests
                 string text = Path.Combine(dir, "confirmation.txt");
                 using (StreamWriter s = File.CreateText(text)) Call(w, "WriteSummaryReport", s);
                 Assert.Contains("123" + Strings.Get(14576) + "456" + Strings.Get(14576) + "782", File.ReadAllText(text));
+
+                var wizard = Get<Crownwood.Magic.Controls.WizardControl>(w, "wizard");
+                var finish = Get<Crownwood.Magic.Controls.WizardPage>(w, "finishPage");
+                w.Show();
+                wizard.SelectedIndex = wizard.WizardPages.IndexOf(Get<Crownwood.Magic.Controls.WizardPage>(w, "installingPage"));
+                for (int i = 0; i < 8 && wizard.SelectedIndex != wizard.WizardPages.IndexOf(finish); i++) wizard.NextButton.PerformClick();
+                Assert.Equal(finish, wizard.TabControl.SelectedTab);
+                wizard.FinishButton.PerformClick();
+                Assert.False(w.Visible);
 
                 Call(w, "MoveToNextPage", null, EventArgs.Empty);
                 Assert.Single(Get<StringCollection>(w, "conflicts"));
