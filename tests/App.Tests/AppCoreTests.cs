@@ -47,7 +47,8 @@ namespace App.Tests
                         Shown.Add(f.GetType().Name + ":" + f.Text + Boxes(f));
                         // With an interview set, the setup wizard is filled in and finished by it.
                         if (f is SetupWizardForm && interview != null) { if (f.Visible) { interviewed = f; f.BeginInvoke((Action)delegate { interview(f); }); } continue; }
-                        // Closed after the tick, so a dialog its closing shows is answered too.
+                        // Closed after the tick, so a dialog its closing shows is answered too. OK presses the
+                        // dialog's own accept button, so the file dialog keeps the name it offers.
                         DialogResult result = f is SetupWizardForm ? DialogResult.Cancel : answer;
                         f.BeginInvoke((Action)delegate { if (result == DialogResult.OK && f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.DialogResult = result; });
                     }
