@@ -31,12 +31,7 @@ namespace App.Tests
 
         public AppCoreTests()
         {
-            Directory.CreateDirectory(dir);
-            ApplicationStorage.Folder = dir;
-            ErrorMessages.Initialize();
-            ApplicationStorage.LoadZenleRexSettings();
-            TakeStaleQuit();
-            form = new MainForm(new string[0]);
+            form = StartIn(dir);
             closer.Tick += delegate
             {
                 // A timer of an earlier test that outlived its Dispose (run on another thread) stops here.
@@ -61,6 +56,17 @@ namespace App.Tests
             closer.Dispose();
             while (DocumentService.Count > 0) DocumentService.Close(DocumentService.GetDocument(0));
             form.Dispose();
+        }
+
+        /// <summary>The main window as Main builds it, with its settings kept in dir.</summary>
+        internal static MainForm StartIn(string dir)
+        {
+            Directory.CreateDirectory(dir);
+            ApplicationStorage.Folder = dir;
+            ErrorMessages.Initialize();
+            ApplicationStorage.LoadZenleRexSettings();
+            TakeStaleQuit();
+            return new MainForm(new string[0]);
         }
 
         /// <summary>

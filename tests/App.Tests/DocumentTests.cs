@@ -33,12 +33,7 @@ namespace App.Tests
 
         public DocumentTests()
         {
-            Directory.CreateDirectory(dir);
-            ApplicationStorage.Folder = dir;
-            ErrorMessages.Initialize();
-            ApplicationStorage.LoadZenleRexSettings();
-            AppCoreTests.TakeStaleQuit();
-            form = new MainForm(new string[0]);
+            form = AppCoreTests.StartIn(dir);
             closer.Tick += delegate
             {
                 // A timer of an earlier test that outlived its Dispose (run on another thread) stops here.
