@@ -108,7 +108,7 @@ namespace App.Diagnostics
 				}
 				if (IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(32614))) || (IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(31834))) || (IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(32261))) || IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(902))))))
 				{
-					columns.Add(StringTable.ReadString(60097));
+					if (!columns.Contains(StringTable.ReadString(60097))) columns.Add(StringTable.ReadString(60097));
 				}
 				return columns;
 			}
