@@ -465,7 +465,7 @@ namespace App
 			foreach(DataGridViewRow r  in cc) 
 			{ 
 				order = 0;
-                if (Int32.TryParse(r.Cells[2].Value.ToString(), out order))
+                if (Int32.TryParse(System.Convert.ToString(r.Cells[2].Value), out order))
                 {
                     if (number < order)
                     {

@@ -118,7 +118,7 @@ namespace App
 
 			int value = 0;
 			// Rows whose column 2 is not an integer keep their current colour.
-			if (int.TryParse(row.Cells[2].Value.ToString(), out value) == false) {
+			if (int.TryParse(System.Convert.ToString(row.Cells[2].Value), out value) == false) {
 				return;
 			}
 
@@ -257,9 +257,10 @@ namespace App
 					}
  				}
 				if (!wizard.WizardPages.Contains(pageExtras)) {
-					// pageOptions must be in the list for this to work. With pageOptions at 7,
+					// In express mode pageFull stands in for pageOptions. With pageOptions at 7,
 					// pageExtras goes in at 6 and pageOptions moves to 8.
-					wizard.WizardPages.Insert(wizard.WizardPages.IndexOf(pageOptions) - 1, pageExtras);
+					int anchorIndex = wizard.WizardPages.Contains(pageOptions) ? wizard.WizardPages.IndexOf(pageOptions) : wizard.WizardPages.IndexOf(pageFull);
+					wizard.WizardPages.Insert(anchorIndex - 1, pageExtras);
 				}
 			}
 
