@@ -475,8 +475,9 @@ namespace App
             }
             catch(Exception gitem)
             {
-                _ = gitem;
-            // do nothing
+                // Report the problem and keep the dialog open so the entries can be corrected
+                MessageBox.Show(this, gitem.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {
