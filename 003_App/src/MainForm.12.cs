@@ -63,11 +63,26 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
           }
           fileName = path;
+          string backupPath = null;
           if (System.IO.File.Exists(path)) {
-            System.IO.File.Delete(path);
+            backupPath = path + "." + System.Guid.NewGuid().ToString("N") + ".tmp";
+            System.IO.File.Move(path, backupPath);
           }
           DocumentLoader writer = new DocumentLoader(path, CurrentDocument.Data);
-          writer.Write();
+          try {
+            writer.Write();
+          } catch {
+            if (backupPath != null) {
+              if (System.IO.File.Exists(path)) {
+                System.IO.File.Delete(path);
+              }
+              System.IO.File.Move(backupPath, path);
+            }
+            throw;
+          }
+          if (backupPath != null) {
+            System.IO.File.Delete(backupPath);
+          }
           CurrentDocument.SetSource(writer);
           // Counting happens only after Write succeeds: an exception jumps to the catch before
           // this point, so a failed save uses up nothing.
