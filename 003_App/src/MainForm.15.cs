@@ -325,12 +325,14 @@ namespace App
         {
             // The backup sits next to the open file, named by appending a suffix to its full name.
             String backupFile = this.currentFileName + Strings.getString(87103);
+            Boolean originalRemoved = false;
+            String oldPath = null;
 
             try
             {
                 try
                 {
-                    String oldPath = CurrentDocument.storagePath;
+                    oldPath = CurrentDocument.storagePath;
                     PathDialog dialog = new PathDialog();
 
                     if (dialog.ShowDialog(this) != DialogResult.OK)
@@ -373,6 +375,7 @@ namespace App
                             // succeeded, so the catch block below always has a backup to restore
                             // from.
                             File.Delete(currentFileName);
+                            originalRemoved = true;
 
                             // The loader is built from CurrentDocument.storagePath, so the new
                             // path must be assigned above before this point.
@@ -402,16 +405,23 @@ namespace App
 
                     dialog.Dispose();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     //Restore the original file if it could not be rewritten.
-                    if (!File.Exists(currentFileName))
+                    if (originalRemoved || !File.Exists(currentFileName))
                     {
                         if (File.Exists(backupFile))
                         {
                             File.Copy(backupFile, currentFileName, true);
                         }
                     }
+
+                    if (oldPath != null)
+                    {
+                        CurrentDocument.storagePath = oldPath;
+                    }
+
+                    MessageBox.Show(this, ex.Message);
                 }
             }
             finally
