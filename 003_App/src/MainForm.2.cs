@@ -40,15 +40,17 @@ namespace App
 
             // These indices follow the full File layout built in CreateFileMenu (2 Save, 4 Save
             // As, 5 Lock, 7 Export, 8 Exit, 9 Print, 10 custom print spec), so reordering either
-            // item array breaks them.
+            // item array breaks them. The compact layout lacks item 5, so its last four sit one
+            // place earlier.
             var dp = aa.DropDownItems[2] as ToolStripMenuItem;
             var ar = aa.DropDownItems[4] as ToolStripMenuItem;
             var ba = aa.DropDownItems[5] as ToolStripMenuItem;
 
-            var cf = aa.DropDownItems[7] as ToolStripMenuItem;
-            var ch = aa.DropDownItems[8] as ToolStripMenuItem;
-            var cj = aa.DropDownItems[9] as ToolStripMenuItem;
-            var cm = aa.DropDownItems[10] as ToolStripMenuItem;
+            var off = aa.DropDownItems.Count == compactFileMenuItems.Length ? 1 : 0;
+            var cf = aa.DropDownItems[7 - off] as ToolStripMenuItem;
+            var ch = aa.DropDownItems[8 - off] as ToolStripMenuItem;
+            var cj = aa.DropDownItems[9 - off] as ToolStripMenuItem;
+            var cm = aa.DropDownItems[10 - off] as ToolStripMenuItem;
 
             ag.Enabled = dp.Enabled = ai.Enabled = cc.Enabled = ar.Enabled = enabled;
 
