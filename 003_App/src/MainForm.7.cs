@@ -145,7 +145,8 @@ namespace App
         {
             activeView = CreatePageView(isThereATaxForm, selectedIndex, isItaNewFile);
             // The form cache is taken from the view just created, which is cast to DataAccess.
-            CurrentDocument.Current_TaxFormCache = ((DataAccess)activeView).GetTaxFormCache();
+            if (activeView != null)
+                CurrentDocument.Current_TaxFormCache = ((DataAccess)activeView).GetTaxFormCache();
             // Pages that the print and e-file wizards ask for are shown as menu commands.
             CurrentDocument.PageRequested -= OnFileOpened;
             CurrentDocument.PageRequested += OnFileOpened;
@@ -183,7 +184,7 @@ namespace App
                 case "XmlTaxFormSFreg": pdf = new ErrorListView(CurrentDocument, t); break;
             }
             // A new file starts dirty so it counts as unsaved.
-            if (isItaNewFile)
+            if (isItaNewFile && pdf != null)
                 pdf.MarkDirty();
             DocumentService.Register(CurrentDocument);
             // The title holds this literal while RefreshDocument runs and is replaced from the
