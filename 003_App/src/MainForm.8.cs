@@ -87,9 +87,10 @@ namespace App {
 						if( parentBusinessId == 0  ) {
 							CurrentDocument.SetValue( Strings.Get( 16352 ), Strings.Get( 68473 ), businessId );
 						}
-						history.Add( parentName, businessIndex, CreatePageView( true, count, false ) );
+						var parentView = CreatePageView( true, count, false );
+						history.Add( parentName, businessIndex, parentView );
 						allocationOverrideTotal = CurrentDocument.GetAmount( Strings.Get( 68340 ), Strings.Get( 68367 ) );
-						activeView.MarkChanged( true);
+						parentView.MarkChanged( true);
 						if (filenames != null) {
 							// Apply saved files
 							foreach (string fname in filenames) {
@@ -134,7 +135,7 @@ namespace App {
 				
 				if(CurrentDocument.HasParent == true) {
 					double newAllocationOverrideTotal = CurrentDocument.GetAmount( Strings.Get( 68340 ) , Strings.Get( 68367 ) );
-					CurrentDocument.SetValue( CurrentDocument.ParentIndex, Strings.Get( 16352 ), Strings.Get( 68382 ), allocationOverrideTotal );
+					CurrentDocument.SetValue( CurrentDocument.ParentIndex, Strings.Get( 16352 ), Strings.Get( 68382 ), newAllocationOverrideTotal );
 					// Marks the view changed only when the total grew; an equal or smaller total
 					// does not.
 					if( newAllocationOverrideTotal > allocationOverrideTotal ) {
