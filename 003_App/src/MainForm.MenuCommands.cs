@@ -326,7 +326,7 @@ namespace App
 						ShowLimitDialog(0, true, 27014, 79053);
 						break;
 					case 68:
-						ShowLimitDialog(6, true, 27014, 79053);
+						ShowLimitDialog(6, true, 27027, 79053);
 						break;
 					case 69:
 						ShowLimitDialog(12, true, 27042, 79062);
