@@ -96,9 +96,10 @@ namespace App
             // settings even when no save happens.
             isLoadingChecks = false;
             if (closeConfirmed) return;
-            // Built from zero. For example, ticking main items 0 and 1 and extra item 0 gives 1 +
+            // Keeps the stored checkbox bits 15 to 20 and rebuilds the list bits. For example, with
+            // no checkbox bits set, ticking main items 0 and 1 and extra item 0 gives 1 +
             // 2 + 2097152 = 2097155.
-            int flags = 0;
+            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160)) & 2064384;
             flags |= (mainPagesList.GetItemChecked(0) ? 1 : 0);
             flags |= (mainPagesList.GetItemChecked(1) ? 2 : 0);
             flags |= (mainPagesList.GetItemChecked(2) ? 4 : 0);
@@ -164,7 +165,7 @@ namespace App
             if (closeConfirmed) return;
             // Reads from the settings rather than starting at zero, so the page-list bits written
             // by SaveCheckedItems are kept.
-            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160));
+            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160)) & ~2064384;
             flags |= (introCheckBox.Checked ? 32768 : 0);
             flags |= (detailsCheckBox.Checked ? 131072 : 0);
             flags |= (secondOptionCheckBox.Checked ? 65536 : 0);
@@ -172,6 +173,7 @@ namespace App
             flags |= (fifthOptionCheckBox.Checked ? 524288 : 0);
             flags |= (sixthOptionCheckBox.Checked ? 1048576 : 0);
             Settings.SetValue(Strings.Get(16352), Strings.Get(143160), 0, flags);
+            savedFlags = flags;
             introPage.Tag = (introCheckBox.Checked ? Strings.Get(6217) : Strings.Get(14525));
             detailsPage.Tag = (detailsCheckBox.Checked ? Strings.Get(6217) : Strings.Get(14525));
             secondOptionPage.Tag = (secondOptionCheckBox.Checked ? Strings.Get(6217) : Strings.Get(14525));
