@@ -201,8 +201,8 @@ namespace App
             label56.Text = label57.Text = Strings.Get(153895);
             label58.Text = Strings.Get(53046);
             label59.Text = Strings.Get(153956);
-            enabledRadio.Text = Strings.Get(14533);
-            disabledRadio.Text = Strings.Get(14518);
+            enabledRadio.Text = Strings.Get(14518);
+            disabledRadio.Text = Strings.Get(14533);
             label60.Text = Strings.Get(154011);
             label61.Text = Strings.Get(154092);
             manualRadio.Text = Strings.Get(14533);

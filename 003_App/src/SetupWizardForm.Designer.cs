@@ -1373,13 +1373,13 @@ namespace App
             this.enabledRadio.Location = new System.Drawing.Point(210, 4);
             this.enabledRadio.Size = new System.Drawing.Size(100, 22);
             this.enabledRadio.Name = "enabledRadio";
-            this.enabledRadio.Text = Strings.Get(14533);
+            this.enabledRadio.Text = Strings.Get(14518);
             this.savingsPanel.Controls.Add(this.enabledRadio);
             // disabledRadio
             this.disabledRadio.Location = new System.Drawing.Point(316, 4);
             this.disabledRadio.Size = new System.Drawing.Size(100, 22);
             this.disabledRadio.Name = "disabledRadio";
-            this.disabledRadio.Text = Strings.Get(14518);
+            this.disabledRadio.Text = Strings.Get(14533);
             this.savingsPanel.Controls.Add(this.disabledRadio);
             // accountPanel
             this.accountPanel.Location = new System.Drawing.Point(10, 212);
