@@ -183,6 +183,7 @@ namespace App
 		{
 			if (genderComboBox.SelectedIndex == -1) return;
 			nextButton.Enabled = true;
+			wizard.EnableNextButton = WizardControl.Status.No;
 			// Other categories skip every number check and may always go on.
 			if (genderComboBox.SelectedIndex != 0 && genderComboBox.SelectedIndex != 1 &&
 				!Settings.IsTrue(Strings.Get(68637), Strings.Get(108099)))
@@ -235,7 +236,8 @@ namespace App
 						monthCombo2.SelectedIndex != -1 &&
 						dayCombo.SelectedIndex != -1)
 					{
-						int storedNumber = System.Convert.ToInt32(Settings.GetValue(Strings.Get(16352), Strings.Get(68473)));
+						int storedNumber;
+						int.TryParse(((object)Settings.GetValue(Strings.Get(16352), Strings.Get(68473))).ToString(), out storedNumber);
 						int number = System.Convert.ToInt32(firstPartBox.Text + secondPartBox.Text + thirdPartBox.Text);
 						bool invalid = false;
 						if (number == 0 || !Validator2.IsValid(number))
