@@ -140,10 +140,10 @@ namespace App
                 e.Handled = false;
                 return;
             }
-            // Once the text is as long as the pattern, every key is rejected, Backspace and other
-            // control keys included. A pattern of "AA99" (length 4) allows at most four
-            // characters.
-            if (tb.Text.Length >= _Mask.Length)
+            // Once the text, not counting any selected part, is as long as the pattern, every key
+            // except control keys such as Backspace is rejected. A pattern of "AA99" (length 4)
+            // allows at most four characters.
+            if (tb.Text.Length - tb.SelectionLength >= _Mask.Length && !Char.IsControl(e.KeyChar))
             {
                 e.Handled = true;
                 return;
