@@ -265,7 +265,10 @@ namespace App
 						sw.Close ();
 
 					}
-					catch (System.Exception) {}
+					catch (System.Exception ex)
+					{
+						MessageBox.Show (this, ex.Message);
+					}
 
 				}
 			}
