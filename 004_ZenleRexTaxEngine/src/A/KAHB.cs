@@ -535,11 +535,11 @@ namespace		A
 		/// <returns></returns>
 		protected bool IsElementIncluded(int ElementInLookup)
 		{
-			for (int i = 0; i < GB.Length && GB[i] != -1; i++)
+			for (int i = 0; i < EB.Length; i++)
 			{
-				if (GB[i] == ElementInLookup)
+				if (EB[i] == ElementInLookup)
 				{
-					if (HB[i]) return true;
+					if (HB[(int)FB[i]]) return true;
 					return false;
 				}
 			}
