@@ -24,7 +24,7 @@ namespace A
             if (dataTable1 == null || dataTable3 == null)
                 return;
             int num1 = dataTable1.Rows.Count;
-            if (num1 < dataTable2.Rows.Count)
+            if (dataTable2 != null && num1 < dataTable2.Rows.Count)
                 num1 = dataTable2.Rows.Count;
             // Walks up to the larger row count of the first two tables. An index beyond the end of
             // either table throws, and the empty catch skips that row. Any other failure in a row
