@@ -21,7 +21,7 @@ namespace A
         for (int i = 0; i < numberChild0To6; i++)
         {
             string strInvalideFrais = N.RE(OMJB.B(19560), OMJB.B(19579), i);
-            double fraisInvalide = HR(OMJB.B(19560), OMJB.B(19590), i);
+            double fraisInvalide = HR(OMJB.B(19560), OMJB.B(19608), i);
             // The name is trimmed first, so a name of only spaces counts as empty and the row is
             // skipped.
             if (strInvalideFrais.Trim().Length != 0)
