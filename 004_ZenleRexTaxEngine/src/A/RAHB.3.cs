@@ -379,7 +379,7 @@ namespace A
 				{
 					// Stops at the first entry whose code does not map, so filled counts only the
 					// entries before it.
-					if ( TCB(IR(OMJB.B(19712), OMJB.B(18437))).Length == 0)
+					if ( TCB(this.N.RE(OMJB.B(19712), OMJB.B(18437), i)).Length == 0)
 					{
 						A.Add(NLJB.H(LLJB.FN));
 						break;
