@@ -866,7 +866,7 @@ namespace A
             row.FB = this.ES(row.S, row.EB);
             row.GB = this.R.CB;
             row.JB = this.QE.PE;
-            row.MB = (((((row.HB + row.HB) + row.IB) + row.JB) + row.KB) + row.LB);
+            row.MB = ((((row.HB + row.IB) + row.JB) + row.KB) + row.LB);
             row.NB = this.ES(row.GB, row.MB);
             // Division by R happens only when R passes KR. Otherwise OB is 0, and that also caps
             // PB at 0 below.
