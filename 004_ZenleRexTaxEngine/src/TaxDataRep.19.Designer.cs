@@ -510,7 +510,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public T2042P4DataTable() {
-                this.TableName = "T2042P4Data";
+                this.TableName = "T2042P4";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
