@@ -19,7 +19,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WPSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WPSB.B(this.A)) || (((double)(this[global::A.WPSB.B(this.A)])) != value)) {
                         this[global::A.WPSB.B(this.A)] = value;
                     }
                 }
@@ -36,7 +36,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XPSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XPSB.B(this.A)) || (((double)(this[global::A.XPSB.B(this.A)])) != value)) {
                         this[global::A.XPSB.B(this.A)] = value;
                     }
                 }
@@ -53,7 +53,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YPSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YPSB.B(this.A)) || (((double)(this[global::A.YPSB.B(this.A)])) != value)) {
                         this[global::A.YPSB.B(this.A)] = value;
                     }
                 }
@@ -70,7 +70,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZPSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZPSB.B(this.A)) || (((double)(this[global::A.ZPSB.B(this.A)])) != value)) {
                         this[global::A.ZPSB.B(this.A)] = value;
                     }
                 }
@@ -87,7 +87,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.AQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.AQSB.B(this.A)) || (((double)(this[global::A.AQSB.B(this.A)])) != value)) {
                         this[global::A.AQSB.B(this.A)] = value;
                     }
                 }
@@ -104,7 +104,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BQSB.B(this.A)) || (((double)(this[global::A.BQSB.B(this.A)])) != value)) {
                         this[global::A.BQSB.B(this.A)] = value;
                     }
                 }
@@ -121,7 +121,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CQSB.B(this.A)) || (((double)(this[global::A.CQSB.B(this.A)])) != value)) {
                         this[global::A.CQSB.B(this.A)] = value;
                     }
                 }
@@ -138,7 +138,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DQSB.B(this.A)) || (((double)(this[global::A.DQSB.B(this.A)])) != value)) {
                         this[global::A.DQSB.B(this.A)] = value;
                     }
                 }
@@ -155,7 +155,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.EQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.EQSB.B(this.A)) || (((double)(this[global::A.EQSB.B(this.A)])) != value)) {
                         this[global::A.EQSB.B(this.A)] = value;
                     }
                 }
@@ -172,7 +172,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FQSB.B(this.A)) || (((double)(this[global::A.FQSB.B(this.A)])) != value)) {
                         this[global::A.FQSB.B(this.A)] = value;
                     }
                 }
@@ -189,7 +189,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GQSB.B(this.A)) || (((double)(this[global::A.GQSB.B(this.A)])) != value)) {
                         this[global::A.GQSB.B(this.A)] = value;
                     }
                 }
@@ -206,7 +206,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HQSB.B(this.A)) || (((double)(this[global::A.HQSB.B(this.A)])) != value)) {
                         this[global::A.HQSB.B(this.A)] = value;
                     }
                 }
@@ -223,7 +223,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IQSB.B(this.A)) || (((double)(this[global::A.IQSB.B(this.A)])) != value)) {
                         this[global::A.IQSB.B(this.A)] = value;
                     }
                 }
@@ -240,7 +240,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JQSB.B(this.A)) || (((double)(this[global::A.JQSB.B(this.A)])) != value)) {
                         this[global::A.JQSB.B(this.A)] = value;
                     }
                 }
@@ -257,7 +257,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KQSB.B(this.A)) || (((double)(this[global::A.KQSB.B(this.A)])) != value)) {
                         this[global::A.KQSB.B(this.A)] = value;
                     }
                 }
@@ -274,7 +274,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LQSB.B(this.A)) || (((double)(this[global::A.LQSB.B(this.A)])) != value)) {
                         this[global::A.LQSB.B(this.A)] = value;
                     }
                 }
@@ -291,7 +291,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MQSB.B(this.A)) || (((double)(this[global::A.MQSB.B(this.A)])) != value)) {
                         this[global::A.MQSB.B(this.A)] = value;
                     }
                 }
@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NQSB.B(this.A)) || (((double)(this[global::A.NQSB.B(this.A)])) != value)) {
                         this[global::A.NQSB.B(this.A)] = value;
                     }
                 }
@@ -325,7 +325,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.OQSB.B(this.A)) || (((double)(this[global::A.OQSB.B(this.A)])) != value)) {
                         this[global::A.OQSB.B(this.A)] = value;
                     }
                 }
@@ -342,7 +342,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PQSB.B(this.A)) || (((double)(this[global::A.PQSB.B(this.A)])) != value)) {
                         this[global::A.PQSB.B(this.A)] = value;
                     }
                 }
@@ -359,7 +359,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QQSB.B(this.A)) || (((double)(this[global::A.QQSB.B(this.A)])) != value)) {
                         this[global::A.QQSB.B(this.A)] = value;
                     }
                 }
@@ -376,7 +376,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RQSB.B(this.A)) || (((double)(this[global::A.RQSB.B(this.A)])) != value)) {
                         this[global::A.RQSB.B(this.A)] = value;
                     }
                 }
@@ -438,7 +438,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VQSB.B(this.A)) || (((double)(this[global::A.VQSB.B(this.A)])) != value)) {
                         this[global::A.VQSB.B(this.A)] = value;
                     }
                 }
@@ -455,7 +455,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WQSB.B(this.A)) || (((double)(this[global::A.WQSB.B(this.A)])) != value)) {
                         this[global::A.WQSB.B(this.A)] = value;
                     }
                 }
@@ -472,7 +472,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XQSB.B(this.A)) || (((double)(this[global::A.XQSB.B(this.A)])) != value)) {
                         this[global::A.XQSB.B(this.A)] = value;
                     }
                 }
@@ -489,7 +489,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YQSB.B(this.A)) || (((double)(this[global::A.YQSB.B(this.A)])) != value)) {
                         this[global::A.YQSB.B(this.A)] = value;
                     }
                 }
@@ -506,7 +506,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZQSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZQSB.B(this.A)) || (((double)(this[global::A.ZQSB.B(this.A)])) != value)) {
                         this[global::A.ZQSB.B(this.A)] = value;
                     }
                 }
@@ -523,7 +523,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ARSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ARSB.B(this.A)) || (((double)(this[global::A.ARSB.B(this.A)])) != value)) {
                         this[global::A.ARSB.B(this.A)] = value;
                     }
                 }
@@ -540,7 +540,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BRSB.B(this.A)) || (((double)(this[global::A.BRSB.B(this.A)])) != value)) {
                         this[global::A.BRSB.B(this.A)] = value;
                     }
                 }
@@ -557,7 +557,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CRSB.B(this.A)) || (((double)(this[global::A.CRSB.B(this.A)])) != value)) {
                         this[global::A.CRSB.B(this.A)] = value;
                     }
                 }
@@ -574,7 +574,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DRSB.B(this.A)) || (((double)(this[global::A.DRSB.B(this.A)])) != value)) {
                         this[global::A.DRSB.B(this.A)] = value;
                     }
                 }
@@ -591,7 +591,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ERSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ERSB.B(this.A)) || (((double)(this[global::A.ERSB.B(this.A)])) != value)) {
                         this[global::A.ERSB.B(this.A)] = value;
                     }
                 }
@@ -608,7 +608,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FRSB.B(this.A)) || (((double)(this[global::A.FRSB.B(this.A)])) != value)) {
                         this[global::A.FRSB.B(this.A)] = value;
                     }
                 }
@@ -625,7 +625,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GRSB.B(this.A)) || (((double)(this[global::A.GRSB.B(this.A)])) != value)) {
                         this[global::A.GRSB.B(this.A)] = value;
                     }
                 }
@@ -642,7 +642,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HRSB.B(this.A)) || (((double)(this[global::A.HRSB.B(this.A)])) != value)) {
                         this[global::A.HRSB.B(this.A)] = value;
                     }
                 }
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IRSB.B(this.A)) || (((double)(this[global::A.IRSB.B(this.A)])) != value)) {
                         this[global::A.IRSB.B(this.A)] = value;
                     }
                 }
@@ -676,7 +676,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JRSB.B(this.A)) || (((double)(this[global::A.JRSB.B(this.A)])) != value)) {
                         this[global::A.JRSB.B(this.A)] = value;
                     }
                 }
@@ -693,7 +693,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KRSB.B(this.A)) || (((double)(this[global::A.KRSB.B(this.A)])) != value)) {
                         this[global::A.KRSB.B(this.A)] = value;
                     }
                 }
@@ -710,7 +710,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LRSB.B(this.A)) || (((double)(this[global::A.LRSB.B(this.A)])) != value)) {
                         this[global::A.LRSB.B(this.A)] = value;
                     }
                 }
@@ -727,7 +727,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MRSB.B(this.A)) || (((double)(this[global::A.MRSB.B(this.A)])) != value)) {
                         this[global::A.MRSB.B(this.A)] = value;
                     }
                 }
@@ -744,7 +744,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NRSB.B(this.A)) || (((double)(this[global::A.NRSB.B(this.A)])) != value)) {
                         this[global::A.NRSB.B(this.A)] = value;
                     }
                 }
@@ -761,7 +761,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ORSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ORSB.B(this.A)) || (((double)(this[global::A.ORSB.B(this.A)])) != value)) {
                         this[global::A.ORSB.B(this.A)] = value;
                     }
                 }
@@ -778,7 +778,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PRSB.B(this.A)) || (((double)(this[global::A.PRSB.B(this.A)])) != value)) {
                         this[global::A.PRSB.B(this.A)] = value;
                     }
                 }
@@ -795,7 +795,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QRSB.B(this.A)) || (((double)(this[global::A.QRSB.B(this.A)])) != value)) {
                         this[global::A.QRSB.B(this.A)] = value;
                     }
                 }
@@ -827,7 +827,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.SRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.SRSB.B(this.A)) || (((double)(this[global::A.SRSB.B(this.A)])) != value)) {
                         this[global::A.SRSB.B(this.A)] = value;
                     }
                 }
@@ -844,7 +844,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.TRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TRSB.B(this.A)) || (((double)(this[global::A.TRSB.B(this.A)])) != value)) {
                         this[global::A.TRSB.B(this.A)] = value;
                     }
                 }
@@ -861,7 +861,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.URSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.URSB.B(this.A)) || (((double)(this[global::A.URSB.B(this.A)])) != value)) {
                         this[global::A.URSB.B(this.A)] = value;
                     }
                 }
@@ -878,7 +878,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VRSB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VRSB.B(this.A)) || (((double)(this[global::A.VRSB.B(this.A)])) != value)) {
                         this[global::A.VRSB.B(this.A)] = value;
                     }
                 }
