@@ -53,7 +53,7 @@ namespace ZenleRex.TaxEngine
                     // storing 0.3 over it does write. NaN never equals itself, so a NaN assignment
                     // always writes. 0.0 and -0.0 compare equal, so writing -0.0 over 0.0 is
                     // skipped and the stored zero keeps its sign.
-                    if (((double)(this[this.A.MDColumn]) != value))
+                    if (!(this[this.A.MDColumn] is double) || ((double)(this[this.A.MDColumn]) != value))
                     {
                         // Only this assignment goes through the DataRow indexer. That indexer is
                         // where System.Data raises its column-change events and moves an unchanged
@@ -87,7 +87,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.NDColumn]) != value))
+                    if (!(this[this.A.NDColumn] is double) || ((double)(this[this.A.NDColumn]) != value))
                     {
                         this[this.A.NDColumn] = value;
                     }
@@ -117,7 +117,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.ODColumn]) != value))
+                    if (!(this[this.A.ODColumn] is double) || ((double)(this[this.A.ODColumn]) != value))
                     {
                         this[this.A.ODColumn] = value;
                     }
@@ -146,7 +146,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.PDColumn]) != value))
+                    if (!(this[this.A.PDColumn] is double) || ((double)(this[this.A.PDColumn]) != value))
                     {
                         this[this.A.PDColumn] = value;
                     }
@@ -176,7 +176,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.QDColumn]) != value))
+                    if (!(this[this.A.QDColumn] is double) || ((double)(this[this.A.QDColumn]) != value))
                     {
                         this[this.A.QDColumn] = value;
                     }
@@ -206,7 +206,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.RDColumn]) != value))
+                    if (!(this[this.A.RDColumn] is double) || ((double)(this[this.A.RDColumn]) != value))
                     {
                         this[this.A.RDColumn] = value;
                     }
@@ -236,7 +236,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.SDColumn]) != value))
+                    if (!(this[this.A.SDColumn] is double) || ((double)(this[this.A.SDColumn]) != value))
                     {
                         this[this.A.SDColumn] = value;
                     }
@@ -266,7 +266,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.TDColumn]) != value))
+                    if (!(this[this.A.TDColumn] is double) || ((double)(this[this.A.TDColumn]) != value))
                     {
                         this[this.A.TDColumn] = value;
                     }
@@ -295,7 +295,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.UDColumn]) != value))
+                    if (!(this[this.A.UDColumn] is double) || ((double)(this[this.A.UDColumn]) != value))
                     {
                         this[this.A.UDColumn] = value;
                     }
@@ -325,7 +325,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.VDColumn]) != value))
+                    if (!(this[this.A.VDColumn] is double) || ((double)(this[this.A.VDColumn]) != value))
                     {
                         this[this.A.VDColumn] = value;
                     }
@@ -355,7 +355,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.WDColumn]) != value))
+                    if (!(this[this.A.WDColumn] is double) || ((double)(this[this.A.WDColumn]) != value))
                     {
                         this[this.A.WDColumn] = value;
                     }
@@ -386,7 +386,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.XDColumn]) != value))
+                    if (!(this[this.A.XDColumn] is double) || ((double)(this[this.A.XDColumn]) != value))
                     {
                         this[this.A.XDColumn] = value;
                     }
@@ -415,7 +415,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.YDColumn]) != value))
+                    if (!(this[this.A.YDColumn] is double) || ((double)(this[this.A.YDColumn]) != value))
                     {
                         this[this.A.YDColumn] = value;
                     }
@@ -446,7 +446,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.ZDColumn]) != value))
+                    if (!(this[this.A.ZDColumn] is double) || ((double)(this[this.A.ZDColumn]) != value))
                     {
                         this[this.A.ZDColumn] = value;
                     }
@@ -477,7 +477,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.AEColumn]) != value))
+                    if (!(this[this.A.AEColumn] is double) || ((double)(this[this.A.AEColumn]) != value))
                     {
                         this[this.A.AEColumn] = value;
                     }
@@ -507,7 +507,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.BEColumn]) != value))
+                    if (!(this[this.A.BEColumn] is double) || ((double)(this[this.A.BEColumn]) != value))
                     {
                         this[this.A.BEColumn] = value;
                     }
@@ -537,7 +537,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.CEColumn]) != value))
+                    if (!(this[this.A.CEColumn] is double) || ((double)(this[this.A.CEColumn]) != value))
                     {
                         this[this.A.CEColumn] = value;
                     }
@@ -567,7 +567,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.DEColumn]) != value))
+                    if (!(this[this.A.DEColumn] is double) || ((double)(this[this.A.DEColumn]) != value))
                     {
                         this[this.A.DEColumn] = value;
                     }
@@ -597,7 +597,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.EEColumn]) != value))
+                    if (!(this[this.A.EEColumn] is double) || ((double)(this[this.A.EEColumn]) != value))
                     {
                         this[this.A.EEColumn] = value;
                     }
@@ -626,7 +626,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.FEColumn]) != value))
+                    if (!(this[this.A.FEColumn] is double) || ((double)(this[this.A.FEColumn]) != value))
                     {
                         this[this.A.FEColumn] = value;
                     }
@@ -656,7 +656,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.GEColumn]) != value))
+                    if (!(this[this.A.GEColumn] is double) || ((double)(this[this.A.GEColumn]) != value))
                     {
                         this[this.A.GEColumn] = value;
                     }
@@ -686,7 +686,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.HEColumn]) != value))
+                    if (!(this[this.A.HEColumn] is double) || ((double)(this[this.A.HEColumn]) != value))
                     {
                         this[this.A.HEColumn] = value;
                     }
@@ -715,7 +715,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.IEColumn]) != value))
+                    if (!(this[this.A.IEColumn] is double) || ((double)(this[this.A.IEColumn]) != value))
                     {
                         this[this.A.IEColumn] = value;
                     }
@@ -745,7 +745,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.JEColumn]) != value))
+                    if (!(this[this.A.JEColumn] is double) || ((double)(this[this.A.JEColumn]) != value))
                     {
                         this[this.A.JEColumn] = value;
                     }
@@ -775,7 +775,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.KEColumn]) != value))
+                    if (!(this[this.A.KEColumn] is double) || ((double)(this[this.A.KEColumn]) != value))
                     {
                         this[this.A.KEColumn] = value;
                     }
@@ -804,7 +804,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.LEColumn]) != value))
+                    if (!(this[this.A.LEColumn] is double) || ((double)(this[this.A.LEColumn]) != value))
                     {
                         this[this.A.LEColumn] = value;
                     }
@@ -834,7 +834,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.MEColumn]) != value))
+                    if (!(this[this.A.MEColumn] is double) || ((double)(this[this.A.MEColumn]) != value))
                     {
                         this[this.A.MEColumn] = value;
                     }
@@ -863,7 +863,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.NEColumn]) != value))
+                    if (!(this[this.A.NEColumn] is double) || ((double)(this[this.A.NEColumn]) != value))
                     {
                         this[this.A.NEColumn] = value;
                     }
@@ -893,7 +893,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.OEColumn]) != value))
+                    if (!(this[this.A.OEColumn] is double) || ((double)(this[this.A.OEColumn]) != value))
                     {
                         this[this.A.OEColumn] = value;
                     }
@@ -923,7 +923,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.PEColumn]) != value))
+                    if (!(this[this.A.PEColumn] is double) || ((double)(this[this.A.PEColumn]) != value))
                     {
                         this[this.A.PEColumn] = value;
                     }
@@ -952,7 +952,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.QEColumn]) != value))
+                    if (!(this[this.A.QEColumn] is double) || ((double)(this[this.A.QEColumn]) != value))
                     {
                         this[this.A.QEColumn] = value;
                     }
@@ -982,7 +982,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.REColumn]) != value))
+                    if (!(this[this.A.REColumn] is double) || ((double)(this[this.A.REColumn]) != value))
                     {
                         this[this.A.REColumn] = value;
                     }
@@ -1012,7 +1012,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.SEColumn]) != value))
+                    if (!(this[this.A.SEColumn] is double) || ((double)(this[this.A.SEColumn]) != value))
                     {
                         this[this.A.SEColumn] = value;
                     }
@@ -1041,7 +1041,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.TEColumn]) != value))
+                    if (!(this[this.A.TEColumn] is double) || ((double)(this[this.A.TEColumn]) != value))
                     {
                         this[this.A.TEColumn] = value;
                     }
@@ -1070,7 +1070,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.UEColumn]) != value))
+                    if (!(this[this.A.UEColumn] is double) || ((double)(this[this.A.UEColumn]) != value))
                     {
                         this[this.A.UEColumn] = value;
                     }
@@ -1100,7 +1100,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.VEColumn]) != value))
+                    if (!(this[this.A.VEColumn] is double) || ((double)(this[this.A.VEColumn]) != value))
                     {
                         this[this.A.VEColumn] = value;
                     }
@@ -1129,7 +1129,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.WEColumn]) != value))
+                    if (!(this[this.A.WEColumn] is double) || ((double)(this[this.A.WEColumn]) != value))
                     {
                         this[this.A.WEColumn] = value;
                     }
@@ -1159,7 +1159,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.XEColumn]) != value))
+                    if (!(this[this.A.XEColumn] is double) || ((double)(this[this.A.XEColumn]) != value))
                     {
                         this[this.A.XEColumn] = value;
                     }
@@ -1188,7 +1188,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.YEColumn]) != value))
+                    if (!(this[this.A.YEColumn] is double) || ((double)(this[this.A.YEColumn]) != value))
                     {
                         this[this.A.YEColumn] = value;
                     }
@@ -1218,7 +1218,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.ZEColumn]) != value))
+                    if (!(this[this.A.ZEColumn] is double) || ((double)(this[this.A.ZEColumn]) != value))
                     {
                         this[this.A.ZEColumn] = value;
                     }
@@ -1248,7 +1248,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.AFColumn]) != value))
+                    if (!(this[this.A.AFColumn] is double) || ((double)(this[this.A.AFColumn]) != value))
                     {
                         this[this.A.AFColumn] = value;
                     }
@@ -1256,7 +1256,7 @@ namespace ZenleRex.TaxEngine
             }
             /// <summary>
             /// BF unboxes the stored value both in the getter and before comparing in the setter.
-            /// The column is expected to hold a boxed double in both places.
+            /// The setter unboxes only after checking that the column holds a boxed double.
             /// </summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1277,7 +1277,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.BFColumn]) != value))
+                    if (!(this[this.A.BFColumn] is double) || ((double)(this[this.A.BFColumn]) != value))
                     {
                         this[this.A.BFColumn] = value;
                     }
@@ -1307,7 +1307,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.CFColumn]) != value))
+                    if (!(this[this.A.CFColumn] is double) || ((double)(this[this.A.CFColumn]) != value))
                     {
                         this[this.A.CFColumn] = value;
                     }
@@ -1336,7 +1336,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.DFColumn]) != value))
+                    if (!(this[this.A.DFColumn] is double) || ((double)(this[this.A.DFColumn]) != value))
                     {
                         this[this.A.DFColumn] = value;
                     }
@@ -1366,7 +1366,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.EFColumn]) != value))
+                    if (!(this[this.A.EFColumn] is double) || ((double)(this[this.A.EFColumn]) != value))
                     {
                         this[this.A.EFColumn] = value;
                     }
@@ -1395,7 +1395,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.FFColumn]) != value))
+                    if (!(this[this.A.FFColumn] is double) || ((double)(this[this.A.FFColumn]) != value))
                     {
                         this[this.A.FFColumn] = value;
                     }
@@ -1425,7 +1425,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.GFColumn]) != value))
+                    if (!(this[this.A.GFColumn] is double) || ((double)(this[this.A.GFColumn]) != value))
                     {
                         this[this.A.GFColumn] = value;
                     }
@@ -1455,7 +1455,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.HFColumn]) != value))
+                    if (!(this[this.A.HFColumn] is double) || ((double)(this[this.A.HFColumn]) != value))
                     {
                         this[this.A.HFColumn] = value;
                     }
@@ -1484,7 +1484,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.IFColumn]) != value))
+                    if (!(this[this.A.IFColumn] is double) || ((double)(this[this.A.IFColumn]) != value))
                     {
                         this[this.A.IFColumn] = value;
                     }
@@ -1514,7 +1514,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.JFColumn]) != value))
+                    if (!(this[this.A.JFColumn] is double) || ((double)(this[this.A.JFColumn]) != value))
                     {
                         this[this.A.JFColumn] = value;
                     }
@@ -1544,7 +1544,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.KFColumn]) != value))
+                    if (!(this[this.A.KFColumn] is double) || ((double)(this[this.A.KFColumn]) != value))
                     {
                         this[this.A.KFColumn] = value;
                     }
@@ -1573,7 +1573,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.LFColumn]) != value))
+                    if (!(this[this.A.LFColumn] is double) || ((double)(this[this.A.LFColumn]) != value))
                     {
                         this[this.A.LFColumn] = value;
                     }
@@ -1603,7 +1603,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.MFColumn]) != value))
+                    if (!(this[this.A.MFColumn] is double) || ((double)(this[this.A.MFColumn]) != value))
                     {
                         this[this.A.MFColumn] = value;
                     }
@@ -1633,7 +1633,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.NFColumn]) != value))
+                    if (!(this[this.A.NFColumn] is double) || ((double)(this[this.A.NFColumn]) != value))
                     {
                         this[this.A.NFColumn] = value;
                     }
@@ -1663,7 +1663,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[this.A.OFColumn]) != value))
+                    if (!(this[this.A.OFColumn] is double) || ((double)(this[this.A.OFColumn]) != value))
                     {
                         this[this.A.OFColumn] = value;
                     }
