@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.TDTB.B(this.A)] != value)
+					if (!(base[global::A.TDTB.B(this.A)] is double) || (double)base[global::A.TDTB.B(this.A)] != value)
 					{
 						base[global::A.TDTB.B(this.A)] = value;
 					}
@@ -48,7 +48,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.UDTB.B(this.A)] != value)
+					if (!(base[global::A.UDTB.B(this.A)] is double) || (double)base[global::A.UDTB.B(this.A)] != value)
 					{
 						base[global::A.UDTB.B(this.A)] = value;
 					}
@@ -71,7 +71,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.VDTB.B(this.A)] != value)
+					if (!(base[global::A.VDTB.B(this.A)] is double) || (double)base[global::A.VDTB.B(this.A)] != value)
 					{
 						base[global::A.VDTB.B(this.A)] = value;
 					}
@@ -94,7 +94,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.WDTB.B(this.A)] != value)
+					if (!(base[global::A.WDTB.B(this.A)] is double) || (double)base[global::A.WDTB.B(this.A)] != value)
 					{
 						base[global::A.WDTB.B(this.A)] = value;
 					}
@@ -116,7 +116,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.XDTB.B(this.A)] != value)
+					if (!(base[global::A.XDTB.B(this.A)] is double) || (double)base[global::A.XDTB.B(this.A)] != value)
 					{
 						base[global::A.XDTB.B(this.A)] = value;
 					}
@@ -139,7 +139,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.YDTB.B(this.A)] != value)
+					if (!(base[global::A.YDTB.B(this.A)] is double) || (double)base[global::A.YDTB.B(this.A)] != value)
 					{
 						base[global::A.YDTB.B(this.A)] = value;
 					}
@@ -162,7 +162,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.ZDTB.B(this.A)] != value)
+					if (!(base[global::A.ZDTB.B(this.A)] is double) || (double)base[global::A.ZDTB.B(this.A)] != value)
 					{
 						base[global::A.ZDTB.B(this.A)] = value;
 					}
@@ -185,7 +185,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.AETB.B(this.A)] != value)
+					if (!(base[global::A.AETB.B(this.A)] is double) || (double)base[global::A.AETB.B(this.A)] != value)
 					{
 						base[global::A.AETB.B(this.A)] = value;
 					}
@@ -208,7 +208,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.BETB.B(this.A)] != value)
+					if (!(base[global::A.BETB.B(this.A)] is double) || (double)base[global::A.BETB.B(this.A)] != value)
 					{
 						base[global::A.BETB.B(this.A)] = value;
 					}
@@ -231,7 +231,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.CETB.B(this.A)] != value)
+					if (!(base[global::A.CETB.B(this.A)] is double) || (double)base[global::A.CETB.B(this.A)] != value)
 					{
 						base[global::A.CETB.B(this.A)] = value;
 					}
@@ -254,7 +254,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.DETB.B(this.A)] != value)
+					if (!(base[global::A.DETB.B(this.A)] is double) || (double)base[global::A.DETB.B(this.A)] != value)
 					{
 						base[global::A.DETB.B(this.A)] = value;
 					}
@@ -277,7 +277,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.EETB.B(this.A)] != value)
+					if (!(base[global::A.EETB.B(this.A)] is double) || (double)base[global::A.EETB.B(this.A)] != value)
 					{
 						base[global::A.EETB.B(this.A)] = value;
 					}
@@ -300,7 +300,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.FETB.B(this.A)] != value)
+					if (!(base[global::A.FETB.B(this.A)] is double) || (double)base[global::A.FETB.B(this.A)] != value)
 					{
 						base[global::A.FETB.B(this.A)] = value;
 					}
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.GETB.B(this.A)] != value)
+					if (!(base[global::A.GETB.B(this.A)] is double) || (double)base[global::A.GETB.B(this.A)] != value)
 					{
 						base[global::A.GETB.B(this.A)] = value;
 					}
@@ -346,7 +346,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.HETB.B(this.A)] != value)
+					if (!(base[global::A.HETB.B(this.A)] is double) || (double)base[global::A.HETB.B(this.A)] != value)
 					{
 						base[global::A.HETB.B(this.A)] = value;
 					}
@@ -369,7 +369,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.IETB.B(this.A)] != value)
+					if (!(base[global::A.IETB.B(this.A)] is double) || (double)base[global::A.IETB.B(this.A)] != value)
 					{
 						base[global::A.IETB.B(this.A)] = value;
 					}
@@ -392,7 +392,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.JETB.B(this.A)] != value)
+					if (!(base[global::A.JETB.B(this.A)] is double) || (double)base[global::A.JETB.B(this.A)] != value)
 					{
 						base[global::A.JETB.B(this.A)] = value;
 					}
@@ -415,7 +415,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.KETB.B(this.A)] != value)
+					if (!(base[global::A.KETB.B(this.A)] is double) || (double)base[global::A.KETB.B(this.A)] != value)
 					{
 						base[global::A.KETB.B(this.A)] = value;
 					}
@@ -438,7 +438,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.LETB.B(this.A)] != value)
+					if (!(base[global::A.LETB.B(this.A)] is double) || (double)base[global::A.LETB.B(this.A)] != value)
 					{
 						base[global::A.LETB.B(this.A)] = value;
 					}
@@ -461,7 +461,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.METB.B(this.A)] != value)
+					if (!(base[global::A.METB.B(this.A)] is double) || (double)base[global::A.METB.B(this.A)] != value)
 					{
 						base[global::A.METB.B(this.A)] = value;
 					}
@@ -484,7 +484,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.NETB.B(this.A)] != value)
+					if (!(base[global::A.NETB.B(this.A)] is double) || (double)base[global::A.NETB.B(this.A)] != value)
 					{
 						base[global::A.NETB.B(this.A)] = value;
 					}
@@ -507,7 +507,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.OETB.B(this.A)] != value)
+					if (!(base[global::A.OETB.B(this.A)] is double) || (double)base[global::A.OETB.B(this.A)] != value)
 					{
 						base[global::A.OETB.B(this.A)] = value;
 					}
@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.PETB.B(this.A)] != value)
+					if (!(base[global::A.PETB.B(this.A)] is double) || (double)base[global::A.PETB.B(this.A)] != value)
 					{
 						base[global::A.PETB.B(this.A)] = value;
 					}
@@ -553,7 +553,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.QETB.B(this.A)] != value)
+					if (!(base[global::A.QETB.B(this.A)] is double) || (double)base[global::A.QETB.B(this.A)] != value)
 					{
 						base[global::A.QETB.B(this.A)] = value;
 					}
@@ -576,7 +576,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.RETB.B(this.A)] != value)
+					if (!(base[global::A.RETB.B(this.A)] is double) || (double)base[global::A.RETB.B(this.A)] != value)
 					{
 						base[global::A.RETB.B(this.A)] = value;
 					}
@@ -599,7 +599,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.SETB.B(this.A)] != value)
+					if (!(base[global::A.SETB.B(this.A)] is double) || (double)base[global::A.SETB.B(this.A)] != value)
 					{
 						base[global::A.SETB.B(this.A)] = value;
 					}
@@ -622,7 +622,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.TETB.B(this.A)] != value)
+					if (!(base[global::A.TETB.B(this.A)] is double) || (double)base[global::A.TETB.B(this.A)] != value)
 					{
 						base[global::A.TETB.B(this.A)] = value;
 					}
@@ -645,7 +645,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.UETB.B(this.A)] != value)
+					if (!(base[global::A.UETB.B(this.A)] is double) || (double)base[global::A.UETB.B(this.A)] != value)
 					{
 						base[global::A.UETB.B(this.A)] = value;
 					}
@@ -668,7 +668,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.VETB.B(this.A)] != value)
+					if (!(base[global::A.VETB.B(this.A)] is double) || (double)base[global::A.VETB.B(this.A)] != value)
 					{
 						base[global::A.VETB.B(this.A)] = value;
 					}
@@ -691,7 +691,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.WETB.B(this.A)] != value)
+					if (!(base[global::A.WETB.B(this.A)] is double) || (double)base[global::A.WETB.B(this.A)] != value)
 					{
 						base[global::A.WETB.B(this.A)] = value;
 					}
@@ -714,7 +714,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.XETB.B(this.A)] != value)
+					if (!(base[global::A.XETB.B(this.A)] is double) || (double)base[global::A.XETB.B(this.A)] != value)
 					{
 						base[global::A.XETB.B(this.A)] = value;
 					}
@@ -737,7 +737,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.YETB.B(this.A)] != value)
+					if (!(base[global::A.YETB.B(this.A)] is double) || (double)base[global::A.YETB.B(this.A)] != value)
 					{
 						base[global::A.YETB.B(this.A)] = value;
 					}
@@ -760,7 +760,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.ZETB.B(this.A)] != value)
+					if (!(base[global::A.ZETB.B(this.A)] is double) || (double)base[global::A.ZETB.B(this.A)] != value)
 					{
 						base[global::A.ZETB.B(this.A)] = value;
 					}
@@ -783,7 +783,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.AFTB.B(this.A)] != value)
+					if (!(base[global::A.AFTB.B(this.A)] is double) || (double)base[global::A.AFTB.B(this.A)] != value)
 					{
 						base[global::A.AFTB.B(this.A)] = value;
 					}
@@ -806,7 +806,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.BFTB.B(this.A)] != value)
+					if (!(base[global::A.BFTB.B(this.A)] is double) || (double)base[global::A.BFTB.B(this.A)] != value)
 					{
 						base[global::A.BFTB.B(this.A)] = value;
 					}
@@ -829,7 +829,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.CFTB.B(this.A)] != value)
+					if (!(base[global::A.CFTB.B(this.A)] is double) || (double)base[global::A.CFTB.B(this.A)] != value)
 					{
 						base[global::A.CFTB.B(this.A)] = value;
 					}
@@ -852,7 +852,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.DFTB.B(this.A)] != value)
+					if (!(base[global::A.DFTB.B(this.A)] is double) || (double)base[global::A.DFTB.B(this.A)] != value)
 					{
 						base[global::A.DFTB.B(this.A)] = value;
 					}
@@ -875,7 +875,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.EFTB.B(this.A)] != value)
+					if (!(base[global::A.EFTB.B(this.A)] is double) || (double)base[global::A.EFTB.B(this.A)] != value)
 					{
 						base[global::A.EFTB.B(this.A)] = value;
 					}
@@ -898,7 +898,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.FFTB.B(this.A)] != value)
+					if (!(base[global::A.FFTB.B(this.A)] is double) || (double)base[global::A.FFTB.B(this.A)] != value)
 					{
 						base[global::A.FFTB.B(this.A)] = value;
 					}
@@ -921,7 +921,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.GFTB.B(this.A)] != value)
+					if (!(base[global::A.GFTB.B(this.A)] is double) || (double)base[global::A.GFTB.B(this.A)] != value)
 					{
 						base[global::A.GFTB.B(this.A)] = value;
 					}
@@ -944,7 +944,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.HFTB.B(this.A)] != value)
+					if (!(base[global::A.HFTB.B(this.A)] is double) || (double)base[global::A.HFTB.B(this.A)] != value)
 					{
 						base[global::A.HFTB.B(this.A)] = value;
 					}
@@ -967,7 +967,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.IFTB.B(this.A)] != value)
+					if (!(base[global::A.IFTB.B(this.A)] is double) || (double)base[global::A.IFTB.B(this.A)] != value)
 					{
 						base[global::A.IFTB.B(this.A)] = value;
 					}
@@ -990,7 +990,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.JFTB.B(this.A)] != value)
+					if (!(base[global::A.JFTB.B(this.A)] is double) || (double)base[global::A.JFTB.B(this.A)] != value)
 					{
 						base[global::A.JFTB.B(this.A)] = value;
 					}
@@ -1013,7 +1013,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.KFTB.B(this.A)] != value)
+					if (!(base[global::A.KFTB.B(this.A)] is double) || (double)base[global::A.KFTB.B(this.A)] != value)
 					{
 						base[global::A.KFTB.B(this.A)] = value;
 					}
@@ -1036,7 +1036,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.LFTB.B(this.A)] != value)
+					if (!(base[global::A.LFTB.B(this.A)] is double) || (double)base[global::A.LFTB.B(this.A)] != value)
 					{
 						base[global::A.LFTB.B(this.A)] = value;
 					}
@@ -1059,7 +1059,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.MFTB.B(this.A)] != value)
+					if (!(base[global::A.MFTB.B(this.A)] is double) || (double)base[global::A.MFTB.B(this.A)] != value)
 					{
 						base[global::A.MFTB.B(this.A)] = value;
 					}
@@ -1082,7 +1082,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.NFTB.B(this.A)] != value)
+					if (!(base[global::A.NFTB.B(this.A)] is double) || (double)base[global::A.NFTB.B(this.A)] != value)
 					{
 						base[global::A.NFTB.B(this.A)] = value;
 					}
@@ -1105,7 +1105,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.OFTB.B(this.A)] != value)
+					if (!(base[global::A.OFTB.B(this.A)] is double) || (double)base[global::A.OFTB.B(this.A)] != value)
 					{
 						base[global::A.OFTB.B(this.A)] = value;
 					}
@@ -1128,7 +1128,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.PFTB.B(this.A)] != value)
+					if (!(base[global::A.PFTB.B(this.A)] is double) || (double)base[global::A.PFTB.B(this.A)] != value)
 					{
 						base[global::A.PFTB.B(this.A)] = value;
 					}
@@ -1151,7 +1151,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.QFTB.B(this.A)] != value)
+					if (!(base[global::A.QFTB.B(this.A)] is double) || (double)base[global::A.QFTB.B(this.A)] != value)
 					{
 						base[global::A.QFTB.B(this.A)] = value;
 					}
@@ -1174,7 +1174,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.RFTB.B(this.A)] != value)
+					if (!(base[global::A.RFTB.B(this.A)] is double) || (double)base[global::A.RFTB.B(this.A)] != value)
 					{
 						base[global::A.RFTB.B(this.A)] = value;
 					}
@@ -1197,7 +1197,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.SFTB.B(this.A)] != value)
+					if (!(base[global::A.SFTB.B(this.A)] is double) || (double)base[global::A.SFTB.B(this.A)] != value)
 					{
 						base[global::A.SFTB.B(this.A)] = value;
 					}
@@ -1220,7 +1220,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.TFTB.B(this.A)] != value)
+					if (!(base[global::A.TFTB.B(this.A)] is double) || (double)base[global::A.TFTB.B(this.A)] != value)
 					{
 						base[global::A.TFTB.B(this.A)] = value;
 					}
@@ -1243,7 +1243,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.UFTB.B(this.A)] != value)
+					if (!(base[global::A.UFTB.B(this.A)] is double) || (double)base[global::A.UFTB.B(this.A)] != value)
 					{
 						base[global::A.UFTB.B(this.A)] = value;
 					}
@@ -1266,7 +1266,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.VFTB.B(this.A)] != value)
+					if (!(base[global::A.VFTB.B(this.A)] is double) || (double)base[global::A.VFTB.B(this.A)] != value)
 					{
 						base[global::A.VFTB.B(this.A)] = value;
 					}
@@ -1289,7 +1289,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)base[global::A.WFTB.B(this.A)] != value)
+					if (!(base[global::A.WFTB.B(this.A)] is double) || (double)base[global::A.WFTB.B(this.A)] != value)
 					{
 						base[global::A.WFTB.B(this.A)] = value;
 					}
