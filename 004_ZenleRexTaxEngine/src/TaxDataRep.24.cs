@@ -44,12 +44,12 @@ namespace ZenleRex.TaxEngine {
                 // The setter accepts any double, including NaN and infinities. No range or sign
                 // rule is enforced here, so negative figures are stored as given.
                 set {
-                    // The current value is read with the same unboxing cast as the getter, and the
+                    // A DBNull cell is always written; else it is unboxed as in the getter, and the
                     // compare uses the double != operator, not Equals. With NaN stored, assigning
                     // NaN still writes, because NaN != NaN is true. With 0.0 stored, assigning
                     // -0.0 is skipped, because 0.0 != -0.0 is false, so the stored sign stays
                     // positive. Only the getter wraps its cast in a try block; this read has none.
-                    if (((double)(this[this.A.Прибыль_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Прибыль_платежный_деньColumn) || ((double)(this[this.A.Прибыль_платежный_деньColumn]) != value)) {
                         // The indexer is reached only when the new value differs. Each indexer
                         // write raises ColumnChanging and ColumnChanged, and it moves an Unchanged
                         // row to Modified. The guard therefore keeps a repeated assignment of the
@@ -77,7 +77,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Прибыль_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Прибыль_календарный_деньColumn) || ((double)(this[this.A.Прибыль_календарный_деньColumn]) != value)) {
                         this[this.A.Прибыль_календарный_деньColumn] = value;
                     }
                 }
@@ -100,7 +100,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Прибыль_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Прибыль_рабочий_деньColumn) || ((double)(this[this.A.Прибыль_рабочий_деньColumn]) != value)) {
                         this[this.A.Прибыль_рабочий_деньColumn] = value;
                     }
                 }
@@ -118,7 +118,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Затраты_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Затраты_платежный_деньColumn) || ((double)(this[this.A.Затраты_платежный_деньColumn]) != value)) {
                         this[this.A.Затраты_платежный_деньColumn] = value;
                     }
                 }
@@ -136,7 +136,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Затраты_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Затраты_календарный_деньColumn) || ((double)(this[this.A.Затраты_календарный_деньColumn]) != value)) {
                         this[this.A.Затраты_календарный_деньColumn] = value;
                     }
                 }
@@ -210,7 +210,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭД_FOTColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭД_FOTColumn) || ((double)(this[this.A.ЭД_FOTColumn]) != value)) {
                         this[this.A.ЭД_FOTColumn] = value;
                     }
                 }
@@ -228,7 +228,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭМ_FOTColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭМ_FOTColumn) || ((double)(this[this.A.ЭМ_FOTColumn]) != value)) {
                         this[this.A.ЭМ_FOTColumn] = value;
                     }
                 }
@@ -246,7 +246,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭД_EXColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭД_EXColumn) || ((double)(this[this.A.ЭД_EXColumn]) != value)) {
                         this[this.A.ЭД_EXColumn] = value;
                     }
                 }
@@ -264,7 +264,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭМ_EXColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭМ_EXColumn) || ((double)(this[this.A.ЭМ_EXColumn]) != value)) {
                         this[this.A.ЭМ_EXColumn] = value;
                     }
                 }
@@ -287,7 +287,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭД_HOUColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭД_HOUColumn) || ((double)(this[this.A.ЭД_HOUColumn]) != value)) {
                         this[this.A.ЭД_HOUColumn] = value;
                     }
                 }
@@ -309,7 +309,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Выручка_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Выручка_платежный_деньColumn) || ((double)(this[this.A.Выручка_платежный_деньColumn]) != value)) {
                         this[this.A.Выручка_платежный_деньColumn] = value;
                     }
                 }
@@ -327,7 +327,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Выручка_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Выручка_календарный_деньColumn) || ((double)(this[this.A.Выручка_календарный_деньColumn]) != value)) {
                         this[this.A.Выручка_календарный_деньColumn] = value;
                     }
                 }
@@ -345,7 +345,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Выручка_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Выручка_рабочий_деньColumn) || ((double)(this[this.A.Выручка_рабочий_деньColumn]) != value)) {
                         this[this.A.Выручка_рабочий_деньColumn] = value;
                     }
                 }
@@ -367,7 +367,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДС_по_отгрузке_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДС_по_отгрузке_платежный_деньColumn) || ((double)(this[this.A.НДС_по_отгрузке_платежный_деньColumn]) != value)) {
                         this[this.A.НДС_по_отгрузке_платежный_деньColumn] = value;
                     }
                 }
@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДС_по_отгрузке_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДС_по_отгрузке_календарный_деньColumn) || ((double)(this[this.A.НДС_по_отгрузке_календарный_деньColumn]) != value)) {
                         this[this.A.НДС_по_отгрузке_календарный_деньColumn] = value;
                     }
                 }
@@ -403,7 +403,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДС_по_отгрузке_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДС_по_отгрузке_рабочий_деньColumn) || ((double)(this[this.A.НДС_по_отгрузке_рабочий_деньColumn]) != value)) {
                         this[this.A.НДС_по_отгрузке_рабочий_деньColumn] = value;
                     }
                 }
@@ -425,7 +425,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.СНСК_FOTColumn]) != value)) {
+                    if (this.IsNull(this.A.СНСК_FOTColumn) || ((double)(this[this.A.СНСК_FOTColumn]) != value)) {
                         this[this.A.СНСК_FOTColumn] = value;
                     }
                 }
@@ -443,7 +443,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НСП_FOTColumn]) != value)) {
+                    if (this.IsNull(this.A.НСП_FOTColumn) || ((double)(this[this.A.НСП_FOTColumn]) != value)) {
                         this[this.A.НСП_FOTColumn] = value;
                     }
                 }
@@ -465,7 +465,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Балансовая_прибыль_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Балансовая_прибыль_платежный_деньColumn) || ((double)(this[this.A.Балансовая_прибыль_платежный_деньColumn]) != value)) {
                         this[this.A.Балансовая_прибыль_платежный_деньColumn] = value;
                     }
                 }
@@ -483,7 +483,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Балансовая_прибыль_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Балансовая_прибыль_календарный_деньColumn) || ((double)(this[this.A.Балансовая_прибыль_календарный_деньColumn]) != value)) {
                         this[this.A.Балансовая_прибыль_календарный_деньColumn] = value;
                     }
                 }
@@ -501,7 +501,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Балансовая_прибыль_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Балансовая_прибыль_рабочий_деньColumn) || ((double)(this[this.A.Балансовая_прибыль_рабочий_деньColumn]) != value)) {
                         this[this.A.Балансовая_прибыль_рабочий_деньColumn] = value;
                     }
                 }
@@ -523,7 +523,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Конкурс_прибыль_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Конкурс_прибыль_платежный_деньColumn) || ((double)(this[this.A.Конкурс_прибыль_платежный_деньColumn]) != value)) {
                         this[this.A.Конкурс_прибыль_платежный_деньColumn] = value;
                     }
                 }
@@ -541,7 +541,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Конкурс_прибыль_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Конкурс_прибыль_календарный_деньColumn) || ((double)(this[this.A.Конкурс_прибыль_календарный_деньColumn]) != value)) {
                         this[this.A.Конкурс_прибыль_календарный_деньColumn] = value;
                     }
                 }
@@ -559,7 +559,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Конкурс_прибыль_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Конкурс_прибыль_рабочий_деньColumn) || ((double)(this[this.A.Конкурс_прибыль_рабочий_деньColumn]) != value)) {
                         this[this.A.Конкурс_прибыль_рабочий_деньColumn] = value;
                     }
                 }
@@ -577,7 +577,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭМ_КооперативColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭМ_КооперативColumn) || ((double)(this[this.A.ЭМ_КооперативColumn]) != value)) {
                         this[this.A.ЭМ_КооперативColumn] = value;
                     }
                 }
@@ -595,7 +595,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭМ_ЛизингColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭМ_ЛизингColumn) || ((double)(this[this.A.ЭМ_ЛизингColumn]) != value)) {
                         this[this.A.ЭМ_ЛизингColumn] = value;
                     }
                 }
@@ -617,7 +617,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Выручка_сегодняColumn]) != value)) {
+                    if (this.IsNull(this.A.Выручка_сегодняColumn) || ((double)(this[this.A.Выручка_сегодняColumn]) != value)) {
                         this[this.A.Выручка_сегодняColumn] = value;
                     }
                 }
@@ -639,7 +639,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Прибыль_УСН_6_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Прибыль_УСН_6_рабочий_деньColumn) || ((double)(this[this.A.Прибыль_УСН_6_рабочий_деньColumn]) != value)) {
                         this[this.A.Прибыль_УСН_6_рабочий_деньColumn] = value;
                     }
                 }
@@ -661,7 +661,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Зарплата_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Зарплата_платежный_деньColumn) || ((double)(this[this.A.Зарплата_платежный_деньColumn]) != value)) {
                         this[this.A.Зарплата_платежный_деньColumn] = value;
                     }
                 }
@@ -679,7 +679,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Зарплата_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Зарплата_рабочий_деньColumn) || ((double)(this[this.A.Зарплата_рабочий_деньColumn]) != value)) {
                         this[this.A.Зарплата_рабочий_деньColumn] = value;
                     }
                 }
@@ -701,7 +701,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Отпускные_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Отпускные_платежный_деньColumn) || ((double)(this[this.A.Отпускные_платежный_деньColumn]) != value)) {
                         this[this.A.Отпускные_платежный_деньColumn] = value;
                     }
                 }
@@ -719,7 +719,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Отпускные_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Отпускные_рабочий_деньColumn) || ((double)(this[this.A.Отпускные_рабочий_деньColumn]) != value)) {
                         this[this.A.Отпускные_рабочий_деньColumn] = value;
                     }
                 }
@@ -740,7 +740,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Оплата_услуг_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Оплата_услуг_платежный_деньColumn) || ((double)(this[this.A.Оплата_услуг_платежный_деньColumn]) != value)) {
                         this[this.A.Оплата_услуг_платежный_деньColumn] = value;
                     }
                 }
@@ -758,7 +758,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Оплата_услуг_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Оплата_услуг_рабочий_деньColumn) || ((double)(this[this.A.Оплата_услуг_рабочий_деньColumn]) != value)) {
                         this[this.A.Оплата_услуг_рабочий_деньColumn] = value;
                     }
                 }
@@ -780,7 +780,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Покупка_валюты_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Покупка_валюты_платежный_деньColumn) || ((double)(this[this.A.Покупка_валюты_платежный_деньColumn]) != value)) {
                         this[this.A.Покупка_валюты_платежный_деньColumn] = value;
                     }
                 }
@@ -798,7 +798,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Покупка_валюты_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Покупка_валюты_рабочий_деньColumn) || ((double)(this[this.A.Покупка_валюты_рабочий_деньColumn]) != value)) {
                         this[this.A.Покупка_валюты_рабочий_деньColumn] = value;
                     }
                 }
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДФЛ_ФЛ_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДФЛ_ФЛ_платежный_деньColumn) || ((double)(this[this.A.НДФЛ_ФЛ_платежный_деньColumn]) != value)) {
                         this[this.A.НДФЛ_ФЛ_платежный_деньColumn] = value;
                     }
                 }
@@ -838,7 +838,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДФЛ_ФЛ_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДФЛ_ФЛ_рабочий_деньColumn) || ((double)(this[this.A.НДФЛ_ФЛ_рабочий_деньColumn]) != value)) {
                         this[this.A.НДФЛ_ФЛ_рабочий_деньColumn] = value;
                     }
                 }
@@ -856,7 +856,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДФЛ_ИП_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДФЛ_ИП_платежный_деньColumn) || ((double)(this[this.A.НДФЛ_ИП_платежный_деньColumn]) != value)) {
                         this[this.A.НДФЛ_ИП_платежный_деньColumn] = value;
                     }
                 }
@@ -874,7 +874,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДФЛ_ИП_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДФЛ_ИП_рабочий_деньColumn) || ((double)(this[this.A.НДФЛ_ИП_рабочий_деньColumn]) != value)) {
                         this[this.A.НДФЛ_ИП_рабочий_деньColumn] = value;
                     }
                 }
@@ -896,7 +896,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ФОТ_БСК_начисление_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.ФОТ_БСК_начисление_рабочий_деньColumn) || ((double)(this[this.A.ФОТ_БСК_начисление_рабочий_деньColumn]) != value)) {
                         this[this.A.ФОТ_БСК_начисление_рабочий_деньColumn] = value;
                     }
                 }
@@ -918,7 +918,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.СНСК_FOT_БСКColumn]) != value)) {
+                    if (this.IsNull(this.A.СНСК_FOT_БСКColumn) || ((double)(this[this.A.СНСК_FOT_БСКColumn]) != value)) {
                         this[this.A.СНСК_FOT_БСКColumn] = value;
                     }
                 }
@@ -936,7 +936,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НСП_FOT_БСКColumn]) != value)) {
+                    if (this.IsNull(this.A.НСП_FOT_БСКColumn) || ((double)(this[this.A.НСП_FOT_БСКColumn]) != value)) {
                         this[this.A.НСП_FOT_БСКColumn] = value;
                     }
                 }
@@ -958,7 +958,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Затраты_сегодняColumn]) != value)) {
+                    if (this.IsNull(this.A.Затраты_сегодняColumn) || ((double)(this[this.A.Затраты_сегодняColumn]) != value)) {
                         this[this.A.Затраты_сегодняColumn] = value;
                     }
                 }
@@ -980,7 +980,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭМ_fot_банк_начисление_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭМ_fot_банк_начисление_рабочий_деньColumn) || ((double)(this[this.A.ЭМ_fot_банк_начисление_рабочий_деньColumn]) != value)) {
                         this[this.A.ЭМ_fot_банк_начисление_рабочий_деньColumn] = value;
                     }
                 }
@@ -998,7 +998,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ЭД_fot_банк_начисление_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.ЭД_fot_банк_начисление_рабочий_деньColumn) || ((double)(this[this.A.ЭД_fot_банк_начисление_рабочий_деньColumn]) != value)) {
                         this[this.A.ЭД_fot_банк_начисление_рабочий_деньColumn] = value;
                     }
                 }
@@ -1021,7 +1021,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Зарплата_безнал_платежный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Зарплата_безнал_платежный_деньColumn) || ((double)(this[this.A.Зарплата_безнал_платежный_деньColumn]) != value)) {
                         this[this.A.Зарплата_безнал_платежный_деньColumn] = value;
                     }
                 }
@@ -1039,7 +1039,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Зарплата_безнал_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Зарплата_безнал_календарный_деньColumn) || ((double)(this[this.A.Зарплата_безнал_календарный_деньColumn]) != value)) {
                         this[this.A.Зарплата_безнал_календарный_деньColumn] = value;
                     }
                 }
@@ -1057,7 +1057,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Зарплата_безнал_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Зарплата_безнал_рабочий_деньColumn) || ((double)(this[this.A.Зарплата_безнал_рабочий_деньColumn]) != value)) {
                         this[this.A.Зарплата_безнал_рабочий_деньColumn] = value;
                     }
                 }
@@ -1079,7 +1079,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.НДФЛ_дивиденты_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.НДФЛ_дивиденты_рабочий_деньColumn) || ((double)(this[this.A.НДФЛ_дивиденты_рабочий_деньColumn]) != value)) {
                         this[this.A.НДФЛ_дивиденты_рабочий_деньColumn] = value;
                     }
                 }
@@ -1101,7 +1101,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ПРИБЫЛЬ_АВАНС_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.ПРИБЫЛЬ_АВАНС_рабочий_деньColumn) || ((double)(this[this.A.ПРИБЫЛЬ_АВАНС_рабочий_деньColumn]) != value)) {
                         this[this.A.ПРИБЫЛЬ_АВАНС_рабочий_деньColumn] = value;
                     }
                 }
@@ -1119,7 +1119,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.ПРИБЫЛЬ_АВАНС_УПРОЩ_рабочий_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.ПРИБЫЛЬ_АВАНС_УПРОЩ_рабочий_деньColumn) || ((double)(this[this.A.ПРИБЫЛЬ_АВАНС_УПРОЩ_рабочий_деньColumn]) != value)) {
                         this[this.A.ПРИБЫЛЬ_АВАНС_УПРОЩ_рабочий_деньColumn] = value;
                     }
                 }
@@ -1141,7 +1141,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Прибыль_сегодняColumn]) != value)) {
+                    if (this.IsNull(this.A.Прибыль_сегодняColumn) || ((double)(this[this.A.Прибыль_сегодняColumn]) != value)) {
                         this[this.A.Прибыль_сегодняColumn] = value;
                     }
                 }
@@ -1164,7 +1164,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Затраты_без_учета_оплаты_закупки_календарный_деньColumn]) != value)) {
+                    if (this.IsNull(this.A.Затраты_без_учета_оплаты_закупки_календарный_деньColumn) || ((double)(this[this.A.Затраты_без_учета_оплаты_закупки_календарный_деньColumn]) != value)) {
                         this[this.A.Затраты_без_учета_оплаты_закупки_календарный_деньColumn] = value;
                     }
                 }
