@@ -39,16 +39,16 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 // The current value is read and cast before anything is written, and that read is
-                // outside any try. If the column holds DBNull, the cast throws a raw
-                // InvalidCastException and the new value is never stored. An empty double column
-                // therefore cannot be filled through this property.
+                // outside any try. If the column holds DBNull, the read is skipped and the new
+                // value is stored directly, so an empty double column can be filled through this
+                // property.
                 set {
                     // Writing through the indexer counts as a change and raises the column change
                     // events even when the number is the same, so equal values are skipped.
                     // Example: with 1250.0 stored, assigning 1250.0 does nothing, while 1250.5 is
                     // written. NaN never equals itself, so assigning NaN always writes. Because
                     // 0.0 == -0.0, assigning -0.0 over 0.0 is skipped and the stored sign stays.
-                    if ((((double)(this[this.A.dateColumn])) != value)) {
+                    if ((this.IsNull(this.A.dateColumn) || (((double)(this[this.A.dateColumn])) != value))) {
                         // The boxed double goes through the column's own type conversion and
                         // constraints, and those may still reject it after the equality test has
                         // passed.
@@ -58,8 +58,8 @@ namespace ZenleRex.TaxEngine {
             }
 
             /// <summary>
-            /// Same read and write rules as date: the guarded setter needs a non-DBNull current
-            /// value.
+            /// Same read and write rules as date: the guarded setter skips the comparison when the
+            /// current value is DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -74,7 +74,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.mutation_numberColumn])) != value)) {
+                    if ((this.IsNull(this.A.mutation_numberColumn) || (((double)(this[this.A.mutation_numberColumn])) != value))) {
                         this[this.A.mutation_numberColumn] = value;
                     }
                 }
@@ -97,7 +97,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.original_mutation_numberColumn])) != value)) {
+                    if ((this.IsNull(this.A.original_mutation_numberColumn) || (((double)(this[this.A.original_mutation_numberColumn])) != value))) {
                         this[this.A.original_mutation_numberColumn] = value;
                     }
                 }
@@ -120,7 +120,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.date_operativeColumn])) != value)) {
+                    if ((this.IsNull(this.A.date_operativeColumn) || (((double)(this[this.A.date_operativeColumn])) != value))) {
                         this[this.A.date_operativeColumn] = value;
                     }
                 }
@@ -139,7 +139,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.EHColumn])) != value)) {
+                    if ((this.IsNull(this.A.EHColumn) || (((double)(this[this.A.EHColumn])) != value))) {
                         this[this.A.EHColumn] = value;
                     }
                 }
@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine {
                                 "ot be returned as the correct type.", e);
                     }
                 }
-                // No prior read happens here, so unlike the double setters this one also works
+                // No prior read happens here, so like the double setters this one also works
                 // when the column currently holds DBNull.
                 set {
                     this[this.A.UAColumn] = value;
@@ -321,7 +321,7 @@ namespace ZenleRex.TaxEngine {
 
             /// <summary>
             /// From YA through OH the fields are doubles again. Each setter skips equal values and
-            /// needs the column to hold a number before it can be assigned.
+            /// writes directly when the column holds DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -336,7 +336,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YAColumn])) != value)) {
+                    if ((this.IsNull(this.A.YAColumn) || (((double)(this[this.A.YAColumn])) != value))) {
                         this[this.A.YAColumn] = value;
                     }
                 }
@@ -355,7 +355,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YCColumn])) != value)) {
+                    if ((this.IsNull(this.A.YCColumn) || (((double)(this[this.A.YCColumn])) != value))) {
                         this[this.A.YCColumn] = value;
                     }
                 }
@@ -374,7 +374,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YDColumn])) != value)) {
+                    if ((this.IsNull(this.A.YDColumn) || (((double)(this[this.A.YDColumn])) != value))) {
                         this[this.A.YDColumn] = value;
                     }
                 }
@@ -393,7 +393,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YFColumn])) != value)) {
+                    if ((this.IsNull(this.A.YFColumn) || (((double)(this[this.A.YFColumn])) != value))) {
                         this[this.A.YFColumn] = value;
                     }
                 }
@@ -412,7 +412,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YLColumn])) != value)) {
+                    if ((this.IsNull(this.A.YLColumn) || (((double)(this[this.A.YLColumn])) != value))) {
                         this[this.A.YLColumn] = value;
                     }
                 }
@@ -431,7 +431,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YNColumn])) != value)) {
+                    if ((this.IsNull(this.A.YNColumn) || (((double)(this[this.A.YNColumn])) != value))) {
                         this[this.A.YNColumn] = value;
                     }
                 }
@@ -450,7 +450,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YVColumn])) != value)) {
+                    if ((this.IsNull(this.A.YVColumn) || (((double)(this[this.A.YVColumn])) != value))) {
                         this[this.A.YVColumn] = value;
                     }
                 }
@@ -469,7 +469,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YXColumn])) != value)) {
+                    if ((this.IsNull(this.A.YXColumn) || (((double)(this[this.A.YXColumn])) != value))) {
                         this[this.A.YXColumn] = value;
                     }
                 }
@@ -488,7 +488,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.YZColumn])) != value)) {
+                    if ((this.IsNull(this.A.YZColumn) || (((double)(this[this.A.YZColumn])) != value))) {
                         this[this.A.YZColumn] = value;
                     }
                 }
@@ -511,7 +511,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SAColumn])) != value)) {
+                    if ((this.IsNull(this.A.SAColumn) || (((double)(this[this.A.SAColumn])) != value))) {
                         this[this.A.SAColumn] = value;
                     }
                 }
@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SCColumn])) != value)) {
+                    if ((this.IsNull(this.A.SCColumn) || (((double)(this[this.A.SCColumn])) != value))) {
                         this[this.A.SCColumn] = value;
                     }
                 }
@@ -549,7 +549,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SDColumn])) != value)) {
+                    if ((this.IsNull(this.A.SDColumn) || (((double)(this[this.A.SDColumn])) != value))) {
                         this[this.A.SDColumn] = value;
                     }
                 }
@@ -568,7 +568,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SFColumn])) != value)) {
+                    if ((this.IsNull(this.A.SFColumn) || (((double)(this[this.A.SFColumn])) != value))) {
                         this[this.A.SFColumn] = value;
                     }
                 }
@@ -587,7 +587,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.SHColumn])) != value)) {
+                    if ((this.IsNull(this.A.SHColumn) || (((double)(this[this.A.SHColumn])) != value))) {
                         this[this.A.SHColumn] = value;
                     }
                 }
@@ -606,7 +606,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ZAColumn])) != value)) {
+                    if ((this.IsNull(this.A.ZAColumn) || (((double)(this[this.A.ZAColumn])) != value))) {
                         this[this.A.ZAColumn] = value;
                     }
                 }
@@ -625,7 +625,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ZCColumn])) != value)) {
+                    if ((this.IsNull(this.A.ZCColumn) || (((double)(this[this.A.ZCColumn])) != value))) {
                         this[this.A.ZCColumn] = value;
                     }
                 }
@@ -644,7 +644,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OAColumn])) != value)) {
+                    if ((this.IsNull(this.A.OAColumn) || (((double)(this[this.A.OAColumn])) != value))) {
                         this[this.A.OAColumn] = value;
                     }
                 }
@@ -663,7 +663,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OBColumn])) != value)) {
+                    if ((this.IsNull(this.A.OBColumn) || (((double)(this[this.A.OBColumn])) != value))) {
                         this[this.A.OBColumn] = value;
                     }
                 }
@@ -682,7 +682,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OCColumn])) != value)) {
+                    if ((this.IsNull(this.A.OCColumn) || (((double)(this[this.A.OCColumn])) != value))) {
                         this[this.A.OCColumn] = value;
                     }
                 }
@@ -701,7 +701,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OEColumn])) != value)) {
+                    if ((this.IsNull(this.A.OEColumn) || (((double)(this[this.A.OEColumn])) != value))) {
                         this[this.A.OEColumn] = value;
                     }
                 }
@@ -720,7 +720,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OFColumn])) != value)) {
+                    if ((this.IsNull(this.A.OFColumn) || (((double)(this[this.A.OFColumn])) != value))) {
                         this[this.A.OFColumn] = value;
                     }
                 }
@@ -739,7 +739,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OGColumn])) != value)) {
+                    if ((this.IsNull(this.A.OGColumn) || (((double)(this[this.A.OGColumn])) != value))) {
                         this[this.A.OGColumn] = value;
                     }
                 }
@@ -758,7 +758,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OIColumn])) != value)) {
+                    if ((this.IsNull(this.A.OIColumn) || (((double)(this[this.A.OIColumn])) != value))) {
                         this[this.A.OIColumn] = value;
                     }
                 }
@@ -777,7 +777,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.OHColumn])) != value)) {
+                    if ((this.IsNull(this.A.OHColumn) || (((double)(this[this.A.OHColumn])) != value))) {
                         this[this.A.OHColumn] = value;
                     }
                 }
@@ -986,8 +986,8 @@ namespace ZenleRex.TaxEngine {
 
             /// <summary>
             /// From AC to the end every field is a double. Setters compare first, so assigning an
-            /// equal value leaves the row as it was, and an empty column throws
-            /// InvalidCastException on assignment.
+            /// equal value leaves the row as it was, and an empty column is written without a
+            /// comparison.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1001,10 +1001,10 @@ namespace ZenleRex.TaxEngine {
                                 "ot be returned as the correct type.", e);
                     }
                 }
-                // Same guard as the other double setters: the read happens before the comparison,
-                // so a DBNull current value makes the assignment throw instead of store.
+                // Same guard as the other double setters: a DBNull current value skips the
+                // comparison, so the assignment stores the value.
                 set {
-                    if ((((double)(this[this.A.ACColumn])) != value)) {
+                    if ((this.IsNull(this.A.ACColumn) || (((double)(this[this.A.ACColumn])) != value))) {
                         this[this.A.ACColumn] = value;
                     }
                 }
@@ -1023,7 +1023,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.BCColumn])) != value)) {
+                    if ((this.IsNull(this.A.BCColumn) || (((double)(this[this.A.BCColumn])) != value))) {
                         this[this.A.BCColumn] = value;
                     }
                 }
@@ -1042,7 +1042,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.CCColumn])) != value)) {
+                    if ((this.IsNull(this.A.CCColumn) || (((double)(this[this.A.CCColumn])) != value))) {
                         this[this.A.CCColumn] = value;
                     }
                 }
@@ -1061,7 +1061,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.DCColumn])) != value)) {
+                    if ((this.IsNull(this.A.DCColumn) || (((double)(this[this.A.DCColumn])) != value))) {
                         this[this.A.DCColumn] = value;
                     }
                 }
@@ -1080,7 +1080,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ECColumn])) != value)) {
+                    if ((this.IsNull(this.A.ECColumn) || (((double)(this[this.A.ECColumn])) != value))) {
                         this[this.A.ECColumn] = value;
                     }
                 }
@@ -1099,7 +1099,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.FCColumn])) != value)) {
+                    if ((this.IsNull(this.A.FCColumn) || (((double)(this[this.A.FCColumn])) != value))) {
                         this[this.A.FCColumn] = value;
                     }
                 }
@@ -1118,7 +1118,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.GCColumn])) != value)) {
+                    if ((this.IsNull(this.A.GCColumn) || (((double)(this[this.A.GCColumn])) != value))) {
                         this[this.A.GCColumn] = value;
                     }
                 }
@@ -1137,7 +1137,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.HCColumn])) != value)) {
+                    if ((this.IsNull(this.A.HCColumn) || (((double)(this[this.A.HCColumn])) != value))) {
                         this[this.A.HCColumn] = value;
                     }
                 }
@@ -1156,7 +1156,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.ICColumn])) != value)) {
+                    if ((this.IsNull(this.A.ICColumn) || (((double)(this[this.A.ICColumn])) != value))) {
                         this[this.A.ICColumn] = value;
                     }
                 }
