@@ -30,12 +30,11 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // The stored value is unboxed here with no try block around it, so this setter
-                    // requires the cell to already hold a boxed double. A cell holding
-                    // DBNull.Value, or any other type, makes this comparison throw
-                    // InvalidCastException, and the new amount is never written. The getter above
-                    // tolerates such a cell, but the setter does not.
-                    if (((double)(this[global::A.FVWB.B(this.A)]) != value)) {
+                    // The stored value is unboxed here only when the cell already holds a boxed
+                    // double. A cell holding DBNull.Value, or any other type, counts as
+                    // different, so the new amount is written. The getter above and this setter
+                    // both tolerate such a cell.
+                    if (!(this[global::A.FVWB.B(this.A)] is double) || ((double)(this[global::A.FVWB.B(this.A)]) != value)) {
                         // The write happens only when the amounts differ. For an equal amount the
                         // indexer is not called at all, so no ColumnChanging or ColumnChanged
                         // event is raised and the row's state is left exactly as it was.
@@ -71,11 +70,11 @@ namespace ZenleRex.TaxEngine {
                     // everything, itself included. If the cell holds NaN and NaN is assigned
                     // again, the comparison is true and the write goes through every time, with
                     // its change events. Any other repeated value is skipped.
-                    if (((double)(this[global::A.GVWB.B(this.A)]) != value)) {
-                        // The key expression is evaluated twice in this setter: once for the
-                        // comparison and once for the write. Both evaluations must name the same
-                        // column, otherwise the amount that was compared is not the amount that
-                        // gets replaced.
+                    if (!(this[global::A.GVWB.B(this.A)] is double) || ((double)(this[global::A.GVWB.B(this.A)]) != value)) {
+                        // The key expression is evaluated up to three times in this setter: for
+                        // the type test, the comparison and the write. All evaluations must name
+                        // the same column, otherwise the amount that was compared is not the
+                        // amount that gets replaced.
                         this[global::A.GVWB.B(this.A)] = value;
                     }
                 }
@@ -101,7 +100,7 @@ namespace ZenleRex.TaxEngine {
                     // 0.0 is skipped and the cell keeps 0.0. Code that later divides by this
                     // amount sees the stored sign: 1.0 / 0.0 is positive infinity, where -0.0
                     // would have given negative infinity.
-                    if (((double)(this[global::A.HVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.HVWB.B(this.A)] is double) || ((double)(this[global::A.HVWB.B(this.A)]) != value)) {
                         this[global::A.HVWB.B(this.A)] = value;
                     }
                 }
@@ -123,7 +122,7 @@ namespace ZenleRex.TaxEngine {
                     // 0.30000000000000004 as a double, which differs from a stored 0.3. That
                     // assignment therefore writes, even though both values print as 0.30 at two
                     // decimal places.
-                    if (((double)(this[global::A.IVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.IVWB.B(this.A)] is double) || ((double)(this[global::A.IVWB.B(this.A)]) != value)) {
                         this[global::A.IVWB.B(this.A)] = value;
                     }
                 }
@@ -145,7 +144,7 @@ namespace ZenleRex.TaxEngine {
                     // (9,007,199,254,740,992), adjacent whole numbers are no longer distinct. For
                     // example, 10,000,000,000,000,001 rounds to 10,000,000,000,000,000, so writing
                     // it over that stored amount is skipped.
-                    if (((double)(this[global::A.JVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.JVWB.B(this.A)] is double) || ((double)(this[global::A.JVWB.B(this.A)]) != value)) {
                         this[global::A.JVWB.B(this.A)] = value;
                     }
                 }
@@ -166,7 +165,7 @@ namespace ZenleRex.TaxEngine {
                     // Handlers attached to the table's ColumnChanging or ColumnChanged events do
                     // not run for an assignment that repeats the current amount. Logic that must
                     // run on every assignment cannot rely on those events for this column.
-                    if (((double)(this[global::A.KVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.KVWB.B(this.A)] is double) || ((double)(this[global::A.KVWB.B(this.A)]) != value)) {
                         this[global::A.KVWB.B(this.A)] = value;
                     }
                 }
@@ -184,7 +183,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.LVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.LVWB.B(this.A)] is double) || ((double)(this[global::A.LVWB.B(this.A)]) != value)) {
                         this[global::A.LVWB.B(this.A)] = value;
                     }
                 }
@@ -205,7 +204,7 @@ namespace ZenleRex.TaxEngine {
                     // The stored value and the assigned value must both be doubles for the skip to
                     // apply. A value assigned here has already been converted to double by the
                     // compiler, so an int argument of 7 is compared as 7.0.
-                    if (((double)(this[global::A.MVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.MVWB.B(this.A)] is double) || ((double)(this[global::A.MVWB.B(this.A)]) != value)) {
                         this[global::A.MVWB.B(this.A)] = value;
                     }
                 }
@@ -223,7 +222,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.NVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.NVWB.B(this.A)] is double) || ((double)(this[global::A.NVWB.B(this.A)]) != value)) {
                         this[global::A.NVWB.B(this.A)] = value;
                     }
                 }
@@ -241,7 +240,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.OVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.OVWB.B(this.A)] is double) || ((double)(this[global::A.OVWB.B(this.A)]) != value)) {
                         this[global::A.OVWB.B(this.A)] = value;
                     }
                 }
@@ -259,7 +258,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.PVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.PVWB.B(this.A)] is double) || ((double)(this[global::A.PVWB.B(this.A)]) != value)) {
                         this[global::A.PVWB.B(this.A)] = value;
                     }
                 }
@@ -277,7 +276,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.QVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.QVWB.B(this.A)] is double) || ((double)(this[global::A.QVWB.B(this.A)]) != value)) {
                         this[global::A.QVWB.B(this.A)] = value;
                     }
                 }
@@ -295,7 +294,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.RVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.RVWB.B(this.A)] is double) || ((double)(this[global::A.RVWB.B(this.A)]) != value)) {
                         this[global::A.RVWB.B(this.A)] = value;
                     }
                 }
@@ -313,7 +312,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.SVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.SVWB.B(this.A)] is double) || ((double)(this[global::A.SVWB.B(this.A)]) != value)) {
                         this[global::A.SVWB.B(this.A)] = value;
                     }
                 }
@@ -331,7 +330,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.TVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.TVWB.B(this.A)] is double) || ((double)(this[global::A.TVWB.B(this.A)]) != value)) {
                         this[global::A.TVWB.B(this.A)] = value;
                     }
                 }
@@ -349,7 +348,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.UVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.UVWB.B(this.A)] is double) || ((double)(this[global::A.UVWB.B(this.A)]) != value)) {
                         this[global::A.UVWB.B(this.A)] = value;
                     }
                 }
@@ -367,7 +366,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.VVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.VVWB.B(this.A)] is double) || ((double)(this[global::A.VVWB.B(this.A)]) != value)) {
                         this[global::A.VVWB.B(this.A)] = value;
                     }
                 }
@@ -385,7 +384,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.WVWB.B(this.A)] is double) || ((double)(this[global::A.WVWB.B(this.A)]) != value)) {
                         this[global::A.WVWB.B(this.A)] = value;
                     }
                 }
@@ -403,7 +402,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.XVWB.B(this.A)] is double) || ((double)(this[global::A.XVWB.B(this.A)]) != value)) {
                         this[global::A.XVWB.B(this.A)] = value;
                     }
                 }
@@ -421,7 +420,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.YVWB.B(this.A)] is double) || ((double)(this[global::A.YVWB.B(this.A)]) != value)) {
                         this[global::A.YVWB.B(this.A)] = value;
                     }
                 }
@@ -439,7 +438,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ZVWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.ZVWB.B(this.A)] is double) || ((double)(this[global::A.ZVWB.B(this.A)]) != value)) {
                         this[global::A.ZVWB.B(this.A)] = value;
                     }
                 }
@@ -457,7 +456,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.AWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.AWWB.B(this.A)] is double) || ((double)(this[global::A.AWWB.B(this.A)]) != value)) {
                         this[global::A.AWWB.B(this.A)] = value;
                     }
                 }
@@ -475,7 +474,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.BWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.BWWB.B(this.A)] is double) || ((double)(this[global::A.BWWB.B(this.A)]) != value)) {
                         this[global::A.BWWB.B(this.A)] = value;
                     }
                 }
@@ -493,7 +492,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.CWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.CWWB.B(this.A)] is double) || ((double)(this[global::A.CWWB.B(this.A)]) != value)) {
                         this[global::A.CWWB.B(this.A)] = value;
                     }
                 }
@@ -511,7 +510,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.DWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.DWWB.B(this.A)] is double) || ((double)(this[global::A.DWWB.B(this.A)]) != value)) {
                         this[global::A.DWWB.B(this.A)] = value;
                     }
                 }
@@ -529,7 +528,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.EWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.EWWB.B(this.A)] is double) || ((double)(this[global::A.EWWB.B(this.A)]) != value)) {
                         this[global::A.EWWB.B(this.A)] = value;
                     }
                 }
@@ -574,7 +573,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.GWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.GWWB.B(this.A)] is double) || ((double)(this[global::A.GWWB.B(this.A)]) != value)) {
                         this[global::A.GWWB.B(this.A)] = value;
                     }
                 }
@@ -611,7 +610,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.IWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.IWWB.B(this.A)] is double) || ((double)(this[global::A.IWWB.B(this.A)]) != value)) {
                         this[global::A.IWWB.B(this.A)] = value;
                     }
                 }
@@ -629,7 +628,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.JWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.JWWB.B(this.A)] is double) || ((double)(this[global::A.JWWB.B(this.A)]) != value)) {
                         this[global::A.JWWB.B(this.A)] = value;
                     }
                 }
@@ -647,7 +646,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.KWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.KWWB.B(this.A)] is double) || ((double)(this[global::A.KWWB.B(this.A)]) != value)) {
                         this[global::A.KWWB.B(this.A)] = value;
                     }
                 }
@@ -665,7 +664,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.LWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.LWWB.B(this.A)] is double) || ((double)(this[global::A.LWWB.B(this.A)]) != value)) {
                         this[global::A.LWWB.B(this.A)] = value;
                     }
                 }
@@ -683,7 +682,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.MWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.MWWB.B(this.A)] is double) || ((double)(this[global::A.MWWB.B(this.A)]) != value)) {
                         this[global::A.MWWB.B(this.A)] = value;
                     }
                 }
@@ -701,7 +700,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.NWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.NWWB.B(this.A)] is double) || ((double)(this[global::A.NWWB.B(this.A)]) != value)) {
                         this[global::A.NWWB.B(this.A)] = value;
                     }
                 }
@@ -719,7 +718,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.OWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.OWWB.B(this.A)] is double) || ((double)(this[global::A.OWWB.B(this.A)]) != value)) {
                         this[global::A.OWWB.B(this.A)] = value;
                     }
                 }
@@ -737,7 +736,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.PWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.PWWB.B(this.A)] is double) || ((double)(this[global::A.PWWB.B(this.A)]) != value)) {
                         this[global::A.PWWB.B(this.A)] = value;
                     }
                 }
@@ -755,7 +754,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.QWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.QWWB.B(this.A)] is double) || ((double)(this[global::A.QWWB.B(this.A)]) != value)) {
                         this[global::A.QWWB.B(this.A)] = value;
                     }
                 }
@@ -773,7 +772,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.RWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.RWWB.B(this.A)] is double) || ((double)(this[global::A.RWWB.B(this.A)]) != value)) {
                         this[global::A.RWWB.B(this.A)] = value;
                     }
                 }
@@ -791,7 +790,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.SWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.SWWB.B(this.A)] is double) || ((double)(this[global::A.SWWB.B(this.A)]) != value)) {
                         this[global::A.SWWB.B(this.A)] = value;
                     }
                 }
@@ -809,7 +808,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.TWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.TWWB.B(this.A)] is double) || ((double)(this[global::A.TWWB.B(this.A)]) != value)) {
                         this[global::A.TWWB.B(this.A)] = value;
                     }
                 }
@@ -827,7 +826,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.UWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.UWWB.B(this.A)] is double) || ((double)(this[global::A.UWWB.B(this.A)]) != value)) {
                         this[global::A.UWWB.B(this.A)] = value;
                     }
                 }
@@ -845,7 +844,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.VWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.VWWB.B(this.A)] is double) || ((double)(this[global::A.VWWB.B(this.A)]) != value)) {
                         this[global::A.VWWB.B(this.A)] = value;
                     }
                 }
@@ -863,7 +862,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.WWWB.B(this.A)] is double) || ((double)(this[global::A.WWWB.B(this.A)]) != value)) {
                         this[global::A.WWWB.B(this.A)] = value;
                     }
                 }
@@ -881,7 +880,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.XWWB.B(this.A)] is double) || ((double)(this[global::A.XWWB.B(this.A)]) != value)) {
                         this[global::A.XWWB.B(this.A)] = value;
                     }
                 }
@@ -899,7 +898,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.YWWB.B(this.A)] is double) || ((double)(this[global::A.YWWB.B(this.A)]) != value)) {
                         this[global::A.YWWB.B(this.A)] = value;
                     }
                 }
@@ -917,7 +916,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ZWWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.ZWWB.B(this.A)] is double) || ((double)(this[global::A.ZWWB.B(this.A)]) != value)) {
                         this[global::A.ZWWB.B(this.A)] = value;
                     }
                 }
@@ -935,7 +934,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.AXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.AXWB.B(this.A)] is double) || ((double)(this[global::A.AXWB.B(this.A)]) != value)) {
                         this[global::A.AXWB.B(this.A)] = value;
                     }
                 }
@@ -953,7 +952,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.BXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.BXWB.B(this.A)] is double) || ((double)(this[global::A.BXWB.B(this.A)]) != value)) {
                         this[global::A.BXWB.B(this.A)] = value;
                     }
                 }
@@ -971,7 +970,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.CXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.CXWB.B(this.A)] is double) || ((double)(this[global::A.CXWB.B(this.A)]) != value)) {
                         this[global::A.CXWB.B(this.A)] = value;
                     }
                 }
@@ -1007,7 +1006,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.EXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.EXWB.B(this.A)] is double) || ((double)(this[global::A.EXWB.B(this.A)]) != value)) {
                         this[global::A.EXWB.B(this.A)] = value;
                     }
                 }
@@ -1025,7 +1024,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.FXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.FXWB.B(this.A)] is double) || ((double)(this[global::A.FXWB.B(this.A)]) != value)) {
                         this[global::A.FXWB.B(this.A)] = value;
                     }
                 }
@@ -1043,7 +1042,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.GXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.GXWB.B(this.A)] is double) || ((double)(this[global::A.GXWB.B(this.A)]) != value)) {
                         this[global::A.GXWB.B(this.A)] = value;
                     }
                 }
@@ -1061,7 +1060,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.HXWB.B(this.A)]) != value)) {
+                    if (!(this[global::A.HXWB.B(this.A)] is double) || ((double)(this[global::A.HXWB.B(this.A)]) != value)) {
                         this[global::A.HXWB.B(this.A)] = value;
                     }
                 }
