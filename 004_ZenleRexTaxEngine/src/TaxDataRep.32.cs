@@ -294,12 +294,13 @@ namespace ZenleRex.TaxEngine {
                 set {
                     // Writes only when the new value differs, because any indexer assignment
                     // raises the column-change events and can move the row to Modified even when
-                    // the value is equal. The current cell is unboxed before the comparison and
-                    // outside any try, so a cell holding DBNull or a non-double makes this setter
-                    // throw InvalidCastException before anything is written. The comparison is
+                    // the value is equal. A cell holding DBNull is always written. Otherwise the
+                    // current cell is unboxed before the comparison and outside any try, so a
+                    // non-double makes this setter throw InvalidCastException before anything is
+                    // written. The comparison is
                     // exact: 0.1 + 0.2 gives 0.30000000000000004, which is not 0.3, so that value
                     // is written. NaN never equals itself, so assigning NaN always writes.
-                    if ((((double)(this[global::A.EYAC.B(this.A)])) != value)) {
+                    if ((this.IsNull(global::A.EYAC.B(this.A)) || (((double)(this[global::A.EYAC.B(this.A)])) != value))) {
                         this[global::A.EYAC.B(this.A)] = value;
                     }
                 }
@@ -317,9 +318,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.FYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.FYAC.B(this.A)) || (((double)(this[global::A.FYAC.B(this.A)])) != value))) {
                         this[global::A.FYAC.B(this.A)] = value;
                     }
                 }
@@ -337,9 +338,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.GYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.GYAC.B(this.A)) || (((double)(this[global::A.GYAC.B(this.A)])) != value))) {
                         this[global::A.GYAC.B(this.A)] = value;
                     }
                 }
@@ -357,9 +358,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.HYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.HYAC.B(this.A)) || (((double)(this[global::A.HYAC.B(this.A)])) != value))) {
                         this[global::A.HYAC.B(this.A)] = value;
                     }
                 }
@@ -377,9 +378,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.IYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.IYAC.B(this.A)) || (((double)(this[global::A.IYAC.B(this.A)])) != value))) {
                         this[global::A.IYAC.B(this.A)] = value;
                     }
                 }
@@ -397,9 +398,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.JYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.JYAC.B(this.A)) || (((double)(this[global::A.JYAC.B(this.A)])) != value))) {
                         this[global::A.JYAC.B(this.A)] = value;
                     }
                 }
@@ -417,9 +418,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.KYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.KYAC.B(this.A)) || (((double)(this[global::A.KYAC.B(this.A)])) != value))) {
                         this[global::A.KYAC.B(this.A)] = value;
                     }
                 }
@@ -437,9 +438,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.LYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.LYAC.B(this.A)) || (((double)(this[global::A.LYAC.B(this.A)])) != value))) {
                         this[global::A.LYAC.B(this.A)] = value;
                     }
                 }
@@ -457,9 +458,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.MYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.MYAC.B(this.A)) || (((double)(this[global::A.MYAC.B(this.A)])) != value))) {
                         this[global::A.MYAC.B(this.A)] = value;
                     }
                 }
@@ -477,9 +478,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.NYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.NYAC.B(this.A)) || (((double)(this[global::A.NYAC.B(this.A)])) != value))) {
                         this[global::A.NYAC.B(this.A)] = value;
                     }
                 }
@@ -497,9 +498,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.OYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.OYAC.B(this.A)) || (((double)(this[global::A.OYAC.B(this.A)])) != value))) {
                         this[global::A.OYAC.B(this.A)] = value;
                     }
                 }
@@ -517,9 +518,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.PYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.PYAC.B(this.A)) || (((double)(this[global::A.PYAC.B(this.A)])) != value))) {
                         this[global::A.PYAC.B(this.A)] = value;
                     }
                 }
@@ -537,9 +538,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.QYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.QYAC.B(this.A)) || (((double)(this[global::A.QYAC.B(this.A)])) != value))) {
                         this[global::A.QYAC.B(this.A)] = value;
                     }
                 }
@@ -557,9 +558,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.RYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.RYAC.B(this.A)) || (((double)(this[global::A.RYAC.B(this.A)])) != value))) {
                         this[global::A.RYAC.B(this.A)] = value;
                     }
                 }
@@ -577,9 +578,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.SYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.SYAC.B(this.A)) || (((double)(this[global::A.SYAC.B(this.A)])) != value))) {
                         this[global::A.SYAC.B(this.A)] = value;
                     }
                 }
@@ -597,9 +598,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.TYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.TYAC.B(this.A)) || (((double)(this[global::A.TYAC.B(this.A)])) != value))) {
                         this[global::A.TYAC.B(this.A)] = value;
                     }
                 }
@@ -617,9 +618,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.UYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.UYAC.B(this.A)) || (((double)(this[global::A.UYAC.B(this.A)])) != value))) {
                         this[global::A.UYAC.B(this.A)] = value;
                     }
                 }
@@ -637,9 +638,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.VYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.VYAC.B(this.A)) || (((double)(this[global::A.VYAC.B(this.A)])) != value))) {
                         this[global::A.VYAC.B(this.A)] = value;
                     }
                 }
@@ -657,9 +658,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.WYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.WYAC.B(this.A)) || (((double)(this[global::A.WYAC.B(this.A)])) != value))) {
                         this[global::A.WYAC.B(this.A)] = value;
                     }
                 }
@@ -677,9 +678,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.XYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.XYAC.B(this.A)) || (((double)(this[global::A.XYAC.B(this.A)])) != value))) {
                         this[global::A.XYAC.B(this.A)] = value;
                     }
                 }
@@ -697,9 +698,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.YYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.YYAC.B(this.A)) || (((double)(this[global::A.YYAC.B(this.A)])) != value))) {
                         this[global::A.YYAC.B(this.A)] = value;
                     }
                 }
@@ -717,9 +718,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.ZYAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.ZYAC.B(this.A)) || (((double)(this[global::A.ZYAC.B(this.A)])) != value))) {
                         this[global::A.ZYAC.B(this.A)] = value;
                     }
                 }
@@ -737,9 +738,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.AZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.AZAC.B(this.A)) || (((double)(this[global::A.AZAC.B(this.A)])) != value))) {
                         this[global::A.AZAC.B(this.A)] = value;
                     }
                 }
@@ -757,9 +758,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.BZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.BZAC.B(this.A)) || (((double)(this[global::A.BZAC.B(this.A)])) != value))) {
                         this[global::A.BZAC.B(this.A)] = value;
                     }
                 }
@@ -777,9 +778,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.CZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.CZAC.B(this.A)) || (((double)(this[global::A.CZAC.B(this.A)])) != value))) {
                         this[global::A.CZAC.B(this.A)] = value;
                     }
                 }
@@ -797,9 +798,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.DZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.DZAC.B(this.A)) || (((double)(this[global::A.DZAC.B(this.A)])) != value))) {
                         this[global::A.DZAC.B(this.A)] = value;
                     }
                 }
@@ -817,9 +818,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.EZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.EZAC.B(this.A)) || (((double)(this[global::A.EZAC.B(this.A)])) != value))) {
                         this[global::A.EZAC.B(this.A)] = value;
                     }
                 }
@@ -837,9 +838,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.FZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.FZAC.B(this.A)) || (((double)(this[global::A.FZAC.B(this.A)])) != value))) {
                         this[global::A.FZAC.B(this.A)] = value;
                     }
                 }
@@ -857,9 +858,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.GZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.GZAC.B(this.A)) || (((double)(this[global::A.GZAC.B(this.A)])) != value))) {
                         this[global::A.GZAC.B(this.A)] = value;
                     }
                 }
@@ -877,9 +878,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.HZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.HZAC.B(this.A)) || (((double)(this[global::A.HZAC.B(this.A)])) != value))) {
                         this[global::A.HZAC.B(this.A)] = value;
                     }
                 }
@@ -897,9 +898,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.IZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.IZAC.B(this.A)) || (((double)(this[global::A.IZAC.B(this.A)])) != value))) {
                         this[global::A.IZAC.B(this.A)] = value;
                     }
                 }
@@ -917,9 +918,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.JZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.JZAC.B(this.A)) || (((double)(this[global::A.JZAC.B(this.A)])) != value))) {
                         this[global::A.JZAC.B(this.A)] = value;
                     }
                 }
@@ -937,9 +938,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.KZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.KZAC.B(this.A)) || (((double)(this[global::A.KZAC.B(this.A)])) != value))) {
                         this[global::A.KZAC.B(this.A)] = value;
                     }
                 }
@@ -957,9 +958,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.LZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.LZAC.B(this.A)) || (((double)(this[global::A.LZAC.B(this.A)])) != value))) {
                         this[global::A.LZAC.B(this.A)] = value;
                     }
                 }
@@ -977,9 +978,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.MZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.MZAC.B(this.A)) || (((double)(this[global::A.MZAC.B(this.A)])) != value))) {
                         this[global::A.MZAC.B(this.A)] = value;
                     }
                 }
@@ -997,9 +998,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.NZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.NZAC.B(this.A)) || (((double)(this[global::A.NZAC.B(this.A)])) != value))) {
                         this[global::A.NZAC.B(this.A)] = value;
                     }
                 }
@@ -1017,9 +1018,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.OZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.OZAC.B(this.A)) || (((double)(this[global::A.OZAC.B(this.A)])) != value))) {
                         this[global::A.OZAC.B(this.A)] = value;
                     }
                 }
@@ -1037,9 +1038,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.PZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.PZAC.B(this.A)) || (((double)(this[global::A.PZAC.B(this.A)])) != value))) {
                         this[global::A.PZAC.B(this.A)] = value;
                     }
                 }
@@ -1057,9 +1058,9 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // Same guard as E: equal values are skipped, and a DBNull cell throws before
-                    // any write.
-                    if ((((double)(this[global::A.QZAC.B(this.A)])) != value)) {
+                    // Same guard as E: equal values are skipped, and a DBNull cell is always
+                    // written.
+                    if ((this.IsNull(global::A.QZAC.B(this.A)) || (((double)(this[global::A.QZAC.B(this.A)])) != value))) {
                         this[global::A.QZAC.B(this.A)] = value;
                     }
                 }
