@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.JLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.JLXB.B(this.A)])) {
                         base[global::A.JLXB.B(this.A)] = value;
                     }
                 }
@@ -34,7 +34,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.KLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.KLXB.B(this.A)])) {
                         base[global::A.KLXB.B(this.A)] = value;
                     }
                 }
@@ -52,7 +52,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.LLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.LLXB.B(this.A)])) {
                         base[global::A.LLXB.B(this.A)] = value;
                     }
                 }
@@ -70,7 +70,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.MLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.MLXB.B(this.A)])) {
                         base[global::A.MLXB.B(this.A)] = value;
                     }
                 }
@@ -88,7 +88,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.NLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.NLXB.B(this.A)])) {
                         base[global::A.NLXB.B(this.A)] = value;
                     }
                 }
@@ -106,7 +106,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.OLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.OLXB.B(this.A)])) {
                         base[global::A.OLXB.B(this.A)] = value;
                     }
                 }
@@ -124,7 +124,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.PLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.PLXB.B(this.A)])) {
                         base[global::A.PLXB.B(this.A)] = value;
                     }
                 }
@@ -142,7 +142,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.QLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.QLXB.B(this.A)])) {
                         base[global::A.QLXB.B(this.A)] = value;
                     }
                 }
@@ -160,7 +160,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.RLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.RLXB.B(this.A)])) {
                         base[global::A.RLXB.B(this.A)] = value;
                     }
                 }
@@ -178,7 +178,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.SLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.SLXB.B(this.A)])) {
                         base[global::A.SLXB.B(this.A)] = value;
                     }
                 }
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.TLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.TLXB.B(this.A)])) {
                         base[global::A.TLXB.B(this.A)] = value;
                     }
                 }
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.ULXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.ULXB.B(this.A)])) {
                         base[global::A.ULXB.B(this.A)] = value;
                     }
                 }
@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.VLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.VLXB.B(this.A)])) {
                         base[global::A.VLXB.B(this.A)] = value;
                     }
                 }
@@ -250,7 +250,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.WLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.WLXB.B(this.A)])) {
                         base[global::A.WLXB.B(this.A)] = value;
                     }
                 }
@@ -268,7 +268,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.XLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.XLXB.B(this.A)])) {
                         base[global::A.XLXB.B(this.A)] = value;
                     }
                 }
@@ -286,7 +286,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.YLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.YLXB.B(this.A)])) {
                         base[global::A.YLXB.B(this.A)] = value;
                     }
                 }
@@ -304,7 +304,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.ZLXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.ZLXB.B(this.A)])) {
                         base[global::A.ZLXB.B(this.A)] = value;
                     }
                 }
@@ -322,7 +322,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.AMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.AMXB.B(this.A)])) {
                         base[global::A.AMXB.B(this.A)] = value;
                     }
                 }
@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.BMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.BMXB.B(this.A)])) {
                         base[global::A.BMXB.B(this.A)] = value;
                     }
                 }
@@ -358,7 +358,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.CMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.CMXB.B(this.A)])) {
                         base[global::A.CMXB.B(this.A)] = value;
                     }
                 }
@@ -376,7 +376,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.DMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.DMXB.B(this.A)])) {
                         base[global::A.DMXB.B(this.A)] = value;
                     }
                 }
@@ -394,7 +394,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.EMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.EMXB.B(this.A)])) {
                         base[global::A.EMXB.B(this.A)] = value;
                     }
                 }
@@ -412,7 +412,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.FMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.FMXB.B(this.A)])) {
                         base[global::A.FMXB.B(this.A)] = value;
                     }
                 }
@@ -430,7 +430,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.GMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.GMXB.B(this.A)])) {
                         base[global::A.GMXB.B(this.A)] = value;
                     }
                 }
@@ -448,7 +448,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.HMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.HMXB.B(this.A)])) {
                         base[global::A.HMXB.B(this.A)] = value;
                     }
                 }
@@ -466,7 +466,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.IMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.IMXB.B(this.A)])) {
                         base[global::A.IMXB.B(this.A)] = value;
                     }
                 }
@@ -484,7 +484,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.JMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.JMXB.B(this.A)])) {
                         base[global::A.JMXB.B(this.A)] = value;
                     }
                 }
@@ -502,7 +502,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.KMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.KMXB.B(this.A)])) {
                         base[global::A.KMXB.B(this.A)] = value;
                     }
                 }
@@ -520,7 +520,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.LMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.LMXB.B(this.A)])) {
                         base[global::A.LMXB.B(this.A)] = value;
                     }
                 }
@@ -538,7 +538,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.MMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.MMXB.B(this.A)])) {
                         base[global::A.MMXB.B(this.A)] = value;
                     }
                 }
@@ -556,7 +556,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.NMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.NMXB.B(this.A)])) {
                         base[global::A.NMXB.B(this.A)] = value;
                     }
                 }
@@ -574,7 +574,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.OMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.OMXB.B(this.A)])) {
                         base[global::A.OMXB.B(this.A)] = value;
                     }
                 }
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.PMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.PMXB.B(this.A)])) {
                         base[global::A.PMXB.B(this.A)] = value;
                     }
                 }
@@ -610,7 +610,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.QMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.QMXB.B(this.A)])) {
                         base[global::A.QMXB.B(this.A)] = value;
                     }
                 }
@@ -628,7 +628,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.RMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.RMXB.B(this.A)])) {
                         base[global::A.RMXB.B(this.A)] = value;
                     }
                 }
@@ -646,7 +646,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.SMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.SMXB.B(this.A)])) {
                         base[global::A.SMXB.B(this.A)] = value;
                     }
                 }
@@ -664,7 +664,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.TMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.TMXB.B(this.A)])) {
                         base[global::A.TMXB.B(this.A)] = value;
                     }
                 }
@@ -682,7 +682,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.UMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.UMXB.B(this.A)])) {
                         base[global::A.UMXB.B(this.A)] = value;
                     }
                 }
@@ -700,7 +700,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.VMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.VMXB.B(this.A)])) {
                         base[global::A.VMXB.B(this.A)] = value;
                     }
                 }
@@ -718,7 +718,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.WMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.WMXB.B(this.A)])) {
                         base[global::A.WMXB.B(this.A)] = value;
                     }
                 }
@@ -736,7 +736,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.XMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.XMXB.B(this.A)])) {
                         base[global::A.XMXB.B(this.A)] = value;
                     }
                 }
@@ -754,7 +754,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.YMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.YMXB.B(this.A)])) {
                         base[global::A.YMXB.B(this.A)] = value;
                     }
                 }
@@ -772,7 +772,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.ZMXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.ZMXB.B(this.A)])) {
                         base[global::A.ZMXB.B(this.A)] = value;
                     }
                 }
@@ -790,7 +790,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.ANXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.ANXB.B(this.A)])) {
                         base[global::A.ANXB.B(this.A)] = value;
                     }
                 }
@@ -808,7 +808,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.BNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.BNXB.B(this.A)])) {
                         base[global::A.BNXB.B(this.A)] = value;
                     }
                 }
@@ -826,7 +826,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.CNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.CNXB.B(this.A)])) {
                         base[global::A.CNXB.B(this.A)] = value;
                     }
                 }
@@ -844,7 +844,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.DNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.DNXB.B(this.A)])) {
                         base[global::A.DNXB.B(this.A)] = value;
                     }
                 }
@@ -862,7 +862,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.ENXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.ENXB.B(this.A)])) {
                         base[global::A.ENXB.B(this.A)] = value;
                     }
                 }
@@ -880,7 +880,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.FNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.FNXB.B(this.A)])) {
                         base[global::A.FNXB.B(this.A)] = value;
                     }
                 }
@@ -898,7 +898,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.GNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.GNXB.B(this.A)])) {
                         base[global::A.GNXB.B(this.A)] = value;
                     }
                 }
@@ -916,7 +916,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.HNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.HNXB.B(this.A)])) {
                         base[global::A.HNXB.B(this.A)] = value;
                     }
                 }
@@ -934,7 +934,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.INXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.INXB.B(this.A)])) {
                         base[global::A.INXB.B(this.A)] = value;
                     }
                 }
@@ -952,7 +952,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.JNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.JNXB.B(this.A)])) {
                         base[global::A.JNXB.B(this.A)] = value;
                     }
                 }
@@ -970,7 +970,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.KNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.KNXB.B(this.A)])) {
                         base[global::A.KNXB.B(this.A)] = value;
                     }
                 }
@@ -988,7 +988,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(base[global::A.LNXB.B(this.A)]) != value)) {
+                    if (!value.Equals(base[global::A.LNXB.B(this.A)])) {
                         base[global::A.LNXB.B(this.A)] = value;
                     }
                 }
