@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第401行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第401行) || (((double)(this[this.tableT657P3.第401行])) != value))) {
                         this[this.tableT657P3.第401行] = value;
                     }
                 }
@@ -284,7 +284,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第402行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第402行) || (((double)(this[this.tableT657P3.第402行])) != value))) {
                         this[this.tableT657P3.第402行] = value;
                     }
                 }
@@ -305,7 +305,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第403行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第403行) || (((double)(this[this.tableT657P3.第403行])) != value))) {
                         this[this.tableT657P3.第403行] = value;
                     }
                 }
@@ -326,7 +326,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第404行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第404行) || (((double)(this[this.tableT657P3.第404行])) != value))) {
                         this[this.tableT657P3.第404行] = value;
                     }
                 }
@@ -347,7 +347,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第405行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第405行) || (((double)(this[this.tableT657P3.第405行])) != value))) {
                         this[this.tableT657P3.第405行] = value;
                     }
                 }
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第406行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第406行) || (((double)(this[this.tableT657P3.第406行])) != value))) {
                         this[this.tableT657P3.第406行] = value;
                     }
                 }
@@ -389,7 +389,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第407行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第407行) || (((double)(this[this.tableT657P3.第407行])) != value))) {
                         this[this.tableT657P3.第407行] = value;
                     }
                 }
@@ -410,7 +410,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第408行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第408行) || (((double)(this[this.tableT657P3.第408行])) != value))) {
                         this[this.tableT657P3.第408行] = value;
                     }
                 }
@@ -431,7 +431,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第409行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第409行) || (((double)(this[this.tableT657P3.第409行])) != value))) {
                         this[this.tableT657P3.第409行] = value;
                     }
                 }
@@ -452,7 +452,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第410行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第410行) || (((double)(this[this.tableT657P3.第410行])) != value))) {
                         this[this.tableT657P3.第410行] = value;
                     }
                 }
@@ -473,7 +473,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第411行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第411行) || (((double)(this[this.tableT657P3.第411行])) != value))) {
                         this[this.tableT657P3.第411行] = value;
                     }
                 }
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第412行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第412行) || (((double)(this[this.tableT657P3.第412行])) != value))) {
                         this[this.tableT657P3.第412行] = value;
                     }
                 }
@@ -515,7 +515,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第413行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第413行) || (((double)(this[this.tableT657P3.第413行])) != value))) {
                         this[this.tableT657P3.第413行] = value;
                     }
                 }
@@ -536,7 +536,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第414行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第414行) || (((double)(this[this.tableT657P3.第414行])) != value))) {
                         this[this.tableT657P3.第414行] = value;
                     }
                 }
@@ -557,7 +557,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第415行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第415行) || (((double)(this[this.tableT657P3.第415行])) != value))) {
                         this[this.tableT657P3.第415行] = value;
                     }
                 }
@@ -578,7 +578,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第416行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第416行) || (((double)(this[this.tableT657P3.第416行])) != value))) {
                         this[this.tableT657P3.第416行] = value;
                     }
                 }
@@ -599,7 +599,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第417行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第417行) || (((double)(this[this.tableT657P3.第417行])) != value))) {
                         this[this.tableT657P3.第417行] = value;
                     }
                 }
@@ -620,7 +620,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第418行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第418行) || (((double)(this[this.tableT657P3.第418行])) != value))) {
                         this[this.tableT657P3.第418行] = value;
                     }
                 }
@@ -641,7 +641,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第419行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第419行) || (((double)(this[this.tableT657P3.第419行])) != value))) {
                         this[this.tableT657P3.第419行] = value;
                     }
                 }
@@ -662,7 +662,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第420行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第420行) || (((double)(this[this.tableT657P3.第420行])) != value))) {
                         this[this.tableT657P3.第420行] = value;
                     }
                 }
@@ -683,7 +683,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第421行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第421行) || (((double)(this[this.tableT657P3.第421行])) != value))) {
                         this[this.tableT657P3.第421行] = value;
                     }
                 }
@@ -704,7 +704,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第422行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第422行) || (((double)(this[this.tableT657P3.第422行])) != value))) {
                         this[this.tableT657P3.第422行] = value;
                     }
                 }
@@ -725,7 +725,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第423行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第423行) || (((double)(this[this.tableT657P3.第423行])) != value))) {
                         this[this.tableT657P3.第423行] = value;
                     }
                 }
@@ -746,7 +746,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第424行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第424行) || (((double)(this[this.tableT657P3.第424行])) != value))) {
                         this[this.tableT657P3.第424行] = value;
                     }
                 }
@@ -767,7 +767,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第425行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第425行) || (((double)(this[this.tableT657P3.第425行])) != value))) {
                         this[this.tableT657P3.第425行] = value;
                     }
                 }
@@ -788,7 +788,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第426行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第426行) || (((double)(this[this.tableT657P3.第426行])) != value))) {
                         this[this.tableT657P3.第426行] = value;
                     }
                 }
@@ -809,7 +809,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第427行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第427行) || (((double)(this[this.tableT657P3.第427行])) != value))) {
                         this[this.tableT657P3.第427行] = value;
                     }
                 }
@@ -830,7 +830,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第428行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第428行) || (((double)(this[this.tableT657P3.第428行])) != value))) {
                         this[this.tableT657P3.第428行] = value;
                     }
                 }
@@ -851,7 +851,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第429行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第429行) || (((double)(this[this.tableT657P3.第429行])) != value))) {
                         this[this.tableT657P3.第429行] = value;
                     }
                 }
@@ -872,7 +872,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第430行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第430行) || (((double)(this[this.tableT657P3.第430行])) != value))) {
                         this[this.tableT657P3.第430行] = value;
                     }
                 }
@@ -893,7 +893,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第431行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第431行) || (((double)(this[this.tableT657P3.第431行])) != value))) {
                         this[this.tableT657P3.第431行] = value;
                     }
                 }
@@ -914,7 +914,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第432行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第432行) || (((double)(this[this.tableT657P3.第432行])) != value))) {
                         this[this.tableT657P3.第432行] = value;
                     }
                 }
@@ -935,7 +935,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第433行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第433行) || (((double)(this[this.tableT657P3.第433行])) != value))) {
                         this[this.tableT657P3.第433行] = value;
                     }
                 }
@@ -956,7 +956,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第434行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第434行) || (((double)(this[this.tableT657P3.第434行])) != value))) {
                         this[this.tableT657P3.第434行] = value;
                     }
                 }
@@ -977,7 +977,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第435行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第435行) || (((double)(this[this.tableT657P3.第435行])) != value))) {
                         this[this.tableT657P3.第435行] = value;
                     }
                 }
@@ -998,7 +998,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第436行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第436行) || (((double)(this[this.tableT657P3.第436行])) != value))) {
                         this[this.tableT657P3.第436行] = value;
                     }
                 }
@@ -1019,7 +1019,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第437行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第437行) || (((double)(this[this.tableT657P3.第437行])) != value))) {
                         this[this.tableT657P3.第437行] = value;
                     }
                 }
@@ -1040,7 +1040,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第438行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第438行) || (((double)(this[this.tableT657P3.第438行])) != value))) {
                         this[this.tableT657P3.第438行] = value;
                     }
                 }
@@ -1061,7 +1061,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第439行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第439行) || (((double)(this[this.tableT657P3.第439行])) != value))) {
                         this[this.tableT657P3.第439行] = value;
                     }
                 }
@@ -1082,7 +1082,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第440行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第440行) || (((double)(this[this.tableT657P3.第440行])) != value))) {
                         this[this.tableT657P3.第440行] = value;
                     }
                 }
@@ -1103,7 +1103,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第441行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第441行) || (((double)(this[this.tableT657P3.第441行])) != value))) {
                         this[this.tableT657P3.第441行] = value;
                     }
                 }
@@ -1124,7 +1124,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableT657P3.第442行])) != value)) {
+                    if ((this.IsNull(this.tableT657P3.第442行) || (((double)(this[this.tableT657P3.第442行])) != value))) {
                         this[this.tableT657P3.第442行] = value;
                     }
                 }
