@@ -19,7 +19,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WQYB.B(this.A)])) != value) this[global::A.WQYB.B(this.A)] = value;
+                    if (!(this[global::A.WQYB.B(this.A)] is double) || ((double)(this[global::A.WQYB.B(this.A)])) != value) this[global::A.WQYB.B(this.A)] = value;
                 }
             }
 
@@ -35,7 +35,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XQYB.B(this.A)])) != value) this[global::A.XQYB.B(this.A)] = value;
+                    if (!(this[global::A.XQYB.B(this.A)] is double) || ((double)(this[global::A.XQYB.B(this.A)])) != value) this[global::A.XQYB.B(this.A)] = value;
                 }
             }
 
@@ -51,7 +51,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YQYB.B(this.A)])) != value) this[global::A.YQYB.B(this.A)] = value;
+                    if (!(this[global::A.YQYB.B(this.A)] is double) || ((double)(this[global::A.YQYB.B(this.A)])) != value) this[global::A.YQYB.B(this.A)] = value;
                 }
             }
 
@@ -67,7 +67,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ZQYB.B(this.A)])) != value) this[global::A.ZQYB.B(this.A)] = value;
+                    if (!(this[global::A.ZQYB.B(this.A)] is double) || ((double)(this[global::A.ZQYB.B(this.A)])) != value) this[global::A.ZQYB.B(this.A)] = value;
                 }
             }
 
@@ -83,7 +83,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ARYB.B(this.A)])) != value) this[global::A.ARYB.B(this.A)] = value;
+                    if (!(this[global::A.ARYB.B(this.A)] is double) || ((double)(this[global::A.ARYB.B(this.A)])) != value) this[global::A.ARYB.B(this.A)] = value;
                 }
             }
 
@@ -99,7 +99,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.BRYB.B(this.A)])) != value) this[global::A.BRYB.B(this.A)] = value;
+                    if (!(this[global::A.BRYB.B(this.A)] is double) || ((double)(this[global::A.BRYB.B(this.A)])) != value) this[global::A.BRYB.B(this.A)] = value;
                 }
             }
 
@@ -115,7 +115,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.CRYB.B(this.A)])) != value) this[global::A.CRYB.B(this.A)] = value;
+                    if (!(this[global::A.CRYB.B(this.A)] is double) || ((double)(this[global::A.CRYB.B(this.A)])) != value) this[global::A.CRYB.B(this.A)] = value;
                 }
             }
 
@@ -131,7 +131,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.DRYB.B(this.A)])) != value) this[global::A.DRYB.B(this.A)] = value;
+                    if (!(this[global::A.DRYB.B(this.A)] is double) || ((double)(this[global::A.DRYB.B(this.A)])) != value) this[global::A.DRYB.B(this.A)] = value;
                 }
             }
 
@@ -147,7 +147,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ERYB.B(this.A)])) != value) this[global::A.ERYB.B(this.A)] = value;
+                    if (!(this[global::A.ERYB.B(this.A)] is double) || ((double)(this[global::A.ERYB.B(this.A)])) != value) this[global::A.ERYB.B(this.A)] = value;
                 }
             }
 
@@ -163,7 +163,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.FRYB.B(this.A)])) != value) this[global::A.FRYB.B(this.A)] = value;
+                    if (!(this[global::A.FRYB.B(this.A)] is double) || ((double)(this[global::A.FRYB.B(this.A)])) != value) this[global::A.FRYB.B(this.A)] = value;
                 }
             }
 
@@ -179,7 +179,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.GRYB.B(this.A)])) != value) this[global::A.GRYB.B(this.A)] = value;
+                    if (!(this[global::A.GRYB.B(this.A)] is double) || ((double)(this[global::A.GRYB.B(this.A)])) != value) this[global::A.GRYB.B(this.A)] = value;
                 }
             }
 
@@ -195,7 +195,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.HRYB.B(this.A)])) != value) this[global::A.HRYB.B(this.A)] = value;
+                    if (!(this[global::A.HRYB.B(this.A)] is double) || ((double)(this[global::A.HRYB.B(this.A)])) != value) this[global::A.HRYB.B(this.A)] = value;
                 }
             }
 
@@ -211,7 +211,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.IRYB.B(this.A)])) != value) this[global::A.IRYB.B(this.A)] = value;
+                    if (!(this[global::A.IRYB.B(this.A)] is double) || ((double)(this[global::A.IRYB.B(this.A)])) != value) this[global::A.IRYB.B(this.A)] = value;
                 }
             }
 
@@ -227,7 +227,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.JRYB.B(this.A)])) != value) this[global::A.JRYB.B(this.A)] = value;
+                    if (!(this[global::A.JRYB.B(this.A)] is double) || ((double)(this[global::A.JRYB.B(this.A)])) != value) this[global::A.JRYB.B(this.A)] = value;
                 }
             }
 
@@ -243,7 +243,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.KRYB.B(this.A)])) != value) this[global::A.KRYB.B(this.A)] = value;
+                    if (!(this[global::A.KRYB.B(this.A)] is double) || ((double)(this[global::A.KRYB.B(this.A)])) != value) this[global::A.KRYB.B(this.A)] = value;
                 }
             }
 
@@ -259,7 +259,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.LRYB.B(this.A)])) != value) this[global::A.LRYB.B(this.A)] = value;
+                    if (!(this[global::A.LRYB.B(this.A)] is double) || ((double)(this[global::A.LRYB.B(this.A)])) != value) this[global::A.LRYB.B(this.A)] = value;
                 }
             }
 
@@ -275,7 +275,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.MRYB.B(this.A)])) != value) this[global::A.MRYB.B(this.A)] = value;
+                    if (!(this[global::A.MRYB.B(this.A)] is double) || ((double)(this[global::A.MRYB.B(this.A)])) != value) this[global::A.MRYB.B(this.A)] = value;
                 }
             }
 
@@ -291,7 +291,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.NRYB.B(this.A)])) != value) this[global::A.NRYB.B(this.A)] = value;
+                    if (!(this[global::A.NRYB.B(this.A)] is double) || ((double)(this[global::A.NRYB.B(this.A)])) != value) this[global::A.NRYB.B(this.A)] = value;
                 }
             }
 
@@ -307,7 +307,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ORYB.B(this.A)])) != value) this[global::A.ORYB.B(this.A)] = value;
+                    if (!(this[global::A.ORYB.B(this.A)] is double) || ((double)(this[global::A.ORYB.B(this.A)])) != value) this[global::A.ORYB.B(this.A)] = value;
                 }
             }
 
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.PRYB.B(this.A)])) != value) this[global::A.PRYB.B(this.A)] = value;
+                    if (!(this[global::A.PRYB.B(this.A)] is double) || ((double)(this[global::A.PRYB.B(this.A)])) != value) this[global::A.PRYB.B(this.A)] = value;
                 }
             }
 
@@ -339,7 +339,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.QRYB.B(this.A)])) != value) this[global::A.QRYB.B(this.A)] = value;
+                    if (!(this[global::A.QRYB.B(this.A)] is double) || ((double)(this[global::A.QRYB.B(this.A)])) != value) this[global::A.QRYB.B(this.A)] = value;
                 }
             }
 
@@ -355,7 +355,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.RRYB.B(this.A)])) != value) this[global::A.RRYB.B(this.A)] = value;
+                    if (!(this[global::A.RRYB.B(this.A)] is double) || ((double)(this[global::A.RRYB.B(this.A)])) != value) this[global::A.RRYB.B(this.A)] = value;
                 }
             }
 
@@ -371,7 +371,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.SRYB.B(this.A)])) != value) this[global::A.SRYB.B(this.A)] = value;
+                    if (!(this[global::A.SRYB.B(this.A)] is double) || ((double)(this[global::A.SRYB.B(this.A)])) != value) this[global::A.SRYB.B(this.A)] = value;
                 }
             }
 
@@ -387,7 +387,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.TRYB.B(this.A)])) != value) this[global::A.TRYB.B(this.A)] = value;
+                    if (!(this[global::A.TRYB.B(this.A)] is double) || ((double)(this[global::A.TRYB.B(this.A)])) != value) this[global::A.TRYB.B(this.A)] = value;
                 }
             }
 
@@ -403,7 +403,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.URYB.B(this.A)])) != value) this[global::A.URYB.B(this.A)] = value;
+                    if (!(this[global::A.URYB.B(this.A)] is double) || ((double)(this[global::A.URYB.B(this.A)])) != value) this[global::A.URYB.B(this.A)] = value;
                 }
             }
 
@@ -419,7 +419,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.VRYB.B(this.A)])) != value) this[global::A.VRYB.B(this.A)] = value;
+                    if (!(this[global::A.VRYB.B(this.A)] is double) || ((double)(this[global::A.VRYB.B(this.A)])) != value) this[global::A.VRYB.B(this.A)] = value;
                 }
             }
 
@@ -435,7 +435,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WRYB.B(this.A)])) != value) this[global::A.WRYB.B(this.A)] = value;
+                    if (!(this[global::A.WRYB.B(this.A)] is double) || ((double)(this[global::A.WRYB.B(this.A)])) != value) this[global::A.WRYB.B(this.A)] = value;
                 }
             }
 
@@ -451,7 +451,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XRYB.B(this.A)])) != value) this[global::A.XRYB.B(this.A)] = value;
+                    if (!(this[global::A.XRYB.B(this.A)] is double) || ((double)(this[global::A.XRYB.B(this.A)])) != value) this[global::A.XRYB.B(this.A)] = value;
                 }
             }
 
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YRYB.B(this.A)])) != value) this[global::A.YRYB.B(this.A)] = value;
+                    if (!(this[global::A.YRYB.B(this.A)] is double) || ((double)(this[global::A.YRYB.B(this.A)])) != value) this[global::A.YRYB.B(this.A)] = value;
                 }
             }
 
@@ -483,7 +483,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ZRYB.B(this.A)])) != value) this[global::A.ZRYB.B(this.A)] = value;
+                    if (!(this[global::A.ZRYB.B(this.A)] is double) || ((double)(this[global::A.ZRYB.B(this.A)])) != value) this[global::A.ZRYB.B(this.A)] = value;
                 }
             }
 
@@ -499,7 +499,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ASYB.B(this.A)])) != value) this[global::A.ASYB.B(this.A)] = value;
+                    if (!(this[global::A.ASYB.B(this.A)] is double) || ((double)(this[global::A.ASYB.B(this.A)])) != value) this[global::A.ASYB.B(this.A)] = value;
                 }
             }
 
@@ -515,7 +515,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.BSYB.B(this.A)])) != value) this[global::A.BSYB.B(this.A)] = value;
+                    if (!(this[global::A.BSYB.B(this.A)] is double) || ((double)(this[global::A.BSYB.B(this.A)])) != value) this[global::A.BSYB.B(this.A)] = value;
                 }
             }
 
@@ -531,7 +531,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.CSYB.B(this.A)])) != value) this[global::A.CSYB.B(this.A)] = value;
+                    if (!(this[global::A.CSYB.B(this.A)] is double) || ((double)(this[global::A.CSYB.B(this.A)])) != value) this[global::A.CSYB.B(this.A)] = value;
                 }
             }
 
@@ -547,7 +547,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.DSYB.B(this.A)])) != value) this[global::A.DSYB.B(this.A)] = value;
+                    if (!(this[global::A.DSYB.B(this.A)] is double) || ((double)(this[global::A.DSYB.B(this.A)])) != value) this[global::A.DSYB.B(this.A)] = value;
                 }
             }
 
@@ -563,7 +563,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ESYB.B(this.A)])) != value) this[global::A.ESYB.B(this.A)] = value;
+                    if (!(this[global::A.ESYB.B(this.A)] is double) || ((double)(this[global::A.ESYB.B(this.A)])) != value) this[global::A.ESYB.B(this.A)] = value;
                 }
             }
 
@@ -579,7 +579,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.FSYB.B(this.A)])) != value) this[global::A.FSYB.B(this.A)] = value;
+                    if (!(this[global::A.FSYB.B(this.A)] is double) || ((double)(this[global::A.FSYB.B(this.A)])) != value) this[global::A.FSYB.B(this.A)] = value;
                 }
             }
 
@@ -595,7 +595,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.GSYB.B(this.A)])) != value) this[global::A.GSYB.B(this.A)] = value;
+                    if (!(this[global::A.GSYB.B(this.A)] is double) || ((double)(this[global::A.GSYB.B(this.A)])) != value) this[global::A.GSYB.B(this.A)] = value;
                 }
             }
 
@@ -611,7 +611,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.HSYB.B(this.A)])) != value) this[global::A.HSYB.B(this.A)] = value;
+                    if (!(this[global::A.HSYB.B(this.A)] is double) || ((double)(this[global::A.HSYB.B(this.A)])) != value) this[global::A.HSYB.B(this.A)] = value;
                 }
             }
 
@@ -627,7 +627,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ISYB.B(this.A)])) != value) this[global::A.ISYB.B(this.A)] = value;
+                    if (!(this[global::A.ISYB.B(this.A)] is double) || ((double)(this[global::A.ISYB.B(this.A)])) != value) this[global::A.ISYB.B(this.A)] = value;
                 }
             }
 
@@ -643,7 +643,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.JSYB.B(this.A)])) != value) this[global::A.JSYB.B(this.A)] = value;
+                    if (!(this[global::A.JSYB.B(this.A)] is double) || ((double)(this[global::A.JSYB.B(this.A)])) != value) this[global::A.JSYB.B(this.A)] = value;
                 }
             }
 
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.KSYB.B(this.A)])) != value) this[global::A.KSYB.B(this.A)] = value;
+                    if (!(this[global::A.KSYB.B(this.A)] is double) || ((double)(this[global::A.KSYB.B(this.A)])) != value) this[global::A.KSYB.B(this.A)] = value;
                 }
             }
 
@@ -675,7 +675,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.LSYB.B(this.A)])) != value) this[global::A.LSYB.B(this.A)] = value;
+                    if (!(this[global::A.LSYB.B(this.A)] is double) || ((double)(this[global::A.LSYB.B(this.A)])) != value) this[global::A.LSYB.B(this.A)] = value;
                 }
             }
 
@@ -691,7 +691,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.MSYB.B(this.A)])) != value) this[global::A.MSYB.B(this.A)] = value;
+                    if (!(this[global::A.MSYB.B(this.A)] is double) || ((double)(this[global::A.MSYB.B(this.A)])) != value) this[global::A.MSYB.B(this.A)] = value;
                 }
             }
 
@@ -707,7 +707,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.NSYB.B(this.A)])) != value) this[global::A.NSYB.B(this.A)] = value;
+                    if (!(this[global::A.NSYB.B(this.A)] is double) || ((double)(this[global::A.NSYB.B(this.A)])) != value) this[global::A.NSYB.B(this.A)] = value;
                 }
             }
 
@@ -723,7 +723,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.OSYB.B(this.A)])) != value) this[global::A.OSYB.B(this.A)] = value;
+                    if (!(this[global::A.OSYB.B(this.A)] is double) || ((double)(this[global::A.OSYB.B(this.A)])) != value) this[global::A.OSYB.B(this.A)] = value;
                 }
             }
 
@@ -739,7 +739,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.PSYB.B(this.A)])) != value) this[global::A.PSYB.B(this.A)] = value;
+                    if (!(this[global::A.PSYB.B(this.A)] is double) || ((double)(this[global::A.PSYB.B(this.A)])) != value) this[global::A.PSYB.B(this.A)] = value;
                 }
             }
 
@@ -755,7 +755,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.QSYB.B(this.A)])) != value) this[global::A.QSYB.B(this.A)] = value;
+                    if (!(this[global::A.QSYB.B(this.A)] is double) || ((double)(this[global::A.QSYB.B(this.A)])) != value) this[global::A.QSYB.B(this.A)] = value;
                 }
             }
 
@@ -771,7 +771,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.RSYB.B(this.A)])) != value) this[global::A.RSYB.B(this.A)] = value;
+                    if (!(this[global::A.RSYB.B(this.A)] is double) || ((double)(this[global::A.RSYB.B(this.A)])) != value) this[global::A.RSYB.B(this.A)] = value;
                 }
             }
 
@@ -787,7 +787,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.SSYB.B(this.A)])) != value) this[global::A.SSYB.B(this.A)] = value;
+                    if (!(this[global::A.SSYB.B(this.A)] is double) || ((double)(this[global::A.SSYB.B(this.A)])) != value) this[global::A.SSYB.B(this.A)] = value;
                 }
             }
 
@@ -803,7 +803,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.TSYB.B(this.A)])) != value) this[global::A.TSYB.B(this.A)] = value;
+                    if (!(this[global::A.TSYB.B(this.A)] is double) || ((double)(this[global::A.TSYB.B(this.A)])) != value) this[global::A.TSYB.B(this.A)] = value;
                 }
             }
 
@@ -819,7 +819,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.USYB.B(this.A)])) != value) this[global::A.USYB.B(this.A)] = value;
+                    if (!(this[global::A.USYB.B(this.A)] is double) || ((double)(this[global::A.USYB.B(this.A)])) != value) this[global::A.USYB.B(this.A)] = value;
                 }
             }
 
@@ -835,7 +835,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.VSYB.B(this.A)])) != value) this[global::A.VSYB.B(this.A)] = value;
+                    if (!(this[global::A.VSYB.B(this.A)] is double) || ((double)(this[global::A.VSYB.B(this.A)])) != value) this[global::A.VSYB.B(this.A)] = value;
                 }
             }
 
@@ -851,7 +851,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WSYB.B(this.A)])) != value) this[global::A.WSYB.B(this.A)] = value;
+                    if (!(this[global::A.WSYB.B(this.A)] is double) || ((double)(this[global::A.WSYB.B(this.A)])) != value) this[global::A.WSYB.B(this.A)] = value;
                 }
             }
 
@@ -867,7 +867,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XSYB.B(this.A)])) != value) this[global::A.XSYB.B(this.A)] = value;
+                    if (!(this[global::A.XSYB.B(this.A)] is double) || ((double)(this[global::A.XSYB.B(this.A)])) != value) this[global::A.XSYB.B(this.A)] = value;
                 }
             }
 
@@ -883,7 +883,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YSYB.B(this.A)])) != value) this[global::A.YSYB.B(this.A)] = value;
+                    if (!(this[global::A.YSYB.B(this.A)] is double) || ((double)(this[global::A.YSYB.B(this.A)])) != value) this[global::A.YSYB.B(this.A)] = value;
                 }
             }
         }
