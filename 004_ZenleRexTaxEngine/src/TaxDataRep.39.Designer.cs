@@ -350,7 +350,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.A1GeneralColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.A1GeneralColumn) || (((double)(this[this.tableUserNetIncome.A1GeneralColumn])) != value))) {
                         this[this.tableUserNetIncome.A1GeneralColumn] = value;
                     }
                 }
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.A2QualitativeColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.A2QualitativeColumn) || (((double)(this[this.tableUserNetIncome.A2QualitativeColumn])) != value))) {
                         this[this.tableUserNetIncome.A2QualitativeColumn] = value;
                     }
                 }
@@ -386,7 +386,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.A3QuantitativeColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.A3QuantitativeColumn) || (((double)(this[this.tableUserNetIncome.A3QuantitativeColumn])) != value))) {
                         this[this.tableUserNetIncome.A3QuantitativeColumn] = value;
                     }
                 }
@@ -404,7 +404,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.A4DependentsColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.A4DependentsColumn) || (((double)(this[this.tableUserNetIncome.A4DependentsColumn])) != value))) {
                         this[this.tableUserNetIncome.A4DependentsColumn] = value;
                     }
                 }
@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.A5StatsColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.A5StatsColumn) || (((double)(this[this.tableUserNetIncome.A5StatsColumn])) != value))) {
                         this[this.tableUserNetIncome.A5StatsColumn] = value;
                     }
                 }
@@ -440,7 +440,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B1WagesColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B1WagesColumn) || (((double)(this[this.tableUserNetIncome.B1WagesColumn])) != value))) {
                         this[this.tableUserNetIncome.B1WagesColumn] = value;
                     }
                 }
@@ -458,7 +458,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B1WagesQualColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B1WagesQualColumn) || (((double)(this[this.tableUserNetIncome.B1WagesQualColumn])) != value))) {
                         this[this.tableUserNetIncome.B1WagesQualColumn] = value;
                     }
                 }
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B1WagesQuanColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B1WagesQuanColumn) || (((double)(this[this.tableUserNetIncome.B1WagesQuanColumn])) != value))) {
                         this[this.tableUserNetIncome.B1WagesQuanColumn] = value;
                     }
                 }
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B1WagesStatColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B1WagesStatColumn) || (((double)(this[this.tableUserNetIncome.B1WagesStatColumn])) != value))) {
                         this[this.tableUserNetIncome.B1WagesStatColumn] = value;
                     }
                 }
@@ -512,7 +512,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestBonusesExpBAL_OColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestBonusesExpBAL_OColumn) || (((double)(this[this.tableUserNetIncome.B2InterestBonusesExpBAL_OColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestBonusesExpBAL_OColumn] = value;
                     }
                 }
@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestBonusesExpBAL_PColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestBonusesExpBAL_PColumn) || (((double)(this[this.tableUserNetIncome.B2InterestBonusesExpBAL_PColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestBonusesExpBAL_PColumn] = value;
                     }
                 }
@@ -548,7 +548,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestQualColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestQualColumn) || (((double)(this[this.tableUserNetIncome.B2InterestQualColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestQualColumn] = value;
                     }
                 }
@@ -566,7 +566,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestQuanColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestQuanColumn) || (((double)(this[this.tableUserNetIncome.B2InterestQuanColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestQuanColumn] = value;
                     }
                 }
@@ -584,7 +584,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestStatColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestStatColumn) || (((double)(this[this.tableUserNetIncome.B2InterestStatColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestStatColumn] = value;
                     }
                 }
@@ -602,7 +602,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestEmpRPFQualColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestEmpRPFQualColumn) || (((double)(this[this.tableUserNetIncome.B2InterestEmpRPFQualColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestEmpRPFQualColumn] = value;
                     }
                 }
@@ -620,7 +620,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestEmpUPSQuanColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestEmpUPSQuanColumn) || (((double)(this[this.tableUserNetIncome.B2InterestEmpUPSQuanColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestEmpUPSQuanColumn] = value;
                     }
                 }
@@ -638,7 +638,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestEmpSPFWOFColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestEmpSPFWOFColumn) || (((double)(this[this.tableUserNetIncome.B2InterestEmpSPFWOFColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestEmpSPFWOFColumn] = value;
                     }
                 }
@@ -656,7 +656,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestVPFQualColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestVPFQualColumn) || (((double)(this[this.tableUserNetIncome.B2InterestVPFQualColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestVPFQualColumn] = value;
                     }
                 }
@@ -674,7 +674,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestVPFQuanColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestVPFQuanColumn) || (((double)(this[this.tableUserNetIncome.B2InterestVPFQuanColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestVPFQuanColumn] = value;
                     }
                 }
@@ -692,7 +692,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestVPFStatColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestVPFStatColumn) || (((double)(this[this.tableUserNetIncome.B2InterestVPFStatColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestVPFStatColumn] = value;
                     }
                 }
@@ -710,7 +710,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestWithdrawQualColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestWithdrawQualColumn) || (((double)(this[this.tableUserNetIncome.B2InterestWithdrawQualColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestWithdrawQualColumn] = value;
                     }
                 }
@@ -728,7 +728,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestWithdrawQuanColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestWithdrawQuanColumn) || (((double)(this[this.tableUserNetIncome.B2InterestWithdrawQuanColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestWithdrawQuanColumn] = value;
                     }
                 }
@@ -746,7 +746,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B2InterestWithdrawStatColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B2InterestWithdrawStatColumn) || (((double)(this[this.tableUserNetIncome.B2InterestWithdrawStatColumn])) != value))) {
                         this[this.tableUserNetIncome.B2InterestWithdrawStatColumn] = value;
                     }
                 }
@@ -764,7 +764,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B3HousePropQualBUSColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B3HousePropQualBUSColumn) || (((double)(this[this.tableUserNetIncome.B3HousePropQualBUSColumn])) != value))) {
                         this[this.tableUserNetIncome.B3HousePropQualBUSColumn] = value;
                     }
                 }
@@ -782,7 +782,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B3HousePropQualLICColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B3HousePropQualLICColumn) || (((double)(this[this.tableUserNetIncome.B3HousePropQualLICColumn])) != value))) {
                         this[this.tableUserNetIncome.B3HousePropQualLICColumn] = value;
                     }
                 }
@@ -800,7 +800,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B3HousePropQualHRAColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B3HousePropQualHRAColumn) || (((double)(this[this.tableUserNetIncome.B3HousePropQualHRAColumn])) != value))) {
                         this[this.tableUserNetIncome.B3HousePropQualHRAColumn] = value;
                     }
                 }
@@ -818,7 +818,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B3HousePropQualDAColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B3HousePropQualDAColumn) || (((double)(this[this.tableUserNetIncome.B3HousePropQualDAColumn])) != value))) {
                         this[this.tableUserNetIncome.B3HousePropQualDAColumn] = value;
                     }
                 }
@@ -836,7 +836,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B3HousePropQualTPTColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B3HousePropQualTPTColumn) || (((double)(this[this.tableUserNetIncome.B3HousePropQualTPTColumn])) != value))) {
                         this[this.tableUserNetIncome.B3HousePropQualTPTColumn] = value;
                     }
                 }
@@ -854,7 +854,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.tableUserNetIncome.B3HousePropQualSelfThousandColumn])) != value)) {
+                    if ((this.IsNull(this.tableUserNetIncome.B3HousePropQualSelfThousandColumn) || (((double)(this[this.tableUserNetIncome.B3HousePropQualSelfThousandColumn])) != value))) {
                         this[this.tableUserNetIncome.B3HousePropQualSelfThousandColumn] = value;
                     }
                 }
