@@ -383,12 +383,13 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    // The stored amount is read and unboxed before the write, so assigning the
-                    // value already held is skipped and the row records no column change for it.
+                    // The stored amount is read and, when it holds a double, unboxed before the
+                    // write, so assigning the value already held is skipped and the row records
+                    // no column change for it. A blank field is always written.
                     // The test is plain double equality: 0.0 and -0.0 count as equal, so writing
                     // one over the other is skipped, while NaN never equals itself, so assigning
                     // NaN always writes.
-                    if (((double)(this[global::A.RFPB.B(this.A)])) != value)
+                    if (!(this[global::A.RFPB.B(this.A)] is double) || ((double)(this[global::A.RFPB.B(this.A)])) != value)
                     {
                         this[global::A.RFPB.B(this.A)] = value;
                     }
@@ -410,7 +411,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.SFPB.B(this.A)])) != value)
+                    if (!(this[global::A.SFPB.B(this.A)] is double) || ((double)(this[global::A.SFPB.B(this.A)])) != value)
                     {
                         this[global::A.SFPB.B(this.A)] = value;
                     }
@@ -432,7 +433,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.TFPB.B(this.A)])) != value)
+                    if (!(this[global::A.TFPB.B(this.A)] is double) || ((double)(this[global::A.TFPB.B(this.A)])) != value)
                     {
                         this[global::A.TFPB.B(this.A)] = value;
                     }
@@ -454,7 +455,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.UFPB.B(this.A)])) != value)
+                    if (!(this[global::A.UFPB.B(this.A)] is double) || ((double)(this[global::A.UFPB.B(this.A)])) != value)
                     {
                         this[global::A.UFPB.B(this.A)] = value;
                     }
@@ -476,7 +477,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.VFPB.B(this.A)])) != value)
+                    if (!(this[global::A.VFPB.B(this.A)] is double) || ((double)(this[global::A.VFPB.B(this.A)])) != value)
                     {
                         this[global::A.VFPB.B(this.A)] = value;
                     }
@@ -498,7 +499,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.WFPB.B(this.A)])) != value)
+                    if (!(this[global::A.WFPB.B(this.A)] is double) || ((double)(this[global::A.WFPB.B(this.A)])) != value)
                     {
                         this[global::A.WFPB.B(this.A)] = value;
                     }
@@ -520,7 +521,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.XFPB.B(this.A)])) != value)
+                    if (!(this[global::A.XFPB.B(this.A)] is double) || ((double)(this[global::A.XFPB.B(this.A)])) != value)
                     {
                         this[global::A.XFPB.B(this.A)] = value;
                     }
@@ -542,7 +543,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.YFPB.B(this.A)])) != value)
+                    if (!(this[global::A.YFPB.B(this.A)] is double) || ((double)(this[global::A.YFPB.B(this.A)])) != value)
                     {
                         this[global::A.YFPB.B(this.A)] = value;
                     }
@@ -564,7 +565,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.ZFPB.B(this.A)])) != value)
+                    if (!(this[global::A.ZFPB.B(this.A)] is double) || ((double)(this[global::A.ZFPB.B(this.A)])) != value)
                     {
                         this[global::A.ZFPB.B(this.A)] = value;
                     }
@@ -586,7 +587,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.AGPB.B(this.A)])) != value)
+                    if (!(this[global::A.AGPB.B(this.A)] is double) || ((double)(this[global::A.AGPB.B(this.A)])) != value)
                     {
                         this[global::A.AGPB.B(this.A)] = value;
                     }
@@ -608,7 +609,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.BGPB.B(this.A)])) != value)
+                    if (!(this[global::A.BGPB.B(this.A)] is double) || ((double)(this[global::A.BGPB.B(this.A)])) != value)
                     {
                         this[global::A.BGPB.B(this.A)] = value;
                     }
@@ -630,7 +631,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.CGPB.B(this.A)])) != value)
+                    if (!(this[global::A.CGPB.B(this.A)] is double) || ((double)(this[global::A.CGPB.B(this.A)])) != value)
                     {
                         this[global::A.CGPB.B(this.A)] = value;
                     }
@@ -652,7 +653,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.DGPB.B(this.A)])) != value)
+                    if (!(this[global::A.DGPB.B(this.A)] is double) || ((double)(this[global::A.DGPB.B(this.A)])) != value)
                     {
                         this[global::A.DGPB.B(this.A)] = value;
                     }
@@ -674,7 +675,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.EGPB.B(this.A)])) != value)
+                    if (!(this[global::A.EGPB.B(this.A)] is double) || ((double)(this[global::A.EGPB.B(this.A)])) != value)
                     {
                         this[global::A.EGPB.B(this.A)] = value;
                     }
@@ -696,7 +697,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.FGPB.B(this.A)])) != value)
+                    if (!(this[global::A.FGPB.B(this.A)] is double) || ((double)(this[global::A.FGPB.B(this.A)])) != value)
                     {
                         this[global::A.FGPB.B(this.A)] = value;
                     }
@@ -718,7 +719,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.GGPB.B(this.A)])) != value)
+                    if (!(this[global::A.GGPB.B(this.A)] is double) || ((double)(this[global::A.GGPB.B(this.A)])) != value)
                     {
                         this[global::A.GGPB.B(this.A)] = value;
                     }
@@ -773,7 +774,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.IGPB.B(this.A)])) != value)
+                    if (!(this[global::A.IGPB.B(this.A)] is double) || ((double)(this[global::A.IGPB.B(this.A)])) != value)
                     {
                         this[global::A.IGPB.B(this.A)] = value;
                     }
@@ -795,7 +796,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.JGPB.B(this.A)])) != value)
+                    if (!(this[global::A.JGPB.B(this.A)] is double) || ((double)(this[global::A.JGPB.B(this.A)])) != value)
                     {
                         this[global::A.JGPB.B(this.A)] = value;
                     }
@@ -817,7 +818,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.KGPB.B(this.A)])) != value)
+                    if (!(this[global::A.KGPB.B(this.A)] is double) || ((double)(this[global::A.KGPB.B(this.A)])) != value)
                     {
                         this[global::A.KGPB.B(this.A)] = value;
                     }
@@ -839,7 +840,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.LGPB.B(this.A)])) != value)
+                    if (!(this[global::A.LGPB.B(this.A)] is double) || ((double)(this[global::A.LGPB.B(this.A)])) != value)
                     {
                         this[global::A.LGPB.B(this.A)] = value;
                     }
@@ -861,7 +862,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.MGPB.B(this.A)])) != value)
+                    if (!(this[global::A.MGPB.B(this.A)] is double) || ((double)(this[global::A.MGPB.B(this.A)])) != value)
                     {
                         this[global::A.MGPB.B(this.A)] = value;
                     }
@@ -883,7 +884,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.NGPB.B(this.A)])) != value)
+                    if (!(this[global::A.NGPB.B(this.A)] is double) || ((double)(this[global::A.NGPB.B(this.A)])) != value)
                     {
                         this[global::A.NGPB.B(this.A)] = value;
                     }
@@ -905,7 +906,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.OGPB.B(this.A)])) != value)
+                    if (!(this[global::A.OGPB.B(this.A)] is double) || ((double)(this[global::A.OGPB.B(this.A)])) != value)
                     {
                         this[global::A.OGPB.B(this.A)] = value;
                     }
@@ -927,7 +928,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.PGPB.B(this.A)])) != value)
+                    if (!(this[global::A.PGPB.B(this.A)] is double) || ((double)(this[global::A.PGPB.B(this.A)])) != value)
                     {
                         this[global::A.PGPB.B(this.A)] = value;
                     }
@@ -949,7 +950,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.QGPB.B(this.A)])) != value)
+                    if (!(this[global::A.QGPB.B(this.A)] is double) || ((double)(this[global::A.QGPB.B(this.A)])) != value)
                     {
                         this[global::A.QGPB.B(this.A)] = value;
                     }
@@ -971,7 +972,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.RGPB.B(this.A)])) != value)
+                    if (!(this[global::A.RGPB.B(this.A)] is double) || ((double)(this[global::A.RGPB.B(this.A)])) != value)
                     {
                         this[global::A.RGPB.B(this.A)] = value;
                     }
@@ -993,7 +994,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.SGPB.B(this.A)])) != value)
+                    if (!(this[global::A.SGPB.B(this.A)] is double) || ((double)(this[global::A.SGPB.B(this.A)])) != value)
                     {
                         this[global::A.SGPB.B(this.A)] = value;
                     }
@@ -1015,7 +1016,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)(this[global::A.TGPB.B(this.A)])) != value)
+                    if (!(this[global::A.TGPB.B(this.A)] is double) || ((double)(this[global::A.TGPB.B(this.A)])) != value)
                     {
                         this[global::A.TGPB.B(this.A)] = value;
                     }
