@@ -26,7 +26,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.SYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.SYPB.B(this.A)) || (double)this[global::A.SYPB.B(this.A)] != value)
 					{
 						this[global::A.SYPB.B(this.A)] = value;
 					}
@@ -50,7 +50,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.TYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.TYPB.B(this.A)) || (double)this[global::A.TYPB.B(this.A)] != value)
 					{
 						this[global::A.TYPB.B(this.A)] = value;
 					}
@@ -74,7 +74,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.UYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.UYPB.B(this.A)) || (double)this[global::A.UYPB.B(this.A)] != value)
 					{
 						this[global::A.UYPB.B(this.A)] = value;
 					}
@@ -98,7 +98,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.VYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.VYPB.B(this.A)) || (double)this[global::A.VYPB.B(this.A)] != value)
 					{
 						this[global::A.VYPB.B(this.A)] = value;
 					}
@@ -122,7 +122,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.WYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.WYPB.B(this.A)) || (double)this[global::A.WYPB.B(this.A)] != value)
 					{
 						this[global::A.WYPB.B(this.A)] = value;
 					}
@@ -146,7 +146,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.XYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.XYPB.B(this.A)) || (double)this[global::A.XYPB.B(this.A)] != value)
 					{
 						this[global::A.XYPB.B(this.A)] = value;
 					}
@@ -191,7 +191,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.ZYPB.B(this.A)] != value)
+					if (this.IsNull(global::A.ZYPB.B(this.A)) || (double)this[global::A.ZYPB.B(this.A)] != value)
 					{
 						this[global::A.ZYPB.B(this.A)] = value;
 					}
@@ -215,7 +215,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.AZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.AZPB.B(this.A)) || (double)this[global::A.AZPB.B(this.A)] != value)
 					{
 						this[global::A.AZPB.B(this.A)] = value;
 					}
@@ -239,7 +239,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.BZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.BZPB.B(this.A)) || (double)this[global::A.BZPB.B(this.A)] != value)
 					{
 						this[global::A.BZPB.B(this.A)] = value;
 					}
@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.CZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.CZPB.B(this.A)) || (double)this[global::A.CZPB.B(this.A)] != value)
 					{
 						this[global::A.CZPB.B(this.A)] = value;
 					}
@@ -287,7 +287,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.DZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.DZPB.B(this.A)) || (double)this[global::A.DZPB.B(this.A)] != value)
 					{
 						this[global::A.DZPB.B(this.A)] = value;
 					}
@@ -311,7 +311,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.EZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.EZPB.B(this.A)) || (double)this[global::A.EZPB.B(this.A)] != value)
 					{
 						this[global::A.EZPB.B(this.A)] = value;
 					}
@@ -335,7 +335,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.FZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.FZPB.B(this.A)) || (double)this[global::A.FZPB.B(this.A)] != value)
 					{
 						this[global::A.FZPB.B(this.A)] = value;
 					}
@@ -359,7 +359,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.GZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.GZPB.B(this.A)) || (double)this[global::A.GZPB.B(this.A)] != value)
 					{
 						this[global::A.GZPB.B(this.A)] = value;
 					}
@@ -383,7 +383,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.HZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.HZPB.B(this.A)) || (double)this[global::A.HZPB.B(this.A)] != value)
 					{
 						this[global::A.HZPB.B(this.A)] = value;
 					}
@@ -407,7 +407,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.IZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.IZPB.B(this.A)) || (double)this[global::A.IZPB.B(this.A)] != value)
 					{
 						this[global::A.IZPB.B(this.A)] = value;
 					}
@@ -431,7 +431,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.JZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.JZPB.B(this.A)) || (double)this[global::A.JZPB.B(this.A)] != value)
 					{
 						this[global::A.JZPB.B(this.A)] = value;
 					}
@@ -455,7 +455,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.KZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.KZPB.B(this.A)) || (double)this[global::A.KZPB.B(this.A)] != value)
 					{
 						this[global::A.KZPB.B(this.A)] = value;
 					}
@@ -479,7 +479,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.LZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.LZPB.B(this.A)) || (double)this[global::A.LZPB.B(this.A)] != value)
 					{
 						this[global::A.LZPB.B(this.A)] = value;
 					}
@@ -503,7 +503,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.MZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.MZPB.B(this.A)) || (double)this[global::A.MZPB.B(this.A)] != value)
 					{
 						this[global::A.MZPB.B(this.A)] = value;
 					}
@@ -527,7 +527,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.NZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.NZPB.B(this.A)) || (double)this[global::A.NZPB.B(this.A)] != value)
 					{
 						this[global::A.NZPB.B(this.A)] = value;
 					}
@@ -551,7 +551,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.OZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.OZPB.B(this.A)) || (double)this[global::A.OZPB.B(this.A)] != value)
 					{
 						this[global::A.OZPB.B(this.A)] = value;
 					}
@@ -575,7 +575,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.PZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.PZPB.B(this.A)) || (double)this[global::A.PZPB.B(this.A)] != value)
 					{
 						this[global::A.PZPB.B(this.A)] = value;
 					}
@@ -599,7 +599,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.QZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.QZPB.B(this.A)) || (double)this[global::A.QZPB.B(this.A)] != value)
 					{
 						this[global::A.QZPB.B(this.A)] = value;
 					}
@@ -623,7 +623,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.RZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.RZPB.B(this.A)) || (double)this[global::A.RZPB.B(this.A)] != value)
 					{
 						this[global::A.RZPB.B(this.A)] = value;
 					}
@@ -647,7 +647,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.SZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.SZPB.B(this.A)) || (double)this[global::A.SZPB.B(this.A)] != value)
 					{
 						this[global::A.SZPB.B(this.A)] = value;
 					}
@@ -671,7 +671,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.TZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.TZPB.B(this.A)) || (double)this[global::A.TZPB.B(this.A)] != value)
 					{
 						this[global::A.TZPB.B(this.A)] = value;
 					}
@@ -695,7 +695,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.UZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.UZPB.B(this.A)) || (double)this[global::A.UZPB.B(this.A)] != value)
 					{
 						this[global::A.UZPB.B(this.A)] = value;
 					}
@@ -719,7 +719,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.VZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.VZPB.B(this.A)) || (double)this[global::A.VZPB.B(this.A)] != value)
 					{
 						this[global::A.VZPB.B(this.A)] = value;
 					}
@@ -743,7 +743,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.WZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.WZPB.B(this.A)) || (double)this[global::A.WZPB.B(this.A)] != value)
 					{
 						this[global::A.WZPB.B(this.A)] = value;
 					}
@@ -767,7 +767,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.XZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.XZPB.B(this.A)) || (double)this[global::A.XZPB.B(this.A)] != value)
 					{
 						this[global::A.XZPB.B(this.A)] = value;
 					}
@@ -791,7 +791,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.YZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.YZPB.B(this.A)) || (double)this[global::A.YZPB.B(this.A)] != value)
 					{
 						this[global::A.YZPB.B(this.A)] = value;
 					}
@@ -815,7 +815,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.ZZPB.B(this.A)] != value)
+					if (this.IsNull(global::A.ZZPB.B(this.A)) || (double)this[global::A.ZZPB.B(this.A)] != value)
 					{
 						this[global::A.ZZPB.B(this.A)] = value;
 					}
@@ -839,7 +839,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.AAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.AAQB.B(this.A)) || (double)this[global::A.AAQB.B(this.A)] != value)
 					{
 						this[global::A.AAQB.B(this.A)] = value;
 					}
@@ -884,7 +884,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.CAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.CAQB.B(this.A)) || (double)this[global::A.CAQB.B(this.A)] != value)
 					{
 						this[global::A.CAQB.B(this.A)] = value;
 					}
@@ -908,7 +908,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.DAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.DAQB.B(this.A)) || (double)this[global::A.DAQB.B(this.A)] != value)
 					{
 						this[global::A.DAQB.B(this.A)] = value;
 					}
@@ -932,7 +932,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.EAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.EAQB.B(this.A)) || (double)this[global::A.EAQB.B(this.A)] != value)
 					{
 						this[global::A.EAQB.B(this.A)] = value;
 					}
@@ -956,7 +956,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.FAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.FAQB.B(this.A)) || (double)this[global::A.FAQB.B(this.A)] != value)
 					{
 						this[global::A.FAQB.B(this.A)] = value;
 					}
@@ -980,7 +980,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.GAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.GAQB.B(this.A)) || (double)this[global::A.GAQB.B(this.A)] != value)
 					{
 						this[global::A.GAQB.B(this.A)] = value;
 					}
@@ -1004,7 +1004,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.HAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.HAQB.B(this.A)) || (double)this[global::A.HAQB.B(this.A)] != value)
 					{
 						this[global::A.HAQB.B(this.A)] = value;
 					}
@@ -1028,7 +1028,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.IAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.IAQB.B(this.A)) || (double)this[global::A.IAQB.B(this.A)] != value)
 					{
 						this[global::A.IAQB.B(this.A)] = value;
 					}
@@ -1052,7 +1052,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.JAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.JAQB.B(this.A)) || (double)this[global::A.JAQB.B(this.A)] != value)
 					{
 						this[global::A.JAQB.B(this.A)] = value;
 					}
@@ -1076,7 +1076,7 @@ namespace ZenleRex.TaxEngine
 				}
 				set
 				{
-					if ((double)this[global::A.KAQB.B(this.A)] != value)
+					if (this.IsNull(global::A.KAQB.B(this.A)) || (double)this[global::A.KAQB.B(this.A)] != value)
 					{
 						this[global::A.KAQB.B(this.A)] = value;
 					}
