@@ -233,7 +233,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FQMB.B(this.A)])) != value)) {
+                    if ((this.IsNull(global::A.FQMB.B(this.A)) || (((double)(this[global::A.FQMB.B(this.A)])) != value))) {
                         this[global::A.FQMB.B(this.A)] = value;
                     }
                 }
@@ -251,7 +251,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GQMB.B(this.A)) || (((double)(this[global::A.GQMB.B(this.A)])) != value)) {
                         this[global::A.GQMB.B(this.A)] = value;
                     }
                 }
@@ -269,7 +269,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HQMB.B(this.A)) || (((double)(this[global::A.HQMB.B(this.A)])) != value)) {
                         this[global::A.HQMB.B(this.A)] = value;
                     }
                 }
@@ -287,7 +287,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IQMB.B(this.A)) || (((double)(this[global::A.IQMB.B(this.A)])) != value)) {
                         this[global::A.IQMB.B(this.A)] = value;
                     }
                 }
@@ -305,7 +305,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JQMB.B(this.A)) || (((double)(this[global::A.JQMB.B(this.A)])) != value)) {
                         this[global::A.JQMB.B(this.A)] = value;
                     }
                 }
@@ -339,7 +339,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LQMB.B(this.A)) || (((double)(this[global::A.LQMB.B(this.A)])) != value)) {
                         this[global::A.LQMB.B(this.A)] = value;
                     }
                 }
@@ -357,7 +357,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MQMB.B(this.A)) || (((double)(this[global::A.MQMB.B(this.A)])) != value)) {
                         this[global::A.MQMB.B(this.A)] = value;
                     }
                 }
@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NQMB.B(this.A)) || (((double)(this[global::A.NQMB.B(this.A)])) != value)) {
                         this[global::A.NQMB.B(this.A)] = value;
                     }
                 }
@@ -393,7 +393,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.OQMB.B(this.A)) || (((double)(this[global::A.OQMB.B(this.A)])) != value)) {
                         this[global::A.OQMB.B(this.A)] = value;
                     }
                 }
@@ -411,7 +411,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PQMB.B(this.A)) || (((double)(this[global::A.PQMB.B(this.A)])) != value)) {
                         this[global::A.PQMB.B(this.A)] = value;
                     }
                 }
@@ -429,7 +429,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QQMB.B(this.A)) || (((double)(this[global::A.QQMB.B(this.A)])) != value)) {
                         this[global::A.QQMB.B(this.A)] = value;
                     }
                 }
@@ -447,7 +447,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RQMB.B(this.A)) || (((double)(this[global::A.RQMB.B(this.A)])) != value)) {
                         this[global::A.RQMB.B(this.A)] = value;
                     }
                 }
@@ -465,7 +465,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.SQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.SQMB.B(this.A)) || (((double)(this[global::A.SQMB.B(this.A)])) != value)) {
                         this[global::A.SQMB.B(this.A)] = value;
                     }
                 }
@@ -483,7 +483,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.TQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TQMB.B(this.A)) || (((double)(this[global::A.TQMB.B(this.A)])) != value)) {
                         this[global::A.TQMB.B(this.A)] = value;
                     }
                 }
@@ -501,7 +501,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.UQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.UQMB.B(this.A)) || (((double)(this[global::A.UQMB.B(this.A)])) != value)) {
                         this[global::A.UQMB.B(this.A)] = value;
                     }
                 }
@@ -519,7 +519,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VQMB.B(this.A)) || (((double)(this[global::A.VQMB.B(this.A)])) != value)) {
                         this[global::A.VQMB.B(this.A)] = value;
                     }
                 }
@@ -537,7 +537,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WQMB.B(this.A)) || (((double)(this[global::A.WQMB.B(this.A)])) != value)) {
                         this[global::A.WQMB.B(this.A)] = value;
                     }
                 }
@@ -555,7 +555,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XQMB.B(this.A)) || (((double)(this[global::A.XQMB.B(this.A)])) != value)) {
                         this[global::A.XQMB.B(this.A)] = value;
                     }
                 }
@@ -573,7 +573,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YQMB.B(this.A)) || (((double)(this[global::A.YQMB.B(this.A)])) != value)) {
                         this[global::A.YQMB.B(this.A)] = value;
                     }
                 }
@@ -591,7 +591,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZQMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZQMB.B(this.A)) || (((double)(this[global::A.ZQMB.B(this.A)])) != value)) {
                         this[global::A.ZQMB.B(this.A)] = value;
                     }
                 }
@@ -609,7 +609,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ARMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ARMB.B(this.A)) || (((double)(this[global::A.ARMB.B(this.A)])) != value)) {
                         this[global::A.ARMB.B(this.A)] = value;
                     }
                 }
@@ -627,7 +627,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BRMB.B(this.A)) || (((double)(this[global::A.BRMB.B(this.A)])) != value)) {
                         this[global::A.BRMB.B(this.A)] = value;
                     }
                 }
@@ -645,7 +645,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CRMB.B(this.A)) || (((double)(this[global::A.CRMB.B(this.A)])) != value)) {
                         this[global::A.CRMB.B(this.A)] = value;
                     }
                 }
@@ -663,7 +663,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DRMB.B(this.A)) || (((double)(this[global::A.DRMB.B(this.A)])) != value)) {
                         this[global::A.DRMB.B(this.A)] = value;
                     }
                 }
@@ -681,7 +681,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ERMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ERMB.B(this.A)) || (((double)(this[global::A.ERMB.B(this.A)])) != value)) {
                         this[global::A.ERMB.B(this.A)] = value;
                     }
                 }
@@ -699,7 +699,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FRMB.B(this.A)) || (((double)(this[global::A.FRMB.B(this.A)])) != value)) {
                         this[global::A.FRMB.B(this.A)] = value;
                     }
                 }
@@ -717,7 +717,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GRMB.B(this.A)) || (((double)(this[global::A.GRMB.B(this.A)])) != value)) {
                         this[global::A.GRMB.B(this.A)] = value;
                     }
                 }
@@ -735,7 +735,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HRMB.B(this.A)) || (((double)(this[global::A.HRMB.B(this.A)])) != value)) {
                         this[global::A.HRMB.B(this.A)] = value;
                     }
                 }
@@ -753,7 +753,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IRMB.B(this.A)) || (((double)(this[global::A.IRMB.B(this.A)])) != value)) {
                         this[global::A.IRMB.B(this.A)] = value;
                     }
                 }
@@ -771,7 +771,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JRMB.B(this.A)) || (((double)(this[global::A.JRMB.B(this.A)])) != value)) {
                         this[global::A.JRMB.B(this.A)] = value;
                     }
                 }
@@ -789,7 +789,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KRMB.B(this.A)) || (((double)(this[global::A.KRMB.B(this.A)])) != value)) {
                         this[global::A.KRMB.B(this.A)] = value;
                     }
                 }
@@ -807,7 +807,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LRMB.B(this.A)) || (((double)(this[global::A.LRMB.B(this.A)])) != value)) {
                         this[global::A.LRMB.B(this.A)] = value;
                     }
                 }
@@ -825,7 +825,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MRMB.B(this.A)) || (((double)(this[global::A.MRMB.B(this.A)])) != value)) {
                         this[global::A.MRMB.B(this.A)] = value;
                     }
                 }
@@ -843,7 +843,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NRMB.B(this.A)) || (((double)(this[global::A.NRMB.B(this.A)])) != value)) {
                         this[global::A.NRMB.B(this.A)] = value;
                     }
                 }
@@ -861,7 +861,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ORMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ORMB.B(this.A)) || (((double)(this[global::A.ORMB.B(this.A)])) != value)) {
                         this[global::A.ORMB.B(this.A)] = value;
                     }
                 }
@@ -879,7 +879,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PRMB.B(this.A)) || (((double)(this[global::A.PRMB.B(this.A)])) != value)) {
                         this[global::A.PRMB.B(this.A)] = value;
                     }
                 }
@@ -897,7 +897,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QRMB.B(this.A)) || (((double)(this[global::A.QRMB.B(this.A)])) != value)) {
                         this[global::A.QRMB.B(this.A)] = value;
                     }
                 }
@@ -915,7 +915,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RRMB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RRMB.B(this.A)) || (((double)(this[global::A.RRMB.B(this.A)])) != value)) {
                         this[global::A.RRMB.B(this.A)] = value;
                     }
                 }
