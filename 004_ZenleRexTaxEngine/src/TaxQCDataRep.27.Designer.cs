@@ -23,7 +23,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.IHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.IHNB.B(this.A)] is double) || ((double)(this[global::A.IHNB.B(this.A)]))!=value)) {
                         this[global::A.IHNB.B(this.A)] = value;
                     }
                 }
@@ -42,7 +42,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.JHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.JHNB.B(this.A)] is double) || ((double)(this[global::A.JHNB.B(this.A)]))!=value)) {
                         this[global::A.JHNB.B(this.A)] = value;
                     }
                 }
@@ -61,7 +61,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.KHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.KHNB.B(this.A)] is double) || ((double)(this[global::A.KHNB.B(this.A)]))!=value)) {
                         this[global::A.KHNB.B(this.A)] = value;
                     }
                 }
@@ -80,7 +80,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.LHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.LHNB.B(this.A)] is double) || ((double)(this[global::A.LHNB.B(this.A)]))!=value)) {
                         this[global::A.LHNB.B(this.A)] = value;
                     }
                 }
@@ -99,7 +99,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.MHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.MHNB.B(this.A)] is double) || ((double)(this[global::A.MHNB.B(this.A)]))!=value)) {
                         this[global::A.MHNB.B(this.A)] = value;
                     }
                 }
@@ -118,7 +118,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.NHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.NHNB.B(this.A)] is double) || ((double)(this[global::A.NHNB.B(this.A)]))!=value)) {
                         this[global::A.NHNB.B(this.A)] = value;
                     }
                 }
@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.OHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.OHNB.B(this.A)] is double) || ((double)(this[global::A.OHNB.B(this.A)]))!=value)) {
                         this[global::A.OHNB.B(this.A)] = value;
                     }
                 }
@@ -156,7 +156,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.PHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.PHNB.B(this.A)] is double) || ((double)(this[global::A.PHNB.B(this.A)]))!=value)) {
                         this[global::A.PHNB.B(this.A)] = value;
                     }
                 }
@@ -175,7 +175,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.QHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.QHNB.B(this.A)] is double) || ((double)(this[global::A.QHNB.B(this.A)]))!=value)) {
                         this[global::A.QHNB.B(this.A)] = value;
                     }
                 }
@@ -194,7 +194,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.RHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.RHNB.B(this.A)] is double) || ((double)(this[global::A.RHNB.B(this.A)]))!=value)) {
                         this[global::A.RHNB.B(this.A)] = value;
                     }
                 }
@@ -213,7 +213,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.SHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.SHNB.B(this.A)] is double) || ((double)(this[global::A.SHNB.B(this.A)]))!=value)) {
                         this[global::A.SHNB.B(this.A)] = value;
                     }
                 }
@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.THNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.THNB.B(this.A)] is double) || ((double)(this[global::A.THNB.B(this.A)]))!=value)) {
                         this[global::A.THNB.B(this.A)] = value;
                     }
                 }
@@ -251,7 +251,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.UHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.UHNB.B(this.A)] is double) || ((double)(this[global::A.UHNB.B(this.A)]))!=value)) {
                         this[global::A.UHNB.B(this.A)] = value;
                     }
                 }
@@ -270,7 +270,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.VHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.VHNB.B(this.A)] is double) || ((double)(this[global::A.VHNB.B(this.A)]))!=value)) {
                         this[global::A.VHNB.B(this.A)] = value;
                     }
                 }
@@ -289,7 +289,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.WHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.WHNB.B(this.A)] is double) || ((double)(this[global::A.WHNB.B(this.A)]))!=value)) {
                         this[global::A.WHNB.B(this.A)] = value;
                     }
                 }
@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.XHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.XHNB.B(this.A)] is double) || ((double)(this[global::A.XHNB.B(this.A)]))!=value)) {
                         this[global::A.XHNB.B(this.A)] = value;
                     }
                 }
@@ -327,7 +327,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.YHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.YHNB.B(this.A)] is double) || ((double)(this[global::A.YHNB.B(this.A)]))!=value)) {
                         this[global::A.YHNB.B(this.A)] = value;
                     }
                 }
@@ -346,7 +346,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.ZHNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.ZHNB.B(this.A)] is double) || ((double)(this[global::A.ZHNB.B(this.A)]))!=value)) {
                         this[global::A.ZHNB.B(this.A)] = value;
                     }
                 }
@@ -365,7 +365,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.AINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.AINB.B(this.A)] is double) || ((double)(this[global::A.AINB.B(this.A)]))!=value)) {
                         this[global::A.AINB.B(this.A)] = value;
                     }
                 }
@@ -384,7 +384,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.BINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.BINB.B(this.A)] is double) || ((double)(this[global::A.BINB.B(this.A)]))!=value)) {
                         this[global::A.BINB.B(this.A)] = value;
                     }
                 }
@@ -403,7 +403,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.CINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.CINB.B(this.A)] is double) || ((double)(this[global::A.CINB.B(this.A)]))!=value)) {
                         this[global::A.CINB.B(this.A)] = value;
                     }
                 }
@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.DINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.DINB.B(this.A)] is double) || ((double)(this[global::A.DINB.B(this.A)]))!=value)) {
                         this[global::A.DINB.B(this.A)] = value;
                     }
                 }
@@ -441,7 +441,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.EINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.EINB.B(this.A)] is double) || ((double)(this[global::A.EINB.B(this.A)]))!=value)) {
                         this[global::A.EINB.B(this.A)] = value;
                     }
                 }
@@ -460,7 +460,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.FINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.FINB.B(this.A)] is double) || ((double)(this[global::A.FINB.B(this.A)]))!=value)) {
                         this[global::A.FINB.B(this.A)] = value;
                     }
                 }
@@ -479,7 +479,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.GINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.GINB.B(this.A)] is double) || ((double)(this[global::A.GINB.B(this.A)]))!=value)) {
                         this[global::A.GINB.B(this.A)] = value;
                     }
                 }
@@ -498,7 +498,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.HINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.HINB.B(this.A)] is double) || ((double)(this[global::A.HINB.B(this.A)]))!=value)) {
                         this[global::A.HINB.B(this.A)] = value;
                     }
                 }
@@ -517,7 +517,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.IINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.IINB.B(this.A)] is double) || ((double)(this[global::A.IINB.B(this.A)]))!=value)) {
                         this[global::A.IINB.B(this.A)] = value;
                     }
                 }
@@ -536,7 +536,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.JINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.JINB.B(this.A)] is double) || ((double)(this[global::A.JINB.B(this.A)]))!=value)) {
                         this[global::A.JINB.B(this.A)] = value;
                     }
                 }
@@ -555,7 +555,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.KINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.KINB.B(this.A)] is double) || ((double)(this[global::A.KINB.B(this.A)]))!=value)) {
                         this[global::A.KINB.B(this.A)] = value;
                     }
                 }
@@ -574,7 +574,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.LINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.LINB.B(this.A)] is double) || ((double)(this[global::A.LINB.B(this.A)]))!=value)) {
                         this[global::A.LINB.B(this.A)] = value;
                     }
                 }
@@ -593,7 +593,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.MINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.MINB.B(this.A)] is double) || ((double)(this[global::A.MINB.B(this.A)]))!=value)) {
                         this[global::A.MINB.B(this.A)] = value;
                     }
                 }
@@ -612,7 +612,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.NINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.NINB.B(this.A)] is double) || ((double)(this[global::A.NINB.B(this.A)]))!=value)) {
                         this[global::A.NINB.B(this.A)] = value;
                     }
                 }
@@ -631,7 +631,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.OINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.OINB.B(this.A)] is double) || ((double)(this[global::A.OINB.B(this.A)]))!=value)) {
                         this[global::A.OINB.B(this.A)] = value;
                     }
                 }
@@ -650,7 +650,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.PINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.PINB.B(this.A)] is double) || ((double)(this[global::A.PINB.B(this.A)]))!=value)) {
                         this[global::A.PINB.B(this.A)] = value;
                     }
                 }
@@ -669,7 +669,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.QINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.QINB.B(this.A)] is double) || ((double)(this[global::A.QINB.B(this.A)]))!=value)) {
                         this[global::A.QINB.B(this.A)] = value;
                     }
                 }
@@ -688,7 +688,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.RINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.RINB.B(this.A)] is double) || ((double)(this[global::A.RINB.B(this.A)]))!=value)) {
                         this[global::A.RINB.B(this.A)] = value;
                     }
                 }
@@ -707,7 +707,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.SINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.SINB.B(this.A)] is double) || ((double)(this[global::A.SINB.B(this.A)]))!=value)) {
                         this[global::A.SINB.B(this.A)] = value;
                     }
                 }
@@ -726,7 +726,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.TINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.TINB.B(this.A)] is double) || ((double)(this[global::A.TINB.B(this.A)]))!=value)) {
                         this[global::A.TINB.B(this.A)] = value;
                     }
                 }
@@ -745,7 +745,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.UINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.UINB.B(this.A)] is double) || ((double)(this[global::A.UINB.B(this.A)]))!=value)) {
                         this[global::A.UINB.B(this.A)] = value;
                     }
                 }
@@ -764,7 +764,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.VINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.VINB.B(this.A)] is double) || ((double)(this[global::A.VINB.B(this.A)]))!=value)) {
                         this[global::A.VINB.B(this.A)] = value;
                     }
                 }
@@ -783,7 +783,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.WINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.WINB.B(this.A)] is double) || ((double)(this[global::A.WINB.B(this.A)]))!=value)) {
                         this[global::A.WINB.B(this.A)] = value;
                     }
                 }
@@ -802,7 +802,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.XINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.XINB.B(this.A)] is double) || ((double)(this[global::A.XINB.B(this.A)]))!=value)) {
                         this[global::A.XINB.B(this.A)] = value;
                     }
                 }
@@ -821,7 +821,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.YINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.YINB.B(this.A)] is double) || ((double)(this[global::A.YINB.B(this.A)]))!=value)) {
                         this[global::A.YINB.B(this.A)] = value;
                     }
                 }
@@ -840,7 +840,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.ZINB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.ZINB.B(this.A)] is double) || ((double)(this[global::A.ZINB.B(this.A)]))!=value)) {
                         this[global::A.ZINB.B(this.A)] = value;
                     }
                 }
@@ -859,7 +859,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.AJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.AJNB.B(this.A)] is double) || ((double)(this[global::A.AJNB.B(this.A)]))!=value)) {
                         this[global::A.AJNB.B(this.A)] = value;
                     }
                 }
@@ -878,7 +878,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.BJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.BJNB.B(this.A)] is double) || ((double)(this[global::A.BJNB.B(this.A)]))!=value)) {
                         this[global::A.BJNB.B(this.A)] = value;
                     }
                 }
@@ -897,7 +897,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.CJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.CJNB.B(this.A)] is double) || ((double)(this[global::A.CJNB.B(this.A)]))!=value)) {
                         this[global::A.CJNB.B(this.A)] = value;
                     }
                 }
@@ -916,7 +916,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.DJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.DJNB.B(this.A)] is double) || ((double)(this[global::A.DJNB.B(this.A)]))!=value)) {
                         this[global::A.DJNB.B(this.A)] = value;
                     }
                 }
@@ -935,7 +935,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.EJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.EJNB.B(this.A)] is double) || ((double)(this[global::A.EJNB.B(this.A)]))!=value)) {
                         this[global::A.EJNB.B(this.A)] = value;
                     }
                 }
@@ -954,7 +954,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.FJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.FJNB.B(this.A)] is double) || ((double)(this[global::A.FJNB.B(this.A)]))!=value)) {
                         this[global::A.FJNB.B(this.A)] = value;
                     }
                 }
@@ -973,7 +973,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.GJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.GJNB.B(this.A)] is double) || ((double)(this[global::A.GJNB.B(this.A)]))!=value)) {
                         this[global::A.GJNB.B(this.A)] = value;
                     }
                 }
@@ -1009,7 +1009,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.IJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.IJNB.B(this.A)] is double) || ((double)(this[global::A.IJNB.B(this.A)]))!=value)) {
                         this[global::A.IJNB.B(this.A)] = value;
                     }
                 }
@@ -1028,7 +1028,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.JJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.JJNB.B(this.A)] is double) || ((double)(this[global::A.JJNB.B(this.A)]))!=value)) {
                         this[global::A.JJNB.B(this.A)] = value;
                     }
                 }
@@ -1047,7 +1047,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 set {
-                    if ((((double)(this[global::A.KJNB.B(this.A)]))!=value)) {
+                    if ((!(this[global::A.KJNB.B(this.A)] is double) || ((double)(this[global::A.KJNB.B(this.A)]))!=value)) {
                         this[global::A.KJNB.B(this.A)] = value;
                     }
                 }
