@@ -176,7 +176,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.SMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.SMSB.B(this.tableFS10)) || (((double)(this[global::A.SMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.SMSB.B(this.tableFS10)] = value;
                     }
@@ -200,7 +200,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.TMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.TMSB.B(this.tableFS10)) || (((double)(this[global::A.TMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.TMSB.B(this.tableFS10)] = value;
                     }
@@ -224,7 +224,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.UMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.UMSB.B(this.tableFS10)) || (((double)(this[global::A.UMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.UMSB.B(this.tableFS10)] = value;
                     }
@@ -248,7 +248,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.VMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.VMSB.B(this.tableFS10)) || (((double)(this[global::A.VMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.VMSB.B(this.tableFS10)] = value;
                     }
@@ -272,7 +272,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.WMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.WMSB.B(this.tableFS10)) || (((double)(this[global::A.WMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.WMSB.B(this.tableFS10)] = value;
                     }
@@ -296,7 +296,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.XMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.XMSB.B(this.tableFS10)) || (((double)(this[global::A.XMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.XMSB.B(this.tableFS10)] = value;
                     }
@@ -320,7 +320,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.YMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.YMSB.B(this.tableFS10)) || (((double)(this[global::A.YMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.YMSB.B(this.tableFS10)] = value;
                     }
@@ -344,7 +344,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ZMSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.ZMSB.B(this.tableFS10)) || (((double)(this[global::A.ZMSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.ZMSB.B(this.tableFS10)] = value;
                     }
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ANSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.ANSB.B(this.tableFS10)) || (((double)(this[global::A.ANSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.ANSB.B(this.tableFS10)] = value;
                     }
@@ -392,7 +392,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.BNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.BNSB.B(this.tableFS10)) || (((double)(this[global::A.BNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.BNSB.B(this.tableFS10)] = value;
                     }
@@ -416,7 +416,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.CNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.CNSB.B(this.tableFS10)) || (((double)(this[global::A.CNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.CNSB.B(this.tableFS10)] = value;
                     }
@@ -440,7 +440,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.DNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.DNSB.B(this.tableFS10)) || (((double)(this[global::A.DNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.DNSB.B(this.tableFS10)] = value;
                     }
@@ -464,7 +464,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ENSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.ENSB.B(this.tableFS10)) || (((double)(this[global::A.ENSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.ENSB.B(this.tableFS10)] = value;
                     }
@@ -488,7 +488,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.FNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.FNSB.B(this.tableFS10)) || (((double)(this[global::A.FNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.FNSB.B(this.tableFS10)] = value;
                     }
@@ -512,7 +512,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.GNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.GNSB.B(this.tableFS10)) || (((double)(this[global::A.GNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.GNSB.B(this.tableFS10)] = value;
                     }
@@ -536,7 +536,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.HNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.HNSB.B(this.tableFS10)) || (((double)(this[global::A.HNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.HNSB.B(this.tableFS10)] = value;
                     }
@@ -560,7 +560,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.INSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.INSB.B(this.tableFS10)) || (((double)(this[global::A.INSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.INSB.B(this.tableFS10)] = value;
                     }
@@ -584,7 +584,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.JNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.JNSB.B(this.tableFS10)) || (((double)(this[global::A.JNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.JNSB.B(this.tableFS10)] = value;
                     }
@@ -608,7 +608,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.KNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.KNSB.B(this.tableFS10)) || (((double)(this[global::A.KNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.KNSB.B(this.tableFS10)] = value;
                     }
@@ -674,7 +674,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.NNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.NNSB.B(this.tableFS10)) || (((double)(this[global::A.NNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.NNSB.B(this.tableFS10)] = value;
                     }
@@ -698,7 +698,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ONSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.ONSB.B(this.tableFS10)) || (((double)(this[global::A.ONSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.ONSB.B(this.tableFS10)] = value;
                     }
@@ -722,7 +722,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.PNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.PNSB.B(this.tableFS10)) || (((double)(this[global::A.PNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.PNSB.B(this.tableFS10)] = value;
                     }
@@ -746,7 +746,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.QNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.QNSB.B(this.tableFS10)) || (((double)(this[global::A.QNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.QNSB.B(this.tableFS10)] = value;
                     }
@@ -770,7 +770,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.RNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.RNSB.B(this.tableFS10)) || (((double)(this[global::A.RNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.RNSB.B(this.tableFS10)] = value;
                     }
@@ -794,7 +794,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.SNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.SNSB.B(this.tableFS10)) || (((double)(this[global::A.SNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.SNSB.B(this.tableFS10)] = value;
                     }
@@ -818,7 +818,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.TNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.TNSB.B(this.tableFS10)) || (((double)(this[global::A.TNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.TNSB.B(this.tableFS10)] = value;
                     }
@@ -842,7 +842,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.UNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.UNSB.B(this.tableFS10)) || (((double)(this[global::A.UNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.UNSB.B(this.tableFS10)] = value;
                     }
@@ -866,7 +866,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.VNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.VNSB.B(this.tableFS10)) || (((double)(this[global::A.VNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.VNSB.B(this.tableFS10)] = value;
                     }
@@ -890,7 +890,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.WNSB.B(this.tableFS10)])) != value))
+                    if (this.IsNull(global::A.WNSB.B(this.tableFS10)) || (((double)(this[global::A.WNSB.B(this.tableFS10)])) != value))
                     {
                         this[global::A.WNSB.B(this.tableFS10)] = value;
                     }

@@ -52,15 +52,15 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    // The current cell is cast to double before the comparison, so this setter
-                    // expects the cell to hold a double already. An empty cell (DBNull) makes the
+                    // An empty cell (DBNull) is always written. Otherwise the current cell is cast
+                    // to double before the comparison, and a non-double value there makes the
                     // cast throw InvalidCastException, and nothing is written. The write happens
                     // only when the value differs. This keeps an equal assignment from raising the
                     // row's column change events or marking an unchanged row as modified. The test
                     // is plain double inequality: a stored 0.0 and an incoming -0.0 count as
                     // equal, so nothing is written. NaN never equals itself, so assigning NaN
                     // always writes, even over a stored NaN.
-                    if ((((double)(this[global::A.YBTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.YBTB.B(this.A)) || (((double)(this[global::A.YBTB.B(this.A)])) != value))
                     {
                         this[global::A.YBTB.B(this.A)] = value;
                     }
@@ -69,7 +69,7 @@ namespace ZenleRex.TaxEngine
 
             /// <summary>
             /// Z follows the read and write rules given for Y, on the column from ZBTB. Its setter
-            /// also needs a double already in the cell.
+            /// also writes a cell that holds DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -88,7 +88,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ZBTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.ZBTB.B(this.A)) || (((double)(this[global::A.ZBTB.B(this.A)])) != value))
                     {
                         this[global::A.ZBTB.B(this.A)] = value;
                     }
@@ -115,7 +115,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ACTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.ACTB.B(this.A)) || (((double)(this[global::A.ACTB.B(this.A)])) != value))
                     {
                         this[global::A.ACTB.B(this.A)] = value;
                     }
@@ -142,7 +142,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.BCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.BCTB.B(this.A)) || (((double)(this[global::A.BCTB.B(this.A)])) != value))
                     {
                         this[global::A.BCTB.B(this.A)] = value;
                     }
@@ -169,7 +169,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.CCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.CCTB.B(this.A)) || (((double)(this[global::A.CCTB.B(this.A)])) != value))
                     {
                         this[global::A.CCTB.B(this.A)] = value;
                     }
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.DCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.DCTB.B(this.A)) || (((double)(this[global::A.DCTB.B(this.A)])) != value))
                     {
                         this[global::A.DCTB.B(this.A)] = value;
                     }
@@ -223,7 +223,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ECTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.ECTB.B(this.A)) || (((double)(this[global::A.ECTB.B(this.A)])) != value))
                     {
                         this[global::A.ECTB.B(this.A)] = value;
                     }
@@ -250,7 +250,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.FCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.FCTB.B(this.A)) || (((double)(this[global::A.FCTB.B(this.A)])) != value))
                     {
                         this[global::A.FCTB.B(this.A)] = value;
                     }
@@ -277,7 +277,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.GCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.GCTB.B(this.A)) || (((double)(this[global::A.GCTB.B(this.A)])) != value))
                     {
                         this[global::A.GCTB.B(this.A)] = value;
                     }
@@ -304,7 +304,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.HCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.HCTB.B(this.A)) || (((double)(this[global::A.HCTB.B(this.A)])) != value))
                     {
                         this[global::A.HCTB.B(this.A)] = value;
                     }
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ICTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.ICTB.B(this.A)) || (((double)(this[global::A.ICTB.B(this.A)])) != value))
                     {
                         this[global::A.ICTB.B(this.A)] = value;
                     }
@@ -358,7 +358,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.JCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.JCTB.B(this.A)) || (((double)(this[global::A.JCTB.B(this.A)])) != value))
                     {
                         this[global::A.JCTB.B(this.A)] = value;
                     }
@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.KCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.KCTB.B(this.A)) || (((double)(this[global::A.KCTB.B(this.A)])) != value))
                     {
                         this[global::A.KCTB.B(this.A)] = value;
                     }
@@ -412,7 +412,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.LCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.LCTB.B(this.A)) || (((double)(this[global::A.LCTB.B(this.A)])) != value))
                     {
                         this[global::A.LCTB.B(this.A)] = value;
                     }
@@ -439,7 +439,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.MCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.MCTB.B(this.A)) || (((double)(this[global::A.MCTB.B(this.A)])) != value))
                     {
                         this[global::A.MCTB.B(this.A)] = value;
                     }
@@ -466,7 +466,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.NCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.NCTB.B(this.A)) || (((double)(this[global::A.NCTB.B(this.A)])) != value))
                     {
                         this[global::A.NCTB.B(this.A)] = value;
                     }
@@ -493,7 +493,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.OCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.OCTB.B(this.A)) || (((double)(this[global::A.OCTB.B(this.A)])) != value))
                     {
                         this[global::A.OCTB.B(this.A)] = value;
                     }
@@ -520,7 +520,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.PCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.PCTB.B(this.A)) || (((double)(this[global::A.PCTB.B(this.A)])) != value))
                     {
                         this[global::A.PCTB.B(this.A)] = value;
                     }
@@ -547,7 +547,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.QCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.QCTB.B(this.A)) || (((double)(this[global::A.QCTB.B(this.A)])) != value))
                     {
                         this[global::A.QCTB.B(this.A)] = value;
                     }
@@ -574,7 +574,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.RCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.RCTB.B(this.A)) || (((double)(this[global::A.RCTB.B(this.A)])) != value))
                     {
                         this[global::A.RCTB.B(this.A)] = value;
                     }
@@ -601,7 +601,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.SCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.SCTB.B(this.A)) || (((double)(this[global::A.SCTB.B(this.A)])) != value))
                     {
                         this[global::A.SCTB.B(this.A)] = value;
                     }
@@ -628,7 +628,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.TCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.TCTB.B(this.A)) || (((double)(this[global::A.TCTB.B(this.A)])) != value))
                     {
                         this[global::A.TCTB.B(this.A)] = value;
                     }
@@ -655,7 +655,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.UCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.UCTB.B(this.A)) || (((double)(this[global::A.UCTB.B(this.A)])) != value))
                     {
                         this[global::A.UCTB.B(this.A)] = value;
                     }
@@ -682,7 +682,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.VCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.VCTB.B(this.A)) || (((double)(this[global::A.VCTB.B(this.A)])) != value))
                     {
                         this[global::A.VCTB.B(this.A)] = value;
                     }
@@ -709,7 +709,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.WCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.WCTB.B(this.A)) || (((double)(this[global::A.WCTB.B(this.A)])) != value))
                     {
                         this[global::A.WCTB.B(this.A)] = value;
                     }
@@ -736,7 +736,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.XCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.XCTB.B(this.A)) || (((double)(this[global::A.XCTB.B(this.A)])) != value))
                     {
                         this[global::A.XCTB.B(this.A)] = value;
                     }
@@ -763,7 +763,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.YCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.YCTB.B(this.A)) || (((double)(this[global::A.YCTB.B(this.A)])) != value))
                     {
                         this[global::A.YCTB.B(this.A)] = value;
                     }
@@ -790,7 +790,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ZCTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.ZCTB.B(this.A)) || (((double)(this[global::A.ZCTB.B(this.A)])) != value))
                     {
                         this[global::A.ZCTB.B(this.A)] = value;
                     }
@@ -817,7 +817,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.ADTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.ADTB.B(this.A)) || (((double)(this[global::A.ADTB.B(this.A)])) != value))
                     {
                         this[global::A.ADTB.B(this.A)] = value;
                     }
@@ -844,7 +844,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.BDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.BDTB.B(this.A)) || (((double)(this[global::A.BDTB.B(this.A)])) != value))
                     {
                         this[global::A.BDTB.B(this.A)] = value;
                     }
@@ -871,7 +871,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.CDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.CDTB.B(this.A)) || (((double)(this[global::A.CDTB.B(this.A)])) != value))
                     {
                         this[global::A.CDTB.B(this.A)] = value;
                     }
@@ -898,7 +898,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.DDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.DDTB.B(this.A)) || (((double)(this[global::A.DDTB.B(this.A)])) != value))
                     {
                         this[global::A.DDTB.B(this.A)] = value;
                     }
@@ -925,7 +925,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.EDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.EDTB.B(this.A)) || (((double)(this[global::A.EDTB.B(this.A)])) != value))
                     {
                         this[global::A.EDTB.B(this.A)] = value;
                     }
@@ -952,7 +952,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.FDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.FDTB.B(this.A)) || (((double)(this[global::A.FDTB.B(this.A)])) != value))
                     {
                         this[global::A.FDTB.B(this.A)] = value;
                     }
@@ -979,7 +979,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.GDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.GDTB.B(this.A)) || (((double)(this[global::A.GDTB.B(this.A)])) != value))
                     {
                         this[global::A.GDTB.B(this.A)] = value;
                     }
@@ -1006,7 +1006,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.HDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.HDTB.B(this.A)) || (((double)(this[global::A.HDTB.B(this.A)])) != value))
                     {
                         this[global::A.HDTB.B(this.A)] = value;
                     }
@@ -1033,7 +1033,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.IDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.IDTB.B(this.A)) || (((double)(this[global::A.IDTB.B(this.A)])) != value))
                     {
                         this[global::A.IDTB.B(this.A)] = value;
                     }
@@ -1060,7 +1060,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.JDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.JDTB.B(this.A)) || (((double)(this[global::A.JDTB.B(this.A)])) != value))
                     {
                         this[global::A.JDTB.B(this.A)] = value;
                     }
@@ -1087,7 +1087,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.KDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.KDTB.B(this.A)) || (((double)(this[global::A.KDTB.B(this.A)])) != value))
                     {
                         this[global::A.KDTB.B(this.A)] = value;
                     }
@@ -1114,7 +1114,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[global::A.LDTB.B(this.A)])) != value))
+                    if (this.IsNull(global::A.LDTB.B(this.A)) || (((double)(this[global::A.LDTB.B(this.A)])) != value))
                     {
                         this[global::A.LDTB.B(this.A)] = value;
                     }

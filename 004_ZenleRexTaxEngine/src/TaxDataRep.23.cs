@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 // The setter keeps two rules. It writes only when the new value differs from the
-                // stored one. The column must already hold a double, because the stored value is
+                // stored one. A DBNull column is always written; otherwise the stored value is
                 // cast before the comparison and no catch guards that cast.
                 set {
                     // Assigning through the row indexer raises ColumnChanging and ColumnChanged
@@ -46,7 +46,7 @@ namespace ZenleRex.TaxEngine {
                     // comparison follows IEEE rules. A stored NaN never equals anything, so
                     // assigning NaN always writes. Assigning -0.0 over 0.0 compares equal, so 0.0
                     // stays stored.
-                    if ((((double)(this[this.A.LEAC_EARN_PPLCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_PPLCol) || (((double)(this[this.A.LEAC_EARN_PPLCol])) != value)) {
                         this[this.A.LEAC_EARN_PPLCol] = value;
                     }
                 }
@@ -68,7 +68,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS1Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS1Col) || (((double)(this[this.A.LEAC_EARN_SS1Col])) != value)) {
                         this[this.A.LEAC_EARN_SS1Col] = value;
                     }
                 }
@@ -90,7 +90,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS2Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS2Col) || (((double)(this[this.A.LEAC_EARN_SS2Col])) != value)) {
                         this[this.A.LEAC_EARN_SS2Col] = value;
                     }
                 }
@@ -111,7 +111,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS3Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS3Col) || (((double)(this[this.A.LEAC_EARN_SS3Col])) != value)) {
                         this[this.A.LEAC_EARN_SS3Col] = value;
                     }
                 }
@@ -133,7 +133,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS4Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS4Col) || (((double)(this[this.A.LEAC_EARN_SS4Col])) != value)) {
                         this[this.A.LEAC_EARN_SS4Col] = value;
                     }
                 }
@@ -155,7 +155,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED1Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED1Col) || (((double)(this[this.A.LEAC_EARN_MED1Col])) != value)) {
                         this[this.A.LEAC_EARN_MED1Col] = value;
                     }
                 }
@@ -176,7 +176,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED2Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED2Col) || (((double)(this[this.A.LEAC_EARN_MED2Col])) != value)) {
                         this[this.A.LEAC_EARN_MED2Col] = value;
                     }
                 }
@@ -197,7 +197,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED3Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED3Col) || (((double)(this[this.A.LEAC_EARN_MED3Col])) != value)) {
                         this[this.A.LEAC_EARN_MED3Col] = value;
                     }
                 }
@@ -218,7 +218,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED4Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED4Col) || (((double)(this[this.A.LEAC_EARN_MED4Col])) != value)) {
                         this[this.A.LEAC_EARN_MED4Col] = value;
                     }
                 }
@@ -239,7 +239,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED5Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED5Col) || (((double)(this[this.A.LEAC_EARN_MED5Col])) != value)) {
                         this[this.A.LEAC_EARN_MED5Col] = value;
                     }
                 }
@@ -260,7 +260,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED6Col])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED6Col) || (((double)(this[this.A.LEAC_EARN_MED6Col])) != value)) {
                         this[this.A.LEAC_EARN_MED6Col] = value;
                     }
                 }
@@ -282,7 +282,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_PMLCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_PMLCol) || (((double)(this[this.A.LEFC_REC_PMLCol])) != value)) {
                         this[this.A.LEFC_REC_PMLCol] = value;
                     }
                 }
@@ -303,7 +303,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_SSCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_SSCol) || (((double)(this[this.A.LEFC_REC_SSCol])) != value)) {
                         this[this.A.LEFC_REC_SSCol] = value;
                     }
                 }
@@ -311,7 +311,7 @@ namespace ZenleRex.TaxEngine {
             
             /// <summary>
             /// BD maps LEFC_ADVANCE_AMT, paired with HE. As with every double here, a DBNull value
-            /// reaches CLJB.KG on read and throws on write.
+            /// reaches CLJB.KG on read and is overwritten on write.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -325,7 +325,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_ADVANCE_AMTCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_ADVANCE_AMTCol) || (((double)(this[this.A.LEFC_ADVANCE_AMTCol])) != value)) {
                         this[this.A.LEFC_ADVANCE_AMTCol] = value;
                     }
                 }
@@ -348,7 +348,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_NETPAY1Col])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_NETPAY1Col) || (((double)(this[this.A.LEBA_REC_NETPAY1Col])) != value)) {
                         this[this.A.LEBA_REC_NETPAY1Col] = value;
                     }
                 }
@@ -369,7 +369,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_NETPAY2Col])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_NETPAY2Col) || (((double)(this[this.A.LEBA_REC_NETPAY2Col])) != value)) {
                         this[this.A.LEBA_REC_NETPAY2Col] = value;
                     }
                 }
@@ -390,7 +390,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_NETPAY3Col])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_NETPAY3Col) || (((double)(this[this.A.LEBA_REC_NETPAY3Col])) != value)) {
                         this[this.A.LEBA_REC_NETPAY3Col] = value;
                     }
                 }
@@ -412,7 +412,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_FIT1Col])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_FIT1Col) || (((double)(this[this.A.LEBA_REC_FIT1Col])) != value)) {
                         this[this.A.LEBA_REC_FIT1Col] = value;
                     }
                 }
@@ -434,7 +434,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_WHCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_WHCol) || (((double)(this[this.A.LEFC_REC_FTT_WHCol])) != value)) {
                         this[this.A.LEFC_REC_FTT_WHCol] = value;
                     }
                 }
@@ -455,7 +455,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_SSCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_SSCol) || (((double)(this[this.A.LEFC_REC_FTT_SSCol])) != value)) {
                         this[this.A.LEFC_REC_FTT_SSCol] = value;
                     }
                 }
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_MECol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_MECol) || (((double)(this[this.A.LEFC_REC_FTT_MECol])) != value)) {
                         this[this.A.LEFC_REC_FTT_MECol] = value;
                     }
                 }
@@ -499,7 +499,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_MIL_ADDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_MIL_ADDCol) || (((double)(this[this.A.LEFC_REC_FTT_MIL_ADDCol])) != value)) {
                         this[this.A.LEFC_REC_FTT_MIL_ADDCol] = value;
                     }
                 }
@@ -521,7 +521,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE1Col])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE1Col) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE1Col])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE1Col] = value;
                     }
                 }
@@ -543,7 +543,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE2Col])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE2Col) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE2Col])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE2Col] = value;
                     }
                 }
@@ -564,7 +564,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE3Col])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE3Col) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE3Col])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE3Col] = value;
                     }
                 }
@@ -585,7 +585,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE4Col])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE4Col) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE4Col])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE4Col] = value;
                     }
                 }
@@ -606,7 +606,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE5Col])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE5Col) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE5Col])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE5Col] = value;
                     }
                 }
@@ -627,7 +627,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE6Col])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE6Col) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE6Col])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE6Col] = value;
                     }
                 }
@@ -648,7 +648,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LETAX_STAMP_PPLCol])) != value)) {
+                    if (this.IsNull(this.A.LETAX_STAMP_PPLCol) || (((double)(this[this.A.LETAX_STAMP_PPLCol])) != value)) {
                         this[this.A.LETAX_STAMP_PPLCol] = value;
                     }
                 }
@@ -669,7 +669,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LETAX_STAMP_SSCol])) != value)) {
+                    if (this.IsNull(this.A.LETAX_STAMP_SSCol) || (((double)(this[this.A.LETAX_STAMP_SSCol])) != value)) {
                         this[this.A.LETAX_STAMP_SSCol] = value;
                     }
                 }
@@ -690,7 +690,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LETAX_STAMP_MILCol])) != value)) {
+                    if (this.IsNull(this.A.LETAX_STAMP_MILCol) || (((double)(this[this.A.LETAX_STAMP_MILCol])) != value)) {
                         this[this.A.LETAX_STAMP_MILCol] = value;
                     }
                 }
@@ -711,7 +711,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LETAX_STAMP_BALCol])) != value)) {
+                    if (this.IsNull(this.A.LETAX_STAMP_BALCol) || (((double)(this[this.A.LETAX_STAMP_BALCol])) != value)) {
                         this[this.A.LETAX_STAMP_BALCol] = value;
                     }
                 }
@@ -733,7 +733,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_PPL_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_PPL_DDCol) || (((double)(this[this.A.LEAC_EARN_PPL_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_PPL_DDCol] = value;
                     }
                 }
@@ -754,7 +754,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS1_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS1_DDCol) || (((double)(this[this.A.LEAC_EARN_SS1_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_SS1_DDCol] = value;
                     }
                 }
@@ -775,7 +775,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS2_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS2_DDCol) || (((double)(this[this.A.LEAC_EARN_SS2_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_SS2_DDCol] = value;
                     }
                 }
@@ -796,7 +796,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS3_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS3_DDCol) || (((double)(this[this.A.LEAC_EARN_SS3_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_SS3_DDCol] = value;
                     }
                 }
@@ -817,7 +817,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_SS4_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_SS4_DDCol) || (((double)(this[this.A.LEAC_EARN_SS4_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_SS4_DDCol] = value;
                     }
                 }
@@ -838,7 +838,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED1_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED1_DDCol) || (((double)(this[this.A.LEAC_EARN_MED1_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_MED1_DDCol] = value;
                     }
                 }
@@ -859,7 +859,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED2_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED2_DDCol) || (((double)(this[this.A.LEAC_EARN_MED2_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_MED2_DDCol] = value;
                     }
                 }
@@ -880,7 +880,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED3_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED3_DDCol) || (((double)(this[this.A.LEAC_EARN_MED3_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_MED3_DDCol] = value;
                     }
                 }
@@ -901,7 +901,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED4_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED4_DDCol) || (((double)(this[this.A.LEAC_EARN_MED4_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_MED4_DDCol] = value;
                     }
                 }
@@ -922,7 +922,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED5_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED5_DDCol) || (((double)(this[this.A.LEAC_EARN_MED5_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_MED5_DDCol] = value;
                     }
                 }
@@ -943,7 +943,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEAC_EARN_MED6_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEAC_EARN_MED6_DDCol) || (((double)(this[this.A.LEAC_EARN_MED6_DDCol])) != value)) {
                         this[this.A.LEAC_EARN_MED6_DDCol] = value;
                     }
                 }
@@ -964,7 +964,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_PML_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_PML_DDCol) || (((double)(this[this.A.LEFC_REC_PML_DDCol])) != value)) {
                         this[this.A.LEFC_REC_PML_DDCol] = value;
                     }
                 }
@@ -985,7 +985,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_SS_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_SS_DDCol) || (((double)(this[this.A.LEFC_REC_SS_DDCol])) != value)) {
                         this[this.A.LEFC_REC_SS_DDCol] = value;
                     }
                 }
@@ -1006,7 +1006,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_ADVANCE_AMT_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_ADVANCE_AMT_DDCol) || (((double)(this[this.A.LEFC_ADVANCE_AMT_DDCol])) != value)) {
                         this[this.A.LEFC_ADVANCE_AMT_DDCol] = value;
                     }
                 }
@@ -1027,7 +1027,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_NET_PAY1_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_NET_PAY1_DDCol) || (((double)(this[this.A.LEBA_REC_NET_PAY1_DDCol])) != value)) {
                         this[this.A.LEBA_REC_NET_PAY1_DDCol] = value;
                     }
                 }
@@ -1048,7 +1048,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_NET_PAY2_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_NET_PAY2_DDCol) || (((double)(this[this.A.LEBA_REC_NET_PAY2_DDCol])) != value)) {
                         this[this.A.LEBA_REC_NET_PAY2_DDCol] = value;
                     }
                 }
@@ -1069,7 +1069,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_NET_PAY3_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_NET_PAY3_DDCol) || (((double)(this[this.A.LEBA_REC_NET_PAY3_DDCol])) != value)) {
                         this[this.A.LEBA_REC_NET_PAY3_DDCol] = value;
                     }
                 }
@@ -1090,7 +1090,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEBA_REC_FIT_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEBA_REC_FIT_DDCol) || (((double)(this[this.A.LEBA_REC_FIT_DDCol])) != value)) {
                         this[this.A.LEBA_REC_FIT_DDCol] = value;
                     }
                 }
@@ -1111,7 +1111,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_WH_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_WH_DDCol) || (((double)(this[this.A.LEFC_REC_FTT_WH_DDCol])) != value)) {
                         this[this.A.LEFC_REC_FTT_WH_DDCol] = value;
                     }
                 }
@@ -1132,7 +1132,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_SS_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_SS_DDCol) || (((double)(this[this.A.LEFC_REC_FTT_SS_DDCol])) != value)) {
                         this[this.A.LEFC_REC_FTT_SS_DDCol] = value;
                     }
                 }
@@ -1154,7 +1154,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_REC_FTT_ME_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_REC_FTT_ME_DDCol) || (((double)(this[this.A.LEFC_REC_FTT_ME_DDCol])) != value)) {
                         this[this.A.LEFC_REC_FTT_ME_DDCol] = value;
                     }
                 }
@@ -1202,7 +1202,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.LEFC_VERIFY_RECON_VALUE1_DDCol])) != value)) {
+                    if (this.IsNull(this.A.LEFC_VERIFY_RECON_VALUE1_DDCol) || (((double)(this[this.A.LEFC_VERIFY_RECON_VALUE1_DDCol])) != value)) {
                         this[this.A.LEFC_VERIFY_RECON_VALUE1_DDCol] = value;
                     }
                 }

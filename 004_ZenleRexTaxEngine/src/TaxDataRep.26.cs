@@ -42,10 +42,10 @@ namespace ZenleRex.TaxEngine
         // again for the write; both must name the same field for the check to mean anything.
         set
         {
-          // The stored value is cast before the comparison, so the field must already hold a boxed
-          // double. If it holds DBNull or any other type, an InvalidCastException is thrown here
+          // A DBNull field is always written. Otherwise the stored value is cast before the
+          // comparison, and if it holds any other type, an InvalidCastException is thrown here
           // and nothing is written. This setter has no catch, unlike the getter.
-          if (((double)(this[global::A.UUVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.UUVB.B(this.A)) || ((double)(this[global::A.UUVB.B(this.A)])) != value)
           {
             // Reached only when the two values differ under double !=. Because 0.0 and -0.0
             // compare equal, writing -0.0 over a stored 0.0 leaves 0.0 in place. NaN differs from
@@ -76,7 +76,7 @@ namespace ZenleRex.TaxEngine
         {
           // Comparing before writing means repeated writes of the same amount, say 1500.0 then
           // 1500.0, touch the row once.
-          if (((double)(this[global::A.VUVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.VUVB.B(this.A)) || ((double)(this[global::A.VUVB.B(this.A)])) != value)
           {
             this[global::A.VUVB.B(this.A)] = value;
           }
@@ -100,7 +100,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.WUVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.WUVB.B(this.A)) || ((double)(this[global::A.WUVB.B(this.A)])) != value)
           {
             this[global::A.WUVB.B(this.A)] = value;
           }
@@ -124,7 +124,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.XUVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.XUVB.B(this.A)) || ((double)(this[global::A.XUVB.B(this.A)])) != value)
           {
             this[global::A.XUVB.B(this.A)] = value;
           }
@@ -148,7 +148,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.YUVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.YUVB.B(this.A)) || ((double)(this[global::A.YUVB.B(this.A)])) != value)
           {
             this[global::A.YUVB.B(this.A)] = value;
           }
@@ -172,7 +172,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.ZUVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.ZUVB.B(this.A)) || ((double)(this[global::A.ZUVB.B(this.A)])) != value)
           {
             this[global::A.ZUVB.B(this.A)] = value;
           }
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.AVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.AVVB.B(this.A)) || ((double)(this[global::A.AVVB.B(this.A)])) != value)
           {
             this[global::A.AVVB.B(this.A)] = value;
           }
@@ -220,7 +220,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.BVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.BVVB.B(this.A)) || ((double)(this[global::A.BVVB.B(this.A)])) != value)
           {
             this[global::A.BVVB.B(this.A)] = value;
           }
@@ -244,7 +244,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.CVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.CVVB.B(this.A)) || ((double)(this[global::A.CVVB.B(this.A)])) != value)
           {
             this[global::A.CVVB.B(this.A)] = value;
           }
@@ -268,7 +268,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.DVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.DVVB.B(this.A)) || ((double)(this[global::A.DVVB.B(this.A)])) != value)
           {
             this[global::A.DVVB.B(this.A)] = value;
           }
@@ -292,7 +292,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.EVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.EVVB.B(this.A)) || ((double)(this[global::A.EVVB.B(this.A)])) != value)
           {
             this[global::A.EVVB.B(this.A)] = value;
           }
@@ -316,7 +316,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.FVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.FVVB.B(this.A)) || ((double)(this[global::A.FVVB.B(this.A)])) != value)
           {
             this[global::A.FVVB.B(this.A)] = value;
           }
@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.GVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.GVVB.B(this.A)) || ((double)(this[global::A.GVVB.B(this.A)])) != value)
           {
             this[global::A.GVVB.B(this.A)] = value;
           }
@@ -364,7 +364,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.HVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.HVVB.B(this.A)) || ((double)(this[global::A.HVVB.B(this.A)])) != value)
           {
             this[global::A.HVVB.B(this.A)] = value;
           }
@@ -388,7 +388,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.IVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.IVVB.B(this.A)) || ((double)(this[global::A.IVVB.B(this.A)])) != value)
           {
             this[global::A.IVVB.B(this.A)] = value;
           }
@@ -412,7 +412,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.JVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.JVVB.B(this.A)) || ((double)(this[global::A.JVVB.B(this.A)])) != value)
           {
             this[global::A.JVVB.B(this.A)] = value;
           }
@@ -436,7 +436,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.KVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.KVVB.B(this.A)) || ((double)(this[global::A.KVVB.B(this.A)])) != value)
           {
             this[global::A.KVVB.B(this.A)] = value;
           }
@@ -460,7 +460,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.LVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.LVVB.B(this.A)) || ((double)(this[global::A.LVVB.B(this.A)])) != value)
           {
             this[global::A.LVVB.B(this.A)] = value;
           }
@@ -484,7 +484,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.MVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.MVVB.B(this.A)) || ((double)(this[global::A.MVVB.B(this.A)])) != value)
           {
             this[global::A.MVVB.B(this.A)] = value;
           }
@@ -508,7 +508,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.NVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.NVVB.B(this.A)) || ((double)(this[global::A.NVVB.B(this.A)])) != value)
           {
             this[global::A.NVVB.B(this.A)] = value;
           }
@@ -532,7 +532,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.OVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.OVVB.B(this.A)) || ((double)(this[global::A.OVVB.B(this.A)])) != value)
           {
             this[global::A.OVVB.B(this.A)] = value;
           }
@@ -556,7 +556,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.PVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.PVVB.B(this.A)) || ((double)(this[global::A.PVVB.B(this.A)])) != value)
           {
             this[global::A.PVVB.B(this.A)] = value;
           }
@@ -580,7 +580,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.QVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.QVVB.B(this.A)) || ((double)(this[global::A.QVVB.B(this.A)])) != value)
           {
             this[global::A.QVVB.B(this.A)] = value;
           }
@@ -604,7 +604,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.RVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.RVVB.B(this.A)) || ((double)(this[global::A.RVVB.B(this.A)])) != value)
           {
             this[global::A.RVVB.B(this.A)] = value;
           }
@@ -628,7 +628,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.SVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.SVVB.B(this.A)) || ((double)(this[global::A.SVVB.B(this.A)])) != value)
           {
             this[global::A.SVVB.B(this.A)] = value;
           }
@@ -652,7 +652,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.TVVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.TVVB.B(this.A)) || ((double)(this[global::A.TVVB.B(this.A)])) != value)
           {
             this[global::A.TVVB.B(this.A)] = value;
           }
@@ -818,9 +818,9 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          // Same precondition as in MB: an empty field makes this cast throw before any write, so
-          // a field cleared to DBNull cannot be given a number through this setter.
-          if (((double)(this[global::A.AWVB.B(this.A)])) != value)
+          // Same guard as in MB: an empty field skips this cast and is written, so a field
+          // cleared to DBNull can be given a number through this setter.
+          if (this.IsNull(global::A.AWVB.B(this.A)) || ((double)(this[global::A.AWVB.B(this.A)])) != value)
           {
             this[global::A.AWVB.B(this.A)] = value;
           }
@@ -844,7 +844,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.BWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.BWVB.B(this.A)) || ((double)(this[global::A.BWVB.B(this.A)])) != value)
           {
             this[global::A.BWVB.B(this.A)] = value;
           }
@@ -868,7 +868,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.CWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.CWVB.B(this.A)) || ((double)(this[global::A.CWVB.B(this.A)])) != value)
           {
             this[global::A.CWVB.B(this.A)] = value;
           }
@@ -892,7 +892,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.DWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.DWVB.B(this.A)) || ((double)(this[global::A.DWVB.B(this.A)])) != value)
           {
             this[global::A.DWVB.B(this.A)] = value;
           }
@@ -916,7 +916,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.EWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.EWVB.B(this.A)) || ((double)(this[global::A.EWVB.B(this.A)])) != value)
           {
             this[global::A.EWVB.B(this.A)] = value;
           }
@@ -940,7 +940,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.FWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.FWVB.B(this.A)) || ((double)(this[global::A.FWVB.B(this.A)])) != value)
           {
             this[global::A.FWVB.B(this.A)] = value;
           }
@@ -964,7 +964,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.GWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.GWVB.B(this.A)) || ((double)(this[global::A.GWVB.B(this.A)])) != value)
           {
             this[global::A.GWVB.B(this.A)] = value;
           }
@@ -988,7 +988,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.HWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.HWVB.B(this.A)) || ((double)(this[global::A.HWVB.B(this.A)])) != value)
           {
             this[global::A.HWVB.B(this.A)] = value;
           }
@@ -1012,7 +1012,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.IWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.IWVB.B(this.A)) || ((double)(this[global::A.IWVB.B(this.A)])) != value)
           {
             this[global::A.IWVB.B(this.A)] = value;
           }
@@ -1036,7 +1036,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.JWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.JWVB.B(this.A)) || ((double)(this[global::A.JWVB.B(this.A)])) != value)
           {
             this[global::A.JWVB.B(this.A)] = value;
           }
@@ -1060,7 +1060,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.KWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.KWVB.B(this.A)) || ((double)(this[global::A.KWVB.B(this.A)])) != value)
           {
             this[global::A.KWVB.B(this.A)] = value;
           }
@@ -1084,7 +1084,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.LWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.LWVB.B(this.A)) || ((double)(this[global::A.LWVB.B(this.A)])) != value)
           {
             this[global::A.LWVB.B(this.A)] = value;
           }
@@ -1110,7 +1110,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.MWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.MWVB.B(this.A)) || ((double)(this[global::A.MWVB.B(this.A)])) != value)
           {
             this[global::A.MWVB.B(this.A)] = value;
           }
@@ -1134,7 +1134,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.NWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.NWVB.B(this.A)) || ((double)(this[global::A.NWVB.B(this.A)])) != value)
           {
             this[global::A.NWVB.B(this.A)] = value;
           }
@@ -1158,7 +1158,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.OWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.OWVB.B(this.A)) || ((double)(this[global::A.OWVB.B(this.A)])) != value)
           {
             this[global::A.OWVB.B(this.A)] = value;
           }
@@ -1182,7 +1182,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.PWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.PWVB.B(this.A)) || ((double)(this[global::A.PWVB.B(this.A)])) != value)
           {
             this[global::A.PWVB.B(this.A)] = value;
           }
@@ -1206,7 +1206,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.QWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.QWVB.B(this.A)) || ((double)(this[global::A.QWVB.B(this.A)])) != value)
           {
             this[global::A.QWVB.B(this.A)] = value;
           }
@@ -1230,7 +1230,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.RWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.RWVB.B(this.A)) || ((double)(this[global::A.RWVB.B(this.A)])) != value)
           {
             this[global::A.RWVB.B(this.A)] = value;
           }
@@ -1254,7 +1254,7 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          if (((double)(this[global::A.SWVB.B(this.A)])) != value)
+          if (this.IsNull(global::A.SWVB.B(this.A)) || ((double)(this[global::A.SWVB.B(this.A)])) != value)
           {
             this[global::A.SWVB.B(this.A)] = value;
           }
@@ -1278,9 +1278,9 @@ namespace ZenleRex.TaxEngine
         }
         set
         {
-          // Same precondition as MB's setter: the field must already hold a double, or this cast
-          // throws before any write.
-          if (((double)(this[global::A.TWVB.B(this.A)])) != value)
+          // Same guard as MB's setter: a DBNull field is written; any other non-double makes
+          // this cast throw before any write.
+          if (this.IsNull(global::A.TWVB.B(this.A)) || ((double)(this[global::A.TWVB.B(this.A)])) != value)
           {
             this[global::A.TWVB.B(this.A)] = value;
           }

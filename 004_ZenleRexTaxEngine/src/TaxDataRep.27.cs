@@ -27,7 +27,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[DQWB.B(A)] != value) {
+					if (this.IsNull(DQWB.B(A)) || (double)this[DQWB.B(A)] != value) {
 						this[DQWB.B(A)] = value;
 					}
 				}
@@ -182,7 +182,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[MQWB.B(A)] != value) {
+					if (this.IsNull(MQWB.B(A)) || (double)this[MQWB.B(A)] != value) {
 						this[MQWB.B(A)] = value;
 					}
 				}
@@ -201,7 +201,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[NQWB.B(A)] != value) {
+					if (this.IsNull(NQWB.B(A)) || (double)this[NQWB.B(A)] != value) {
 						this[NQWB.B(A)] = value;
 					}
 				}
@@ -220,7 +220,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[OQWB.B(A)] != value) {
+					if (this.IsNull(OQWB.B(A)) || (double)this[OQWB.B(A)] != value) {
 						this[OQWB.B(A)] = value;
 					}
 				}
@@ -239,7 +239,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[PQWB.B(A)] != value) {
+					if (this.IsNull(PQWB.B(A)) || (double)this[PQWB.B(A)] != value) {
 						this[PQWB.B(A)] = value;
 					}
 				}
@@ -258,7 +258,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[QQWB.B(A)] != value) {
+					if (this.IsNull(QQWB.B(A)) || (double)this[QQWB.B(A)] != value) {
 						this[QQWB.B(A)] = value;
 					}
 				}
@@ -277,7 +277,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[RQWB.B(A)] != value) {
+					if (this.IsNull(RQWB.B(A)) || (double)this[RQWB.B(A)] != value) {
 						this[RQWB.B(A)] = value;
 					}
 				}
@@ -313,7 +313,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[TQWB.B(A)] != value) {
+					if (this.IsNull(TQWB.B(A)) || (double)this[TQWB.B(A)] != value) {
 						this[TQWB.B(A)] = value;
 					}
 				}
@@ -332,7 +332,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[UQWB.B(A)] != value) {
+					if (this.IsNull(UQWB.B(A)) || (double)this[UQWB.B(A)] != value) {
 						this[UQWB.B(A)] = value;
 					}
 				}
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[WQWB.B(A)] != value) {
+					if (this.IsNull(WQWB.B(A)) || (double)this[WQWB.B(A)] != value) {
 						this[WQWB.B(A)] = value;
 					}
 				}
@@ -387,7 +387,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[XQWB.B(A)] != value) {
+					if (this.IsNull(XQWB.B(A)) || (double)this[XQWB.B(A)] != value) {
 						this[XQWB.B(A)] = value;
 					}
 				}
@@ -406,7 +406,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[YQWB.B(A)] != value) {
+					if (this.IsNull(YQWB.B(A)) || (double)this[YQWB.B(A)] != value) {
 						this[YQWB.B(A)] = value;
 					}
 				}
@@ -425,7 +425,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ZQWB.B(A)] != value) {
+					if (this.IsNull(ZQWB.B(A)) || (double)this[ZQWB.B(A)] != value) {
 						this[ZQWB.B(A)] = value;
 					}
 				}
@@ -444,7 +444,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ARWB.B(A)] != value) {
+					if (this.IsNull(ARWB.B(A)) || (double)this[ARWB.B(A)] != value) {
 						this[ARWB.B(A)] = value;
 					}
 				}
@@ -463,7 +463,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[BRWB.B(A)] != value) {
+					if (this.IsNull(BRWB.B(A)) || (double)this[BRWB.B(A)] != value) {
 						this[BRWB.B(A)] = value;
 					}
 				}
@@ -482,7 +482,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[CRWB.B(A)] != value) {
+					if (this.IsNull(CRWB.B(A)) || (double)this[CRWB.B(A)] != value) {
 						this[CRWB.B(A)] = value;
 					}
 				}
@@ -501,7 +501,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[DRWB.B(A)] != value) {
+					if (this.IsNull(DRWB.B(A)) || (double)this[DRWB.B(A)] != value) {
 						this[DRWB.B(A)] = value;
 					}
 				}
@@ -520,7 +520,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ERWB.B(A)] != value) {
+					if (this.IsNull(ERWB.B(A)) || (double)this[ERWB.B(A)] != value) {
 						this[ERWB.B(A)] = value;
 					}
 				}
@@ -539,7 +539,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[FRWB.B(A)] != value) {
+					if (this.IsNull(FRWB.B(A)) || (double)this[FRWB.B(A)] != value) {
 						this[FRWB.B(A)] = value;
 					}
 				}
@@ -558,7 +558,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[GRWB.B(A)] != value) {
+					if (this.IsNull(GRWB.B(A)) || (double)this[GRWB.B(A)] != value) {
 						this[GRWB.B(A)] = value;
 					}
 				}
@@ -577,7 +577,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[HRWB.B(A)] != value) {
+					if (this.IsNull(HRWB.B(A)) || (double)this[HRWB.B(A)] != value) {
 						this[HRWB.B(A)] = value;
 					}
 				}
@@ -596,7 +596,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[IRWB.B(A)] != value) {
+					if (this.IsNull(IRWB.B(A)) || (double)this[IRWB.B(A)] != value) {
 						this[IRWB.B(A)] = value;
 					}
 				}
@@ -615,7 +615,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[JRWB.B(A)] != value) {
+					if (this.IsNull(JRWB.B(A)) || (double)this[JRWB.B(A)] != value) {
 						this[JRWB.B(A)] = value;
 					}
 				}
@@ -634,7 +634,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[KRWB.B(A)] != value) {
+					if (this.IsNull(KRWB.B(A)) || (double)this[KRWB.B(A)] != value) {
 						this[KRWB.B(A)] = value;
 					}
 				}
@@ -653,7 +653,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[LRWB.B(A)] != value) {
+					if (this.IsNull(LRWB.B(A)) || (double)this[LRWB.B(A)] != value) {
 						this[LRWB.B(A)] = value;
 					}
 				}
@@ -689,7 +689,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[NRWB.B(A)] != value) {
+					if (this.IsNull(NRWB.B(A)) || (double)this[NRWB.B(A)] != value) {
 						this[NRWB.B(A)] = value;
 					}
 				}
@@ -708,7 +708,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ORWB.B(A)] != value) {
+					if (this.IsNull(ORWB.B(A)) || (double)this[ORWB.B(A)] != value) {
 						this[ORWB.B(A)] = value;
 					}
 				}
@@ -727,7 +727,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[PRWB.B(A)] != value) {
+					if (this.IsNull(PRWB.B(A)) || (double)this[PRWB.B(A)] != value) {
 						this[PRWB.B(A)] = value;
 					}
 				}
@@ -746,7 +746,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[QRWB.B(A)] != value) {
+					if (this.IsNull(QRWB.B(A)) || (double)this[QRWB.B(A)] != value) {
 						this[QRWB.B(A)] = value;
 					}
 				}
@@ -765,7 +765,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[RRWB.B(A)] != value) {
+					if (this.IsNull(RRWB.B(A)) || (double)this[RRWB.B(A)] != value) {
 						this[RRWB.B(A)] = value;
 					}
 				}
@@ -784,7 +784,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[SRWB.B(A)] != value) {
+					if (this.IsNull(SRWB.B(A)) || (double)this[SRWB.B(A)] != value) {
 						this[SRWB.B(A)] = value;
 					}
 				}
@@ -803,7 +803,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[TRWB.B(A)] != value) {
+					if (this.IsNull(TRWB.B(A)) || (double)this[TRWB.B(A)] != value) {
 						this[TRWB.B(A)] = value;
 					}
 				}
@@ -822,7 +822,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[URWB.B(A)] != value) {
+					if (this.IsNull(URWB.B(A)) || (double)this[URWB.B(A)] != value) {
 						this[URWB.B(A)] = value;
 					}
 				}
@@ -841,7 +841,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[VRWB.B(A)] != value) {
+					if (this.IsNull(VRWB.B(A)) || (double)this[VRWB.B(A)] != value) {
 						this[VRWB.B(A)] = value;
 					}
 				}
@@ -877,7 +877,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[XRWB.B(A)] != value) {
+					if (this.IsNull(XRWB.B(A)) || (double)this[XRWB.B(A)] != value) {
 						this[XRWB.B(A)] = value;
 					}
 				}
@@ -896,7 +896,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[YRWB.B(A)] != value) {
+					if (this.IsNull(YRWB.B(A)) || (double)this[YRWB.B(A)] != value) {
 						this[YRWB.B(A)] = value;
 					}
 				}
@@ -915,7 +915,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ZRWB.B(A)] != value) {
+					if (this.IsNull(ZRWB.B(A)) || (double)this[ZRWB.B(A)] != value) {
 						this[ZRWB.B(A)] = value;
 					}
 				}
@@ -934,7 +934,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ASWB.B(A)] != value) {
+					if (this.IsNull(ASWB.B(A)) || (double)this[ASWB.B(A)] != value) {
 						this[ASWB.B(A)] = value;
 					}
 				}
@@ -953,7 +953,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[BSWB.B(A)] != value) {
+					if (this.IsNull(BSWB.B(A)) || (double)this[BSWB.B(A)] != value) {
 						this[BSWB.B(A)] = value;
 					}
 				}
@@ -972,7 +972,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[CSWB.B(A)] != value) {
+					if (this.IsNull(CSWB.B(A)) || (double)this[CSWB.B(A)] != value) {
 						this[CSWB.B(A)] = value;
 					}
 				}
@@ -991,7 +991,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[DSWB.B(A)] != value) {
+					if (this.IsNull(DSWB.B(A)) || (double)this[DSWB.B(A)] != value) {
 						this[DSWB.B(A)] = value;
 					}
 				}
@@ -1010,7 +1010,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[ESWB.B(A)] != value) {
+					if (this.IsNull(ESWB.B(A)) || (double)this[ESWB.B(A)] != value) {
 						this[ESWB.B(A)] = value;
 					}
 				}
@@ -1029,7 +1029,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[FSWB.B(A)] != value) {
+					if (this.IsNull(FSWB.B(A)) || (double)this[FSWB.B(A)] != value) {
 						this[FSWB.B(A)] = value;
 					}
 				}
@@ -1065,7 +1065,7 @@ namespace ZenleRex.TaxEngine
 				[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 				[DebuggerNonUserCode]
 				set {
-					if ((double)this[HSWB.B(A)] != value) {
+					if (this.IsNull(HSWB.B(A)) || (double)this[HSWB.B(A)] != value) {
 						this[HSWB.B(A)] = value;
 					}
 				}

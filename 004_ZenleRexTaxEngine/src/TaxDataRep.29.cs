@@ -219,10 +219,10 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					// The setter casts the stored value before comparing, so the column must
-					// already hold a double. On DBNull this cast throws InvalidCastException from
-					// the setter and nothing is written.
-					if ((((double)(this[this.tableT2209.Commission1Column])) != value)) {
+					// On DBNull the setter just writes. Otherwise it casts the stored value before
+					// comparing, so a non-double there throws InvalidCastException from the setter
+					// and nothing is written.
+					if (this.IsNull(this.tableT2209.Commission1Column) || (((double)(this[this.tableT2209.Commission1Column])) != value)) {
 						// This write only happens when the values differ, so an unchanged value
 						// raises no column-change events. NaN != NaN, so NaN is always rewritten.
 						// 0.0 over -0.0 compares equal, so that sign change is never stored.
@@ -246,14 +246,14 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Commission2Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Commission2Column) || (((double)(this[this.tableT2209.Commission2Column])) != value)) {
 						this[this.tableT2209.Commission2Column] = value;
 					}
 				}
 			}
 			
 			/// <summary>
-			/// Same rules as Commission1. The setter needs a stored double, not DBNull.
+			/// Same rules as Commission1. The setter also writes over DBNull.
 			/// </summary>
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -267,7 +267,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Commission3Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Commission3Column) || (((double)(this[this.tableT2209.Commission3Column])) != value)) {
 						this[this.tableT2209.Commission3Column] = value;
 					}
 				}
@@ -289,7 +289,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Commission4Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Commission4Column) || (((double)(this[this.tableT2209.Commission4Column])) != value)) {
 						this[this.tableT2209.Commission4Column] = value;
 					}
 				}
@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Commission5Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Commission5Column) || (((double)(this[this.tableT2209.Commission5Column])) != value)) {
 						this[this.tableT2209.Commission5Column] = value;
 					}
 				}
@@ -332,7 +332,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.CreditForSrCtzColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.CreditForSrCtzColumn) || (((double)(this[this.tableT2209.CreditForSrCtzColumn])) != value)) {
 						this[this.tableT2209.CreditForSrCtzColumn] = value;
 					}
 				}
@@ -353,7 +353,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits1To6Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits1To6Column) || (((double)(this[this.tableT2209.Credits1To6Column])) != value)) {
 						this[this.tableT2209.Credits1To6Column] = value;
 					}
 				}
@@ -374,7 +374,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits11To12Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits11To12Column) || (((double)(this[this.tableT2209.Credits11To12Column])) != value)) {
 						this[this.tableT2209.Credits11To12Column] = value;
 					}
 				}
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits13To16Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits13To16Column) || (((double)(this[this.tableT2209.Credits13To16Column])) != value)) {
 						this[this.tableT2209.Credits13To16Column] = value;
 					}
 				}
@@ -416,7 +416,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits17To24Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits17To24Column) || (((double)(this[this.tableT2209.Credits17To24Column])) != value)) {
 						this[this.tableT2209.Credits17To24Column] = value;
 					}
 				}
@@ -437,7 +437,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits31Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits31Column) || (((double)(this[this.tableT2209.Credits31Column])) != value)) {
 						this[this.tableT2209.Credits31Column] = value;
 					}
 				}
@@ -455,7 +455,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits32Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits32Column) || (((double)(this[this.tableT2209.Credits32Column])) != value)) {
 						this[this.tableT2209.Credits32Column] = value;
 					}
 				}
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits33To34Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits33To34Column) || (((double)(this[this.tableT2209.Credits33To34Column])) != value)) {
 						this[this.tableT2209.Credits33To34Column] = value;
 					}
 				}
@@ -497,7 +497,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits35To41Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits35To41Column) || (((double)(this[this.tableT2209.Credits35To41Column])) != value)) {
 						this[this.tableT2209.Credits35To41Column] = value;
 					}
 				}
@@ -518,7 +518,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits45Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits45Column) || (((double)(this[this.tableT2209.Credits45Column])) != value)) {
 						this[this.tableT2209.Credits45Column] = value;
 					}
 				}
@@ -539,7 +539,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits47To48Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits47To48Column) || (((double)(this[this.tableT2209.Credits47To48Column])) != value)) {
 						this[this.tableT2209.Credits47To48Column] = value;
 					}
 				}
@@ -560,7 +560,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits49To50Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits49To50Column) || (((double)(this[this.tableT2209.Credits49To50Column])) != value)) {
 						this[this.tableT2209.Credits49To50Column] = value;
 					}
 				}
@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits51To53Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits51To53Column) || (((double)(this[this.tableT2209.Credits51To53Column])) != value)) {
 						this[this.tableT2209.Credits51To53Column] = value;
 					}
 				}
@@ -603,7 +603,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits56Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits56Column) || (((double)(this[this.tableT2209.Credits56Column])) != value)) {
 						this[this.tableT2209.Credits56Column] = value;
 					}
 				}
@@ -621,7 +621,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits57Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits57Column) || (((double)(this[this.tableT2209.Credits57Column])) != value)) {
 						this[this.tableT2209.Credits57Column] = value;
 					}
 				}
@@ -639,7 +639,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits58Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits58Column) || (((double)(this[this.tableT2209.Credits58Column])) != value)) {
 						this[this.tableT2209.Credits58Column] = value;
 					}
 				}
@@ -660,7 +660,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits61Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits61Column) || (((double)(this[this.tableT2209.Credits61Column])) != value)) {
 						this[this.tableT2209.Credits61Column] = value;
 					}
 				}
@@ -678,7 +678,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.Credits62Column])) != value)) {
+					if (this.IsNull(this.tableT2209.Credits62Column) || (((double)(this[this.tableT2209.Credits62Column])) != value)) {
 						this[this.tableT2209.Credits62Column] = value;
 					}
 				}
@@ -699,7 +699,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.CreditsElderlyColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.CreditsElderlyColumn) || (((double)(this[this.tableT2209.CreditsElderlyColumn])) != value)) {
 						this[this.tableT2209.CreditsElderlyColumn] = value;
 					}
 				}
@@ -720,7 +720,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.CreditsLtd1Column])) != value)) {
+					if (this.IsNull(this.tableT2209.CreditsLtd1Column) || (((double)(this[this.tableT2209.CreditsLtd1Column])) != value)) {
 						this[this.tableT2209.CreditsLtd1Column] = value;
 					}
 				}
@@ -738,7 +738,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.CreditsLtd2Column])) != value)) {
+					if (this.IsNull(this.tableT2209.CreditsLtd2Column) || (((double)(this[this.tableT2209.CreditsLtd2Column])) != value)) {
 						this[this.tableT2209.CreditsLtd2Column] = value;
 					}
 				}
@@ -756,7 +756,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.CreditsLtd3Column])) != value)) {
+					if (this.IsNull(this.tableT2209.CreditsLtd3Column) || (((double)(this[this.tableT2209.CreditsLtd3Column])) != value)) {
 						this[this.tableT2209.CreditsLtd3Column] = value;
 					}
 				}
@@ -778,7 +778,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.CreditsSrCatZColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.CreditsSrCatZColumn) || (((double)(this[this.tableT2209.CreditsSrCatZColumn])) != value)) {
 						this[this.tableT2209.CreditsSrCatZColumn] = value;
 					}
 				}
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.FederalTaxPDColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.FederalTaxPDColumn) || (((double)(this[this.tableT2209.FederalTaxPDColumn])) != value)) {
 						this[this.tableT2209.FederalTaxPDColumn] = value;
 					}
 				}
@@ -841,7 +841,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.ForeignTaxPDColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.ForeignTaxPDColumn) || (((double)(this[this.tableT2209.ForeignTaxPDColumn])) != value)) {
 						this[this.tableT2209.ForeignTaxPDColumn] = value;
 					}
 				}
@@ -883,7 +883,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.FTCOwedColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.FTCOwedColumn) || (((double)(this[this.tableT2209.FTCOwedColumn])) != value)) {
 						this[this.tableT2209.FTCOwedColumn] = value;
 					}
 				}
@@ -904,7 +904,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.FTCPDColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.FTCPDColumn) || (((double)(this[this.tableT2209.FTCPDColumn])) != value)) {
 						this[this.tableT2209.FTCPDColumn] = value;
 					}
 				}
@@ -945,7 +945,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.PartTaxPDColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.PartTaxPDColumn) || (((double)(this[this.tableT2209.PartTaxPDColumn])) != value)) {
 						this[this.tableT2209.PartTaxPDColumn] = value;
 					}
 				}
@@ -967,7 +967,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.PartTaxRefundColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.PartTaxRefundColumn) || (((double)(this[this.tableT2209.PartTaxRefundColumn])) != value)) {
 						this[this.tableT2209.PartTaxRefundColumn] = value;
 					}
 				}
@@ -988,7 +988,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.PartTaxOwedColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.PartTaxOwedColumn) || (((double)(this[this.tableT2209.PartTaxOwedColumn])) != value)) {
 						this[this.tableT2209.PartTaxOwedColumn] = value;
 					}
 				}
@@ -1009,7 +1009,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.ProvincialTaxPDColumn])) != value)) {
+					if (this.IsNull(this.tableT2209.ProvincialTaxPDColumn) || (((double)(this[this.tableT2209.ProvincialTaxPDColumn])) != value)) {
 						this[this.tableT2209.ProvincialTaxPDColumn] = value;
 					}
 				}
@@ -1031,7 +1031,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.AuthForeignMainCredit1Column])) != value)) {
+					if (this.IsNull(this.tableT2209.AuthForeignMainCredit1Column) || (((double)(this[this.tableT2209.AuthForeignMainCredit1Column])) != value)) {
 						this[this.tableT2209.AuthForeignMainCredit1Column] = value;
 					}
 				}
@@ -1049,7 +1049,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.AuthForeignMainCredit2Column])) != value)) {
+					if (this.IsNull(this.tableT2209.AuthForeignMainCredit2Column) || (((double)(this[this.tableT2209.AuthForeignMainCredit2Column])) != value)) {
 						this[this.tableT2209.AuthForeignMainCredit2Column] = value;
 					}
 				}
@@ -1067,7 +1067,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.AuthForeignMainCredit3Column])) != value)) {
+					if (this.IsNull(this.tableT2209.AuthForeignMainCredit3Column) || (((double)(this[this.tableT2209.AuthForeignMainCredit3Column])) != value)) {
 						this[this.tableT2209.AuthForeignMainCredit3Column] = value;
 					}
 				}
@@ -1089,7 +1089,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.AuthProvincialMainCredit1Column])) != value)) {
+					if (this.IsNull(this.tableT2209.AuthProvincialMainCredit1Column) || (((double)(this[this.tableT2209.AuthProvincialMainCredit1Column])) != value)) {
 						this[this.tableT2209.AuthProvincialMainCredit1Column] = value;
 					}
 				}
@@ -1107,7 +1107,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.AuthProvincialMainCredit2Column])) != value)) {
+					if (this.IsNull(this.tableT2209.AuthProvincialMainCredit2Column) || (((double)(this[this.tableT2209.AuthProvincialMainCredit2Column])) != value)) {
 						this[this.tableT2209.AuthProvincialMainCredit2Column] = value;
 					}
 				}
@@ -1125,7 +1125,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.AuthProvincialMainCredit3Column])) != value)) {
+					if (this.IsNull(this.tableT2209.AuthProvincialMainCredit3Column) || (((double)(this[this.tableT2209.AuthProvincialMainCredit3Column])) != value)) {
 						this[this.tableT2209.AuthProvincialMainCredit3Column] = value;
 					}
 				}
@@ -1147,7 +1147,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				set {
-					if ((((double)(this[this.tableT2209.EmployeeCommission4Column])) != value)) {
+					if (this.IsNull(this.tableT2209.EmployeeCommission4Column) || (((double)(this[this.tableT2209.EmployeeCommission4Column])) != value)) {
 						this[this.tableT2209.EmployeeCommission4Column] = value;
 					}
 				}

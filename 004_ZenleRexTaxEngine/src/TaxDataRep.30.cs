@@ -27,7 +27,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.LZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.LZXB.B(this.A)) || (double) base[global::A.LZXB.B(this.A)] != value)
                     {
                         base[global::A.LZXB.B(this.A)] = value;
                     }
@@ -50,7 +50,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.MZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.MZXB.B(this.A)) || (double) base[global::A.MZXB.B(this.A)] != value)
                     {
                         base[global::A.MZXB.B(this.A)] = value;
                     }
@@ -73,7 +73,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.NZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.NZXB.B(this.A)) || (double) base[global::A.NZXB.B(this.A)] != value)
                     {
                         base[global::A.NZXB.B(this.A)] = value;
                     }
@@ -96,7 +96,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.OZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.OZXB.B(this.A)) || (double) base[global::A.OZXB.B(this.A)] != value)
                     {
                         base[global::A.OZXB.B(this.A)] = value;
                     }
@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.PZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.PZXB.B(this.A)) || (double) base[global::A.PZXB.B(this.A)] != value)
                     {
                         base[global::A.PZXB.B(this.A)] = value;
                     }
@@ -142,7 +142,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.QZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.QZXB.B(this.A)) || (double) base[global::A.QZXB.B(this.A)] != value)
                     {
                         base[global::A.QZXB.B(this.A)] = value;
                     }
@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.RZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.RZXB.B(this.A)) || (double) base[global::A.RZXB.B(this.A)] != value)
                     {
                         base[global::A.RZXB.B(this.A)] = value;
                     }
@@ -188,7 +188,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.SZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.SZXB.B(this.A)) || (double) base[global::A.SZXB.B(this.A)] != value)
                     {
                         base[global::A.SZXB.B(this.A)] = value;
                     }
@@ -211,7 +211,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.TZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.TZXB.B(this.A)) || (double) base[global::A.TZXB.B(this.A)] != value)
                     {
                         base[global::A.TZXB.B(this.A)] = value;
                     }
@@ -234,7 +234,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.UZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.UZXB.B(this.A)) || (double) base[global::A.UZXB.B(this.A)] != value)
                     {
                         base[global::A.UZXB.B(this.A)] = value;
                     }
@@ -257,7 +257,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.VZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.VZXB.B(this.A)) || (double) base[global::A.VZXB.B(this.A)] != value)
                     {
                         base[global::A.VZXB.B(this.A)] = value;
                     }
@@ -280,7 +280,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.WZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.WZXB.B(this.A)) || (double) base[global::A.WZXB.B(this.A)] != value)
                     {
                         base[global::A.WZXB.B(this.A)] = value;
                     }
@@ -303,7 +303,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.XZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.XZXB.B(this.A)) || (double) base[global::A.XZXB.B(this.A)] != value)
                     {
                         base[global::A.XZXB.B(this.A)] = value;
                     }
@@ -326,7 +326,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.YZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.YZXB.B(this.A)) || (double) base[global::A.YZXB.B(this.A)] != value)
                     {
                         base[global::A.YZXB.B(this.A)] = value;
                     }
@@ -349,7 +349,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.ZZXB.B(this.A)] != value)
+                    if (this.IsNull(global::A.ZZXB.B(this.A)) || (double) base[global::A.ZZXB.B(this.A)] != value)
                     {
                         base[global::A.ZZXB.B(this.A)] = value;
                     }
@@ -372,7 +372,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.AAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.AAYB.B(this.A)) || (double) base[global::A.AAYB.B(this.A)] != value)
                     {
                         base[global::A.AAYB.B(this.A)] = value;
                     }
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.BAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.BAYB.B(this.A)) || (double) base[global::A.BAYB.B(this.A)] != value)
                     {
                         base[global::A.BAYB.B(this.A)] = value;
                     }
@@ -418,7 +418,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.CAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.CAYB.B(this.A)) || (double) base[global::A.CAYB.B(this.A)] != value)
                     {
                         base[global::A.CAYB.B(this.A)] = value;
                     }
@@ -441,7 +441,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.DAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.DAYB.B(this.A)) || (double) base[global::A.DAYB.B(this.A)] != value)
                     {
                         base[global::A.DAYB.B(this.A)] = value;
                     }
@@ -464,7 +464,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.EAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.EAYB.B(this.A)) || (double) base[global::A.EAYB.B(this.A)] != value)
                     {
                         base[global::A.EAYB.B(this.A)] = value;
                     }
@@ -487,7 +487,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.FAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.FAYB.B(this.A)) || (double) base[global::A.FAYB.B(this.A)] != value)
                     {
                         base[global::A.FAYB.B(this.A)] = value;
                     }
@@ -510,7 +510,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.GAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.GAYB.B(this.A)) || (double) base[global::A.GAYB.B(this.A)] != value)
                     {
                         base[global::A.GAYB.B(this.A)] = value;
                     }
@@ -613,7 +613,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.LAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.LAYB.B(this.A)) || (double) base[global::A.LAYB.B(this.A)] != value)
                     {
                         base[global::A.LAYB.B(this.A)] = value;
                     }
@@ -636,7 +636,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.MAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.MAYB.B(this.A)) || (double) base[global::A.MAYB.B(this.A)] != value)
                     {
                         base[global::A.MAYB.B(this.A)] = value;
                     }
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.NAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.NAYB.B(this.A)) || (double) base[global::A.NAYB.B(this.A)] != value)
                     {
                         base[global::A.NAYB.B(this.A)] = value;
                     }
@@ -682,7 +682,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.OAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.OAYB.B(this.A)) || (double) base[global::A.OAYB.B(this.A)] != value)
                     {
                         base[global::A.OAYB.B(this.A)] = value;
                     }
@@ -705,7 +705,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.PAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.PAYB.B(this.A)) || (double) base[global::A.PAYB.B(this.A)] != value)
                     {
                         base[global::A.PAYB.B(this.A)] = value;
                     }
@@ -728,7 +728,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.QAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.QAYB.B(this.A)) || (double) base[global::A.QAYB.B(this.A)] != value)
                     {
                         base[global::A.QAYB.B(this.A)] = value;
                     }
@@ -751,7 +751,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.RAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.RAYB.B(this.A)) || (double) base[global::A.RAYB.B(this.A)] != value)
                     {
                         base[global::A.RAYB.B(this.A)] = value;
                     }
@@ -774,7 +774,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.SAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.SAYB.B(this.A)) || (double) base[global::A.SAYB.B(this.A)] != value)
                     {
                         base[global::A.SAYB.B(this.A)] = value;
                     }
@@ -797,7 +797,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.TAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.TAYB.B(this.A)) || (double) base[global::A.TAYB.B(this.A)] != value)
                     {
                         base[global::A.TAYB.B(this.A)] = value;
                     }
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.UAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.UAYB.B(this.A)) || (double) base[global::A.UAYB.B(this.A)] != value)
                     {
                         base[global::A.UAYB.B(this.A)] = value;
                     }
@@ -843,7 +843,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.VAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.VAYB.B(this.A)) || (double) base[global::A.VAYB.B(this.A)] != value)
                     {
                         base[global::A.VAYB.B(this.A)] = value;
                     }
@@ -866,7 +866,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.WAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.WAYB.B(this.A)) || (double) base[global::A.WAYB.B(this.A)] != value)
                     {
                         base[global::A.WAYB.B(this.A)] = value;
                     }
@@ -889,7 +889,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.XAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.XAYB.B(this.A)) || (double) base[global::A.XAYB.B(this.A)] != value)
                     {
                         base[global::A.XAYB.B(this.A)] = value;
                     }
@@ -912,7 +912,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.YAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.YAYB.B(this.A)) || (double) base[global::A.YAYB.B(this.A)] != value)
                     {
                         base[global::A.YAYB.B(this.A)] = value;
                     }
@@ -935,7 +935,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.ZAYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.ZAYB.B(this.A)) || (double) base[global::A.ZAYB.B(this.A)] != value)
                     {
                         base[global::A.ZAYB.B(this.A)] = value;
                     }
@@ -958,7 +958,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((double) base[global::A.ABYB.B(this.A)] != value)
+                    if (this.IsNull(global::A.ABYB.B(this.A)) || (double) base[global::A.ABYB.B(this.A)] != value)
                     {
                         base[global::A.ABYB.B(this.A)] = value;
                     }

@@ -27,7 +27,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.ZSYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.ZSYB.B(this.A)) || ((double)this[global::A.ZSYB.B(this.A)]) != value)
                         this[global::A.ZSYB.B(this.A)] = value;
                 }
             }
@@ -49,7 +49,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.ATYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.ATYB.B(this.A)) || ((double)this[global::A.ATYB.B(this.A)]) != value)
                         this[global::A.ATYB.B(this.A)] = value;
                 }
             }
@@ -71,7 +71,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.BTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.BTYB.B(this.A)) || ((double)this[global::A.BTYB.B(this.A)]) != value)
                         this[global::A.BTYB.B(this.A)] = value;
                 }
             }
@@ -93,7 +93,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.CTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.CTYB.B(this.A)) || ((double)this[global::A.CTYB.B(this.A)]) != value)
                         this[global::A.CTYB.B(this.A)] = value;
                 }
             }
@@ -115,7 +115,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.DTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.DTYB.B(this.A)) || ((double)this[global::A.DTYB.B(this.A)]) != value)
                         this[global::A.DTYB.B(this.A)] = value;
                 }
             }
@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.ETYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.ETYB.B(this.A)) || ((double)this[global::A.ETYB.B(this.A)]) != value)
                         this[global::A.ETYB.B(this.A)] = value;
                 }
             }
@@ -159,7 +159,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.FTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.FTYB.B(this.A)) || ((double)this[global::A.FTYB.B(this.A)]) != value)
                         this[global::A.FTYB.B(this.A)] = value;
                 }
             }
@@ -181,7 +181,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.GTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.GTYB.B(this.A)) || ((double)this[global::A.GTYB.B(this.A)]) != value)
                         this[global::A.GTYB.B(this.A)] = value;
                 }
             }
@@ -203,7 +203,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.HTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.HTYB.B(this.A)) || ((double)this[global::A.HTYB.B(this.A)]) != value)
                         this[global::A.HTYB.B(this.A)] = value;
                 }
             }
@@ -225,7 +225,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.ITYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.ITYB.B(this.A)) || ((double)this[global::A.ITYB.B(this.A)]) != value)
                         this[global::A.ITYB.B(this.A)] = value;
                 }
             }
@@ -247,7 +247,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.JTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.JTYB.B(this.A)) || ((double)this[global::A.JTYB.B(this.A)]) != value)
                         this[global::A.JTYB.B(this.A)] = value;
                 }
             }
@@ -269,7 +269,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.KTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.KTYB.B(this.A)) || ((double)this[global::A.KTYB.B(this.A)]) != value)
                         this[global::A.KTYB.B(this.A)] = value;
                 }
             }
@@ -291,7 +291,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.LTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.LTYB.B(this.A)) || ((double)this[global::A.LTYB.B(this.A)]) != value)
                         this[global::A.LTYB.B(this.A)] = value;
                 }
             }
@@ -313,7 +313,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.MTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.MTYB.B(this.A)) || ((double)this[global::A.MTYB.B(this.A)]) != value)
                         this[global::A.MTYB.B(this.A)] = value;
                 }
             }
@@ -335,7 +335,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.NTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.NTYB.B(this.A)) || ((double)this[global::A.NTYB.B(this.A)]) != value)
                         this[global::A.NTYB.B(this.A)] = value;
                 }
             }
@@ -357,7 +357,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.OTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.OTYB.B(this.A)) || ((double)this[global::A.OTYB.B(this.A)]) != value)
                         this[global::A.OTYB.B(this.A)] = value;
                 }
             }
@@ -379,7 +379,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.PTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.PTYB.B(this.A)) || ((double)this[global::A.PTYB.B(this.A)]) != value)
                         this[global::A.PTYB.B(this.A)] = value;
                 }
             }
@@ -401,7 +401,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.QTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.QTYB.B(this.A)) || ((double)this[global::A.QTYB.B(this.A)]) != value)
                         this[global::A.QTYB.B(this.A)] = value;
                 }
             }
@@ -423,7 +423,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.RTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.RTYB.B(this.A)) || ((double)this[global::A.RTYB.B(this.A)]) != value)
                         this[global::A.RTYB.B(this.A)] = value;
                 }
             }
@@ -445,7 +445,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.STYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.STYB.B(this.A)) || ((double)this[global::A.STYB.B(this.A)]) != value)
                         this[global::A.STYB.B(this.A)] = value;
                 }
             }
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.TTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.TTYB.B(this.A)) || ((double)this[global::A.TTYB.B(this.A)]) != value)
                         this[global::A.TTYB.B(this.A)] = value;
                 }
             }
@@ -489,7 +489,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.UTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.UTYB.B(this.A)) || ((double)this[global::A.UTYB.B(this.A)]) != value)
                         this[global::A.UTYB.B(this.A)] = value;
                 }
             }
@@ -511,7 +511,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.VTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.VTYB.B(this.A)) || ((double)this[global::A.VTYB.B(this.A)]) != value)
                         this[global::A.VTYB.B(this.A)] = value;
                 }
             }
@@ -533,7 +533,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.WTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.WTYB.B(this.A)) || ((double)this[global::A.WTYB.B(this.A)]) != value)
                         this[global::A.WTYB.B(this.A)] = value;
                 }
             }
@@ -555,7 +555,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.XTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.XTYB.B(this.A)) || ((double)this[global::A.XTYB.B(this.A)]) != value)
                         this[global::A.XTYB.B(this.A)] = value;
                 }
             }
@@ -577,7 +577,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.YTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.YTYB.B(this.A)) || ((double)this[global::A.YTYB.B(this.A)]) != value)
                         this[global::A.YTYB.B(this.A)] = value;
                 }
             }
@@ -599,7 +599,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.ZTYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.ZTYB.B(this.A)) || ((double)this[global::A.ZTYB.B(this.A)]) != value)
                         this[global::A.ZTYB.B(this.A)] = value;
                 }
             }
@@ -621,7 +621,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.AUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.AUYB.B(this.A)) || ((double)this[global::A.AUYB.B(this.A)]) != value)
                         this[global::A.AUYB.B(this.A)] = value;
                 }
             }
@@ -643,7 +643,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.BUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.BUYB.B(this.A)) || ((double)this[global::A.BUYB.B(this.A)]) != value)
                         this[global::A.BUYB.B(this.A)] = value;
                 }
             }
@@ -665,7 +665,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.CUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.CUYB.B(this.A)) || ((double)this[global::A.CUYB.B(this.A)]) != value)
                         this[global::A.CUYB.B(this.A)] = value;
                 }
             }
@@ -687,7 +687,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.DUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.DUYB.B(this.A)) || ((double)this[global::A.DUYB.B(this.A)]) != value)
                         this[global::A.DUYB.B(this.A)] = value;
                 }
             }
@@ -709,7 +709,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.EUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.EUYB.B(this.A)) || ((double)this[global::A.EUYB.B(this.A)]) != value)
                         this[global::A.EUYB.B(this.A)] = value;
                 }
             }
@@ -731,7 +731,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.FUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.FUYB.B(this.A)) || ((double)this[global::A.FUYB.B(this.A)]) != value)
                         this[global::A.FUYB.B(this.A)] = value;
                 }
             }
@@ -753,7 +753,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.GUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.GUYB.B(this.A)) || ((double)this[global::A.GUYB.B(this.A)]) != value)
                         this[global::A.GUYB.B(this.A)] = value;
                 }
             }
@@ -775,7 +775,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.HUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.HUYB.B(this.A)) || ((double)this[global::A.HUYB.B(this.A)]) != value)
                         this[global::A.HUYB.B(this.A)] = value;
                 }
             }
@@ -797,7 +797,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.IUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.IUYB.B(this.A)) || ((double)this[global::A.IUYB.B(this.A)]) != value)
                         this[global::A.IUYB.B(this.A)] = value;
                 }
             }
@@ -819,7 +819,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.JUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.JUYB.B(this.A)) || ((double)this[global::A.JUYB.B(this.A)]) != value)
                         this[global::A.JUYB.B(this.A)] = value;
                 }
             }
@@ -841,7 +841,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.KUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.KUYB.B(this.A)) || ((double)this[global::A.KUYB.B(this.A)]) != value)
                         this[global::A.KUYB.B(this.A)] = value;
                 }
             }
@@ -863,7 +863,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.LUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.LUYB.B(this.A)) || ((double)this[global::A.LUYB.B(this.A)]) != value)
                         this[global::A.LUYB.B(this.A)] = value;
                 }
             }
@@ -885,7 +885,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.MUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.MUYB.B(this.A)) || ((double)this[global::A.MUYB.B(this.A)]) != value)
                         this[global::A.MUYB.B(this.A)] = value;
                 }
             }
@@ -907,7 +907,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.NUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.NUYB.B(this.A)) || ((double)this[global::A.NUYB.B(this.A)]) != value)
                         this[global::A.NUYB.B(this.A)] = value;
                 }
             }
@@ -929,7 +929,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.OUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.OUYB.B(this.A)) || ((double)this[global::A.OUYB.B(this.A)]) != value)
                         this[global::A.OUYB.B(this.A)] = value;
                 }
             }
@@ -951,7 +951,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.PUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.PUYB.B(this.A)) || ((double)this[global::A.PUYB.B(this.A)]) != value)
                         this[global::A.PUYB.B(this.A)] = value;
                 }
             }
@@ -973,7 +973,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.QUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.QUYB.B(this.A)) || ((double)this[global::A.QUYB.B(this.A)]) != value)
                         this[global::A.QUYB.B(this.A)] = value;
                 }
             }
@@ -995,7 +995,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.RUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.RUYB.B(this.A)) || ((double)this[global::A.RUYB.B(this.A)]) != value)
                         this[global::A.RUYB.B(this.A)] = value;
                 }
             }
@@ -1017,7 +1017,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.SUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.SUYB.B(this.A)) || ((double)this[global::A.SUYB.B(this.A)]) != value)
                         this[global::A.SUYB.B(this.A)] = value;
                 }
             }
@@ -1039,7 +1039,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.TUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.TUYB.B(this.A)) || ((double)this[global::A.TUYB.B(this.A)]) != value)
                         this[global::A.TUYB.B(this.A)] = value;
                 }
             }
@@ -1061,7 +1061,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.UUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.UUYB.B(this.A)) || ((double)this[global::A.UUYB.B(this.A)]) != value)
                         this[global::A.UUYB.B(this.A)] = value;
                 }
             }
@@ -1083,7 +1083,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.VUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.VUYB.B(this.A)) || ((double)this[global::A.VUYB.B(this.A)]) != value)
                         this[global::A.VUYB.B(this.A)] = value;
                 }
             }
@@ -1105,7 +1105,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.WUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.WUYB.B(this.A)) || ((double)this[global::A.WUYB.B(this.A)]) != value)
                         this[global::A.WUYB.B(this.A)] = value;
                 }
             }
@@ -1127,7 +1127,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if (((double)this[global::A.XUYB.B(this.A)]) != value)
+                    if (this.IsNull(global::A.XUYB.B(this.A)) || ((double)this[global::A.XUYB.B(this.A)]) != value)
                         this[global::A.XUYB.B(this.A)] = value;
                 }
             }

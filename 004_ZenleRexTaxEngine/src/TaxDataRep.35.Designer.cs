@@ -19,7 +19,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WCUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.WCUB.B(this.A)) || ((double)(this[global::A.WCUB.B(this.A)]) != value)) {
                         this[global::A.WCUB.B(this.A)] = value;
                     }
                 }
@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XCUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.XCUB.B(this.A)) || ((double)(this[global::A.XCUB.B(this.A)]) != value)) {
                         this[global::A.XCUB.B(this.A)] = value;
                     }
                 }
@@ -87,7 +87,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ADUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ADUB.B(this.A)) || ((double)(this[global::A.ADUB.B(this.A)]) != value)) {
                         this[global::A.ADUB.B(this.A)] = value;
                     }
                 }
@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.DDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.DDUB.B(this.A)) || ((double)(this[global::A.DDUB.B(this.A)]) != value)) {
                         this[global::A.DDUB.B(this.A)] = value;
                     }
                 }
@@ -155,7 +155,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.EDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.EDUB.B(this.A)) || ((double)(this[global::A.EDUB.B(this.A)]) != value)) {
                         this[global::A.EDUB.B(this.A)] = value;
                     }
                 }
@@ -173,7 +173,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.FDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.FDUB.B(this.A)) || ((double)(this[global::A.FDUB.B(this.A)]) != value)) {
                         this[global::A.FDUB.B(this.A)] = value;
                     }
                 }
@@ -191,7 +191,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.GDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.GDUB.B(this.A)) || ((double)(this[global::A.GDUB.B(this.A)]) != value)) {
                         this[global::A.GDUB.B(this.A)] = value;
                     }
                 }
@@ -209,7 +209,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.HDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.HDUB.B(this.A)) || ((double)(this[global::A.HDUB.B(this.A)]) != value)) {
                         this[global::A.HDUB.B(this.A)] = value;
                     }
                 }
@@ -227,7 +227,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.IDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.IDUB.B(this.A)) || ((double)(this[global::A.IDUB.B(this.A)]) != value)) {
                         this[global::A.IDUB.B(this.A)] = value;
                     }
                 }
@@ -245,7 +245,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.JDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.JDUB.B(this.A)) || ((double)(this[global::A.JDUB.B(this.A)]) != value)) {
                         this[global::A.JDUB.B(this.A)] = value;
                     }
                 }
@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.KDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.KDUB.B(this.A)) || ((double)(this[global::A.KDUB.B(this.A)]) != value)) {
                         this[global::A.KDUB.B(this.A)] = value;
                     }
                 }
@@ -281,7 +281,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.LDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.LDUB.B(this.A)) || ((double)(this[global::A.LDUB.B(this.A)]) != value)) {
                         this[global::A.LDUB.B(this.A)] = value;
                     }
                 }
@@ -299,7 +299,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.MDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.MDUB.B(this.A)) || ((double)(this[global::A.MDUB.B(this.A)]) != value)) {
                         this[global::A.MDUB.B(this.A)] = value;
                     }
                 }
@@ -317,7 +317,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.NDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.NDUB.B(this.A)) || ((double)(this[global::A.NDUB.B(this.A)]) != value)) {
                         this[global::A.NDUB.B(this.A)] = value;
                     }
                 }
@@ -335,7 +335,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ODUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ODUB.B(this.A)) || ((double)(this[global::A.ODUB.B(this.A)]) != value)) {
                         this[global::A.ODUB.B(this.A)] = value;
                     }
                 }
@@ -353,7 +353,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.PDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.PDUB.B(this.A)) || ((double)(this[global::A.PDUB.B(this.A)]) != value)) {
                         this[global::A.PDUB.B(this.A)] = value;
                     }
                 }
@@ -371,7 +371,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.QDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.QDUB.B(this.A)) || ((double)(this[global::A.QDUB.B(this.A)]) != value)) {
                         this[global::A.QDUB.B(this.A)] = value;
                     }
                 }
@@ -389,7 +389,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.RDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.RDUB.B(this.A)) || ((double)(this[global::A.RDUB.B(this.A)]) != value)) {
                         this[global::A.RDUB.B(this.A)] = value;
                     }
                 }
@@ -407,7 +407,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.SDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.SDUB.B(this.A)) || ((double)(this[global::A.SDUB.B(this.A)]) != value)) {
                         this[global::A.SDUB.B(this.A)] = value;
                     }
                 }
@@ -425,7 +425,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.TDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.TDUB.B(this.A)) || ((double)(this[global::A.TDUB.B(this.A)]) != value)) {
                         this[global::A.TDUB.B(this.A)] = value;
                     }
                 }
@@ -443,7 +443,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.UDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.UDUB.B(this.A)) || ((double)(this[global::A.UDUB.B(this.A)]) != value)) {
                         this[global::A.UDUB.B(this.A)] = value;
                     }
                 }
@@ -461,7 +461,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.VDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.VDUB.B(this.A)) || ((double)(this[global::A.VDUB.B(this.A)]) != value)) {
                         this[global::A.VDUB.B(this.A)] = value;
                     }
                 }
@@ -479,7 +479,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.WDUB.B(this.A)) || ((double)(this[global::A.WDUB.B(this.A)]) != value)) {
                         this[global::A.WDUB.B(this.A)] = value;
                     }
                 }
@@ -497,7 +497,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.XDUB.B(this.A)) || ((double)(this[global::A.XDUB.B(this.A)]) != value)) {
                         this[global::A.XDUB.B(this.A)] = value;
                     }
                 }
@@ -515,7 +515,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.YDUB.B(this.A)) || ((double)(this[global::A.YDUB.B(this.A)]) != value)) {
                         this[global::A.YDUB.B(this.A)] = value;
                     }
                 }
@@ -533,7 +533,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ZDUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ZDUB.B(this.A)) || ((double)(this[global::A.ZDUB.B(this.A)]) != value)) {
                         this[global::A.ZDUB.B(this.A)] = value;
                     }
                 }
@@ -551,7 +551,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.AEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.AEUB.B(this.A)) || ((double)(this[global::A.AEUB.B(this.A)]) != value)) {
                         this[global::A.AEUB.B(this.A)] = value;
                     }
                 }
@@ -569,7 +569,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.BEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.BEUB.B(this.A)) || ((double)(this[global::A.BEUB.B(this.A)]) != value)) {
                         this[global::A.BEUB.B(this.A)] = value;
                     }
                 }
@@ -587,7 +587,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.CEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.CEUB.B(this.A)) || ((double)(this[global::A.CEUB.B(this.A)]) != value)) {
                         this[global::A.CEUB.B(this.A)] = value;
                     }
                 }
@@ -605,7 +605,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.DEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.DEUB.B(this.A)) || ((double)(this[global::A.DEUB.B(this.A)]) != value)) {
                         this[global::A.DEUB.B(this.A)] = value;
                     }
                 }
@@ -623,7 +623,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.EEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.EEUB.B(this.A)) || ((double)(this[global::A.EEUB.B(this.A)]) != value)) {
                         this[global::A.EEUB.B(this.A)] = value;
                     }
                 }
@@ -641,7 +641,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.FEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.FEUB.B(this.A)) || ((double)(this[global::A.FEUB.B(this.A)]) != value)) {
                         this[global::A.FEUB.B(this.A)] = value;
                     }
                 }
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.GEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.GEUB.B(this.A)) || ((double)(this[global::A.GEUB.B(this.A)]) != value)) {
                         this[global::A.GEUB.B(this.A)] = value;
                     }
                 }
@@ -677,7 +677,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.HEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.HEUB.B(this.A)) || ((double)(this[global::A.HEUB.B(this.A)]) != value)) {
                         this[global::A.HEUB.B(this.A)] = value;
                     }
                 }
@@ -695,7 +695,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.IEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.IEUB.B(this.A)) || ((double)(this[global::A.IEUB.B(this.A)]) != value)) {
                         this[global::A.IEUB.B(this.A)] = value;
                     }
                 }
@@ -713,7 +713,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.JEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.JEUB.B(this.A)) || ((double)(this[global::A.JEUB.B(this.A)]) != value)) {
                         this[global::A.JEUB.B(this.A)] = value;
                     }
                 }
@@ -731,7 +731,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.KEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.KEUB.B(this.A)) || ((double)(this[global::A.KEUB.B(this.A)]) != value)) {
                         this[global::A.KEUB.B(this.A)] = value;
                     }
                 }
@@ -749,7 +749,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.LEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.LEUB.B(this.A)) || ((double)(this[global::A.LEUB.B(this.A)]) != value)) {
                         this[global::A.LEUB.B(this.A)] = value;
                     }
                 }
@@ -767,7 +767,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.MEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.MEUB.B(this.A)) || ((double)(this[global::A.MEUB.B(this.A)]) != value)) {
                         this[global::A.MEUB.B(this.A)] = value;
                     }
                 }
@@ -785,7 +785,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.NEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.NEUB.B(this.A)) || ((double)(this[global::A.NEUB.B(this.A)]) != value)) {
                         this[global::A.NEUB.B(this.A)] = value;
                     }
                 }
@@ -803,7 +803,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.OEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.OEUB.B(this.A)) || ((double)(this[global::A.OEUB.B(this.A)]) != value)) {
                         this[global::A.OEUB.B(this.A)] = value;
                     }
                 }
@@ -821,7 +821,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.PEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.PEUB.B(this.A)) || ((double)(this[global::A.PEUB.B(this.A)]) != value)) {
                         this[global::A.PEUB.B(this.A)] = value;
                     }
                 }
@@ -855,7 +855,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.REUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.REUB.B(this.A)) || ((double)(this[global::A.REUB.B(this.A)]) != value)) {
                         this[global::A.REUB.B(this.A)] = value;
                     }
                 }
@@ -905,7 +905,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.UEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.UEUB.B(this.A)) || ((double)(this[global::A.UEUB.B(this.A)]) != value)) {
                         this[global::A.UEUB.B(this.A)] = value;
                     }
                 }
@@ -923,7 +923,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.VEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.VEUB.B(this.A)) || ((double)(this[global::A.VEUB.B(this.A)]) != value)) {
                         this[global::A.VEUB.B(this.A)] = value;
                     }
                 }
@@ -941,7 +941,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.WEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.WEUB.B(this.A)) || ((double)(this[global::A.WEUB.B(this.A)]) != value)) {
                         this[global::A.WEUB.B(this.A)] = value;
                     }
                 }
@@ -959,7 +959,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.XEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.XEUB.B(this.A)) || ((double)(this[global::A.XEUB.B(this.A)]) != value)) {
                         this[global::A.XEUB.B(this.A)] = value;
                     }
                 }
@@ -977,7 +977,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.YEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.YEUB.B(this.A)) || ((double)(this[global::A.YEUB.B(this.A)]) != value)) {
                         this[global::A.YEUB.B(this.A)] = value;
                     }
                 }
@@ -995,7 +995,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[global::A.ZEUB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ZEUB.B(this.A)) || ((double)(this[global::A.ZEUB.B(this.A)]) != value)) {
                         this[global::A.ZEUB.B(this.A)] = value;
                     }
                 }

@@ -35,13 +35,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // The current value is unboxed here, outside any try, so the setter needs the
-                    // cell to hold a double already; a DBNull there throws InvalidCastException
+                    // A DBNull cell is always written. Otherwise the current value is unboxed here,
+                    // outside any try, so a non-double there throws InvalidCastException
                     // before anything is written. Values compared equal by != skip the write, so
                     // assigning the stored amount again raises no column-change events. NaN never
                     // equals itself, so assigning NaN always writes. 0.0 and -0.0 compare equal,
                     // so assigning -0.0 over a stored 0.0 leaves 0.0 in place.
-                    if ((((double)(this[global::A.TOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TOYB.B(this.A)) || (((double)(this[global::A.TOYB.B(this.A)])) != value)) {
                         // The value goes in as a boxed double, which is the only form the getter's
                         // unboxing reads back without reaching KG.
                         this[global::A.TOYB.B(this.A)] = value;
@@ -64,7 +64,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.UOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.UOYB.B(this.A)) || (((double)(this[global::A.UOYB.B(this.A)])) != value)) {
                         this[global::A.UOYB.B(this.A)] = value;
                     }
                 }
@@ -84,13 +84,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VOYB.B(this.A)) || (((double)(this[global::A.VOYB.B(this.A)])) != value)) {
                         this[global::A.VOYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// U uses WOYB. Assigning to U while its cell holds DBNull throws before the write.
+            /// U uses WOYB. Assigning to U while its cell holds DBNull writes the value.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -103,7 +103,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WOYB.B(this.A)) || (((double)(this[global::A.WOYB.B(this.A)])) != value)) {
                         this[global::A.WOYB.B(this.A)] = value;
                     }
                 }
@@ -123,7 +123,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XOYB.B(this.A)) || (((double)(this[global::A.XOYB.B(this.A)])) != value)) {
                         this[global::A.XOYB.B(this.A)] = value;
                     }
                 }
@@ -142,7 +142,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YOYB.B(this.A)) || (((double)(this[global::A.YOYB.B(this.A)])) != value)) {
                         this[global::A.YOYB.B(this.A)] = value;
                     }
                 }
@@ -161,7 +161,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZOYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZOYB.B(this.A)) || (((double)(this[global::A.ZOYB.B(this.A)])) != value)) {
                         this[global::A.ZOYB.B(this.A)] = value;
                     }
                 }
@@ -180,7 +180,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.APYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.APYB.B(this.A)) || (((double)(this[global::A.APYB.B(this.A)])) != value)) {
                         this[global::A.APYB.B(this.A)] = value;
                     }
                 }
@@ -199,14 +199,14 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BPYB.B(this.A)) || (((double)(this[global::A.BPYB.B(this.A)])) != value)) {
                         this[global::A.BPYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// AB uses CPYB. Its setter unboxes the old value first, so that cell must hold a
-            /// double.
+            /// AB uses CPYB. Its setter unboxes the old value first, unless that cell holds
+            /// DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -219,7 +219,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CPYB.B(this.A)) || (((double)(this[global::A.CPYB.B(this.A)])) != value)) {
                         this[global::A.CPYB.B(this.A)] = value;
                     }
                 }
@@ -238,7 +238,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DPYB.B(this.A)) || (((double)(this[global::A.DPYB.B(this.A)])) != value)) {
                         this[global::A.DPYB.B(this.A)] = value;
                     }
                 }
@@ -257,7 +257,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.EPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.EPYB.B(this.A)) || (((double)(this[global::A.EPYB.B(this.A)])) != value)) {
                         this[global::A.EPYB.B(this.A)] = value;
                     }
                 }
@@ -276,7 +276,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FPYB.B(this.A)) || (((double)(this[global::A.FPYB.B(this.A)])) != value)) {
                         this[global::A.FPYB.B(this.A)] = value;
                     }
                 }
@@ -295,13 +295,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GPYB.B(this.A)) || (((double)(this[global::A.GPYB.B(this.A)])) != value)) {
                         this[global::A.GPYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// FB uses HPYB. Assigning to it with a DBNull cell throws InvalidCastException.
+            /// FB uses HPYB. Assigning to it with a DBNull cell writes the value.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -314,7 +314,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HPYB.B(this.A)) || (((double)(this[global::A.HPYB.B(this.A)])) != value)) {
                         this[global::A.HPYB.B(this.A)] = value;
                     }
                 }
@@ -333,7 +333,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IPYB.B(this.A)) || (((double)(this[global::A.IPYB.B(this.A)])) != value)) {
                         this[global::A.IPYB.B(this.A)] = value;
                     }
                 }
@@ -352,7 +352,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JPYB.B(this.A)) || (((double)(this[global::A.JPYB.B(this.A)])) != value)) {
                         this[global::A.JPYB.B(this.A)] = value;
                     }
                 }
@@ -371,7 +371,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KPYB.B(this.A)) || (((double)(this[global::A.KPYB.B(this.A)])) != value)) {
                         this[global::A.KPYB.B(this.A)] = value;
                     }
                 }
@@ -390,14 +390,14 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LPYB.B(this.A)) || (((double)(this[global::A.LPYB.B(this.A)])) != value)) {
                         this[global::A.LPYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
             /// KB uses MPYB. The setter's comparison has no catch, so a non-double cell throws
-            /// there.
+            /// there, unless it holds DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -410,7 +410,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MPYB.B(this.A)) || (((double)(this[global::A.MPYB.B(this.A)])) != value)) {
                         this[global::A.MPYB.B(this.A)] = value;
                     }
                 }
@@ -429,7 +429,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NPYB.B(this.A)) || (((double)(this[global::A.NPYB.B(this.A)])) != value)) {
                         this[global::A.NPYB.B(this.A)] = value;
                     }
                 }
@@ -448,7 +448,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.OPYB.B(this.A)) || (((double)(this[global::A.OPYB.B(this.A)])) != value)) {
                         this[global::A.OPYB.B(this.A)] = value;
                     }
                 }
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PPYB.B(this.A)) || (((double)(this[global::A.PPYB.B(this.A)])) != value)) {
                         this[global::A.PPYB.B(this.A)] = value;
                     }
                 }
@@ -486,7 +486,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QPYB.B(this.A)) || (((double)(this[global::A.QPYB.B(this.A)])) != value)) {
                         this[global::A.QPYB.B(this.A)] = value;
                     }
                 }
@@ -505,13 +505,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RPYB.B(this.A)) || (((double)(this[global::A.RPYB.B(this.A)])) != value)) {
                         this[global::A.RPYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// QB uses SPYB. A DBNull cell reads through KG and blocks assignment.
+            /// QB uses SPYB. A DBNull cell reads through KG and is overwritten on assignment.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -524,7 +524,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.SPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.SPYB.B(this.A)) || (((double)(this[global::A.SPYB.B(this.A)])) != value)) {
                         this[global::A.SPYB.B(this.A)] = value;
                     }
                 }
@@ -543,7 +543,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.TPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TPYB.B(this.A)) || (((double)(this[global::A.TPYB.B(this.A)])) != value)) {
                         this[global::A.TPYB.B(this.A)] = value;
                     }
                 }
@@ -562,7 +562,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.UPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.UPYB.B(this.A)) || (((double)(this[global::A.UPYB.B(this.A)])) != value)) {
                         this[global::A.UPYB.B(this.A)] = value;
                     }
                 }
@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VPYB.B(this.A)) || (((double)(this[global::A.VPYB.B(this.A)])) != value)) {
                         this[global::A.VPYB.B(this.A)] = value;
                     }
                 }
@@ -600,13 +600,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WPYB.B(this.A)) || (((double)(this[global::A.WPYB.B(this.A)])) != value)) {
                         this[global::A.WPYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// VB uses XPYB. The setter needs a double already stored to compare against.
+            /// VB uses XPYB. The setter writes a DBNull cell without comparing.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -619,7 +619,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XPYB.B(this.A)) || (((double)(this[global::A.XPYB.B(this.A)])) != value)) {
                         this[global::A.XPYB.B(this.A)] = value;
                     }
                 }
@@ -638,7 +638,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YPYB.B(this.A)) || (((double)(this[global::A.YPYB.B(this.A)])) != value)) {
                         this[global::A.YPYB.B(this.A)] = value;
                     }
                 }
@@ -657,7 +657,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZPYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZPYB.B(this.A)) || (((double)(this[global::A.ZPYB.B(this.A)])) != value)) {
                         this[global::A.ZPYB.B(this.A)] = value;
                     }
                 }
@@ -676,7 +676,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.AQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.AQYB.B(this.A)) || (((double)(this[global::A.AQYB.B(this.A)])) != value)) {
                         this[global::A.AQYB.B(this.A)] = value;
                     }
                 }
@@ -695,13 +695,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BQYB.B(this.A)) || (((double)(this[global::A.BQYB.B(this.A)])) != value)) {
                         this[global::A.BQYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// AC uses CQYB. A DBNull cell makes the setter throw before writing.
+            /// AC uses CQYB. A DBNull cell is written by the setter without comparing.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -714,7 +714,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CQYB.B(this.A)) || (((double)(this[global::A.CQYB.B(this.A)])) != value)) {
                         this[global::A.CQYB.B(this.A)] = value;
                     }
                 }
@@ -733,7 +733,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DQYB.B(this.A)) || (((double)(this[global::A.DQYB.B(this.A)])) != value)) {
                         this[global::A.DQYB.B(this.A)] = value;
                     }
                 }
@@ -752,7 +752,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.EQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.EQYB.B(this.A)) || (((double)(this[global::A.EQYB.B(this.A)])) != value)) {
                         this[global::A.EQYB.B(this.A)] = value;
                     }
                 }
@@ -771,7 +771,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FQYB.B(this.A)) || (((double)(this[global::A.FQYB.B(this.A)])) != value)) {
                         this[global::A.FQYB.B(this.A)] = value;
                     }
                 }
@@ -790,13 +790,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GQYB.B(this.A)) || (((double)(this[global::A.GQYB.B(this.A)])) != value)) {
                         this[global::A.GQYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// FC uses HQYB. The setter's first read is unguarded, so the cell must hold a double.
+            /// FC uses HQYB. Unless the cell is DBNull, the setter's unguarded read needs a double.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -809,7 +809,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HQYB.B(this.A)) || (((double)(this[global::A.HQYB.B(this.A)])) != value)) {
                         this[global::A.HQYB.B(this.A)] = value;
                     }
                 }
@@ -828,7 +828,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IQYB.B(this.A)) || (((double)(this[global::A.IQYB.B(this.A)])) != value)) {
                         this[global::A.IQYB.B(this.A)] = value;
                     }
                 }
@@ -847,7 +847,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JQYB.B(this.A)) || (((double)(this[global::A.JQYB.B(this.A)])) != value)) {
                         this[global::A.JQYB.B(this.A)] = value;
                     }
                 }
@@ -866,7 +866,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KQYB.B(this.A)) || (((double)(this[global::A.KQYB.B(this.A)])) != value)) {
                         this[global::A.KQYB.B(this.A)] = value;
                     }
                 }
@@ -885,7 +885,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LQYB.B(this.A)) || (((double)(this[global::A.LQYB.B(this.A)])) != value)) {
                         this[global::A.LQYB.B(this.A)] = value;
                     }
                 }
@@ -904,7 +904,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MQYB.B(this.A)) || (((double)(this[global::A.MQYB.B(this.A)])) != value)) {
                         this[global::A.MQYB.B(this.A)] = value;
                     }
                 }
@@ -923,7 +923,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NQYB.B(this.A)) || (((double)(this[global::A.NQYB.B(this.A)])) != value)) {
                         this[global::A.NQYB.B(this.A)] = value;
                     }
                 }
@@ -942,7 +942,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.OQYB.B(this.A)) || (((double)(this[global::A.OQYB.B(this.A)])) != value)) {
                         this[global::A.OQYB.B(this.A)] = value;
                     }
                 }
@@ -961,13 +961,13 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PQYB.B(this.A)) || (((double)(this[global::A.PQYB.B(this.A)])) != value)) {
                         this[global::A.PQYB.B(this.A)] = value;
                     }
                 }
             }
             /// <summary>
-            /// OC uses QQYB. The setter throws if the cell holds DBNull.
+            /// OC uses QQYB. The setter writes if the cell holds DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -980,7 +980,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QQYB.B(this.A)) || (((double)(this[global::A.QQYB.B(this.A)])) != value)) {
                         this[global::A.QQYB.B(this.A)] = value;
                     }
                 }
@@ -999,7 +999,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RQYB.B(this.A)) || (((double)(this[global::A.RQYB.B(this.A)])) != value)) {
                         this[global::A.RQYB.B(this.A)] = value;
                     }
                 }
@@ -1018,7 +1018,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.SQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.SQYB.B(this.A)) || (((double)(this[global::A.SQYB.B(this.A)])) != value)) {
                         this[global::A.SQYB.B(this.A)] = value;
                     }
                 }
@@ -1037,7 +1037,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.TQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TQYB.B(this.A)) || (((double)(this[global::A.TQYB.B(this.A)])) != value)) {
                         this[global::A.TQYB.B(this.A)] = value;
                     }
                 }
@@ -1056,7 +1056,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.UQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.UQYB.B(this.A)) || (((double)(this[global::A.UQYB.B(this.A)])) != value)) {
                         this[global::A.UQYB.B(this.A)] = value;
                     }
                 }
@@ -1075,7 +1075,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VQYB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VQYB.B(this.A)) || (((double)(this[global::A.VQYB.B(this.A)])) != value)) {
                         this[global::A.VQYB.B(this.A)] = value;
                     }
                 }

@@ -36,17 +36,17 @@ namespace ZenleRex.TaxEngine {
                                 "l-Wert.", e);
                     }
                 }
-                // The current value is unboxed before the comparison, outside any try. The field
-                // must therefore already hold a double. On a DBNull field this setter throws a
-                // plain InvalidCastException, not a StrongTypingException, so a first write to an
-                // empty double column fails here.
+                // A DBNull field is written. Otherwise the current value is unboxed before the
+                // comparison, outside any try. On a field holding another type this setter throws a
+                // plain InvalidCastException, not a StrongTypingException. A first write to an
+                // empty double column succeeds.
                 set {
                     // The assignment happens only on change, so writing an equal value raises no
                     // ColumnChanging or ColumnChanged event. The test is IEEE equality. 0.0 and
                     // -0.0 count as equal, so storing -0.0 over 0.0 is skipped and the field keeps
                     // 0.0. NaN never equals itself, so assigning NaN always writes, even over a
                     // stored NaN.
-                    if (((double)(this[this.A.Line393_2Column]) != value)) {
+                    if (this.IsNull(this.A.Line393_2Column) || ((double)(this[this.A.Line393_2Column]) != value)) {
                         this[this.A.Line393_2Column] = value;
                     }
                 }
@@ -54,7 +54,7 @@ namespace ZenleRex.TaxEngine {
             
             /// <summary>
             /// Double column with the compare-then-write setter: reading DBNull throws
-            /// StrongTypingException, and writing over DBNull throws InvalidCastException.
+            /// StrongTypingException, and writing over DBNull stores the value.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -69,15 +69,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line393Column]) != value)) {
+                    if (this.IsNull(this.A.Line393Column) || ((double)(this[this.A.Line393Column]) != value)) {
                         this[this.A.Line393Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column. A read on DBNull throws; the setter also reads the old value first,
-            /// so it needs a non-null field too.
+            /// Double column. A read on DBNull throws; the setter reads the old value first only
+            /// on a non-null field.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -92,7 +92,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line394Column]) != value)) {
+                    if (this.IsNull(this.A.Line394Column) || ((double)(this[this.A.Line394Column]) != value)) {
                         this[this.A.Line394Column] = value;
                     }
                 }
@@ -115,7 +115,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line395Column]) != value)) {
+                    if (this.IsNull(this.A.Line395Column) || ((double)(this[this.A.Line395Column]) != value)) {
                         this[this.A.Line395Column] = value;
                     }
                 }
@@ -123,7 +123,7 @@ namespace ZenleRex.TaxEngine {
             
             /// <summary>
             /// Double column. Both getter and setter unbox the current field, so both need it to
-            /// hold a double.
+            /// hold a double, except that the setter writes over DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -138,7 +138,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line396Column]) != value)) {
+                    if (this.IsNull(this.A.Line396Column) || ((double)(this[this.A.Line396Column]) != value)) {
                         this[this.A.Line396Column] = value;
                     }
                 }
@@ -161,7 +161,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line397Column]) != value)) {
+                    if (this.IsNull(this.A.Line397Column) || ((double)(this[this.A.Line397Column]) != value)) {
                         this[this.A.Line397Column] = value;
                     }
                 }
@@ -184,15 +184,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line399Column]) != value)) {
+                    if (this.IsNull(this.A.Line399Column) || ((double)(this[this.A.Line399Column]) != value)) {
                         this[this.A.Line399Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column. Reads on DBNull throw StrongTypingException; writes need a double
-            /// already stored.
+            /// Double column. Reads on DBNull throw StrongTypingException; writes over DBNull
+            /// are stored.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -207,7 +207,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line401Column]) != value)) {
+                    if (this.IsNull(this.A.Line401Column) || ((double)(this[this.A.Line401Column]) != value)) {
                         this[this.A.Line401Column] = value;
                     }
                 }
@@ -302,8 +302,8 @@ namespace ZenleRex.TaxEngine {
             }
             
             /// <summary>
-            /// Double column with the guarded setter. It needs a stored double before the first
-            /// write.
+            /// Double column with the guarded setter. A first write over a DBNull field is
+            /// stored.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -318,7 +318,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line406Column]) != value)) {
+                    if (this.IsNull(this.A.Line406Column) || ((double)(this[this.A.Line406Column]) != value)) {
                         this[this.A.Line406Column] = value;
                     }
                 }
@@ -341,7 +341,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line413Column]) != value)) {
+                    if (this.IsNull(this.A.Line413Column) || ((double)(this[this.A.Line413Column]) != value)) {
                         this[this.A.Line413Column] = value;
                     }
                 }
@@ -364,7 +364,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line414Column]) != value)) {
+                    if (this.IsNull(this.A.Line414Column) || ((double)(this[this.A.Line414Column]) != value)) {
                         this[this.A.Line414Column] = value;
                     }
                 }
@@ -387,15 +387,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line415Column]) != value)) {
+                    if (this.IsNull(this.A.Line415Column) || ((double)(this[this.A.Line415Column]) != value)) {
                         this[this.A.Line415Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column with the guarded setter. Writing over DBNull throws
-            /// InvalidCastException before the comparison.
+            /// Double column with the guarded setter. Writing over DBNull stores the value
+            /// without the comparison.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -410,7 +410,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line422Column]) != value)) {
+                    if (this.IsNull(this.A.Line422Column) || ((double)(this[this.A.Line422Column]) != value)) {
                         this[this.A.Line422Column] = value;
                     }
                 }
@@ -433,7 +433,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line424Column]) != value)) {
+                    if (this.IsNull(this.A.Line424Column) || ((double)(this[this.A.Line424Column]) != value)) {
                         this[this.A.Line424Column] = value;
                     }
                 }
@@ -456,7 +456,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line425Column]) != value)) {
+                    if (this.IsNull(this.A.Line425Column) || ((double)(this[this.A.Line425Column]) != value)) {
                         this[this.A.Line425Column] = value;
                     }
                 }
@@ -479,15 +479,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line430Column]) != value)) {
+                    if (this.IsNull(this.A.Line430Column) || ((double)(this[this.A.Line430Column]) != value)) {
                         this[this.A.Line430Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column, like the property above. The setter skips equal values and needs a
-            /// non-null field.
+            /// Double column, like the property above. The setter skips equal values and always
+            /// writes a null field.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -502,7 +502,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line431Column]) != value)) {
+                    if (this.IsNull(this.A.Line431Column) || ((double)(this[this.A.Line431Column]) != value)) {
                         this[this.A.Line431Column] = value;
                     }
                 }
@@ -525,7 +525,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line432Column]) != value)) {
+                    if (this.IsNull(this.A.Line432Column) || ((double)(this[this.A.Line432Column]) != value)) {
                         this[this.A.Line432Column] = value;
                     }
                 }
@@ -594,7 +594,7 @@ namespace ZenleRex.TaxEngine {
             }
             
             /// <summary>
-            /// Double column with the guarded setter. Both accessors need a stored double.
+            /// Double column with the guarded setter. Reads need a double; writes accept DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -609,7 +609,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line438Column]) != value)) {
+                    if (this.IsNull(this.A.Line438Column) || ((double)(this[this.A.Line438Column]) != value)) {
                         this[this.A.Line438Column] = value;
                     }
                 }
@@ -637,8 +637,8 @@ namespace ZenleRex.TaxEngine {
             }
             
             /// <summary>
-            /// Double column. Reads on DBNull throw; the setter reads the old value first and
-            /// throws there too.
+            /// Double column. Reads on DBNull throw; the setter skips reading the old value and
+            /// writes there.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -653,7 +653,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line439Column]) != value)) {
+                    if (this.IsNull(this.A.Line439Column) || ((double)(this[this.A.Line439Column]) != value)) {
                         this[this.A.Line439Column] = value;
                     }
                 }
@@ -675,7 +675,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line441Column]) != value)) {
+                    if (this.IsNull(this.A.Line441Column) || ((double)(this[this.A.Line441Column]) != value)) {
                         this[this.A.Line441Column] = value;
                     }
                 }
@@ -696,15 +696,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443Column]) != value)) {
+                    if (this.IsNull(this.A.Line443Column) || ((double)(this[this.A.Line443Column]) != value)) {
                         this[this.A.Line443Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column with the guarded setter. It needs a stored double before the first
-            /// write.
+            /// Double column with the guarded setter. A first write over a DBNull field is
+            /// stored.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -719,7 +719,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443_1Column]) != value)) {
+                    if (this.IsNull(this.A.Line443_1Column) || ((double)(this[this.A.Line443_1Column]) != value)) {
                         this[this.A.Line443_1Column] = value;
                     }
                 }
@@ -740,7 +740,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443_2Column]) != value)) {
+                    if (this.IsNull(this.A.Line443_2Column) || ((double)(this[this.A.Line443_2Column]) != value)) {
                         this[this.A.Line443_2Column] = value;
                     }
                 }
@@ -763,15 +763,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443_3Column]) != value)) {
+                    if (this.IsNull(this.A.Line443_3Column) || ((double)(this[this.A.Line443_3Column]) != value)) {
                         this[this.A.Line443_3Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column. Both accessors unbox the current field, so a DBNull field blocks
-            /// reads and writes alike.
+            /// Double column. Both accessors unbox the current field; a DBNull field blocks reads
+            /// but not writes.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -786,7 +786,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443_4Column]) != value)) {
+                    if (this.IsNull(this.A.Line443_4Column) || ((double)(this[this.A.Line443_4Column]) != value)) {
                         this[this.A.Line443_4Column] = value;
                     }
                 }
@@ -808,7 +808,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443_5Column]) != value)) {
+                    if (this.IsNull(this.A.Line443_5Column) || ((double)(this[this.A.Line443_5Column]) != value)) {
                         this[this.A.Line443_5Column] = value;
                     }
                 }
@@ -830,7 +830,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line443_6Column]) != value)) {
+                    if (this.IsNull(this.A.Line443_6Column) || ((double)(this[this.A.Line443_6Column]) != value)) {
                         this[this.A.Line443_6Column] = value;
                     }
                 }
@@ -858,7 +858,7 @@ namespace ZenleRex.TaxEngine {
             }
             
             /// <summary>
-            /// Double column with the compare-then-write setter. It needs a stored double to write.
+            /// Double column with the compare-then-write setter. It also writes over DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -873,7 +873,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line445Column]) != value)) {
+                    if (this.IsNull(this.A.Line445Column) || ((double)(this[this.A.Line445Column]) != value)) {
                         this[this.A.Line445Column] = value;
                     }
                 }
@@ -896,7 +896,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line446Column]) != value)) {
+                    if (this.IsNull(this.A.Line446Column) || ((double)(this[this.A.Line446Column]) != value)) {
                         this[this.A.Line446Column] = value;
                     }
                 }
@@ -918,7 +918,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line447Column]) != value)) {
+                    if (this.IsNull(this.A.Line447Column) || ((double)(this[this.A.Line447Column]) != value)) {
                         this[this.A.Line447Column] = value;
                     }
                 }
@@ -1033,7 +1033,7 @@ namespace ZenleRex.TaxEngine {
             }
             
             /// <summary>
-            /// Double column with the guarded setter. Reads and writes both need a stored double.
+            /// Double column with the guarded setter. Reads need a double; writes accept DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1048,7 +1048,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line448Column]) != value)) {
+                    if (this.IsNull(this.A.Line448Column) || ((double)(this[this.A.Line448Column]) != value)) {
                         this[this.A.Line448Column] = value;
                     }
                 }
@@ -1092,7 +1092,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line450Column]) != value)) {
+                    if (this.IsNull(this.A.Line450Column) || ((double)(this[this.A.Line450Column]) != value)) {
                         this[this.A.Line450Column] = value;
                     }
                 }
@@ -1114,7 +1114,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line451Column]) != value)) {
+                    if (this.IsNull(this.A.Line451Column) || ((double)(this[this.A.Line451Column]) != value)) {
                         this[this.A.Line451Column] = value;
                     }
                 }
@@ -1136,7 +1136,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line451_1Column]) != value)) {
+                    if (this.IsNull(this.A.Line451_1Column) || ((double)(this[this.A.Line451_1Column]) != value)) {
                         this[this.A.Line451_1Column] = value;
                     }
                 }
@@ -1159,15 +1159,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line451_2Column]) != value)) {
+                    if (this.IsNull(this.A.Line451_2Column) || ((double)(this[this.A.Line451_2Column]) != value)) {
                         this[this.A.Line451_2Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column with the guarded setter. It needs a stored double before the first
-            /// write.
+            /// Double column with the guarded setter. A first write over a DBNull field is
+            /// stored.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1182,15 +1182,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line451_3Column]) != value)) {
+                    if (this.IsNull(this.A.Line451_3Column) || ((double)(this[this.A.Line451_3Column]) != value)) {
                         this[this.A.Line451_3Column] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// Double column. Reads on DBNull throw StrongTypingException; writes over DBNull throw
-            /// InvalidCastException.
+            /// Double column. Reads on DBNull throw StrongTypingException; writes over DBNull
+            /// are stored.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1205,7 +1205,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line452Column]) != value)) {
+                    if (this.IsNull(this.A.Line452Column) || ((double)(this[this.A.Line452Column]) != value)) {
                         this[this.A.Line452Column] = value;
                     }
                 }
@@ -1227,7 +1227,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line453Column]) != value)) {
+                    if (this.IsNull(this.A.Line453Column) || ((double)(this[this.A.Line453Column]) != value)) {
                         this[this.A.Line453Column] = value;
                     }
                 }
@@ -1249,7 +1249,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line454Column]) != value)) {
+                    if (this.IsNull(this.A.Line454Column) || ((double)(this[this.A.Line454Column]) != value)) {
                         this[this.A.Line454Column] = value;
                     }
                 }
@@ -1271,7 +1271,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line455Column]) != value)) {
+                    if (this.IsNull(this.A.Line455Column) || ((double)(this[this.A.Line455Column]) != value)) {
                         this[this.A.Line455Column] = value;
                     }
                 }
@@ -1279,7 +1279,7 @@ namespace ZenleRex.TaxEngine {
             
             /// <summary>
             /// Double column with the compare-then-write setter. Like every double here, it must
-            /// hold a value before it can be read or written.
+            /// hold a value before it can be read, but not before it is written.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1294,7 +1294,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if (((double)(this[this.A.Line456Column]) != value)) {
+                    if (this.IsNull(this.A.Line456Column) || ((double)(this[this.A.Line456Column]) != value)) {
                         this[this.A.Line456Column] = value;
                     }
                 }

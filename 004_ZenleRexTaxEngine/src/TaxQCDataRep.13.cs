@@ -29,12 +29,12 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    // The comparison reads and casts the stored value before anything is written,
-                    // so this setter expects the column to hold a double already. When the column
-                    // holds DBNull, the cast throws InvalidCastException from here. It does not
+                    // A DBNull column is just written. Otherwise the comparison reads and casts the
+                    // stored value before anything is written. When the column holds a non-double
+                    // value, the cast throws InvalidCastException from here. It does not
                     // get the StrongTypingException wrapping that the getter applies. Every setter
                     // in this row follows the same rule.
-                    if ((((double)(this[this.A.IColumn])) != value))
+                    if (this.IsNull(this.A.IColumn) || (((double)(this[this.A.IColumn])) != value))
                     {
                         // Writing only on a real change stops an equal assignment from raising the
                         // row's column-change events or marking the row as modified. NaN != NaN is
@@ -67,7 +67,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.JColumn])) != value))
+                    if (this.IsNull(this.A.JColumn) || (((double)(this[this.A.JColumn])) != value))
                     {
                         this[this.A.JColumn] = (double)value;
                     }
@@ -94,7 +94,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.KColumn])) != value))
+                    if (this.IsNull(this.A.KColumn) || (((double)(this[this.A.KColumn])) != value))
                     {
                         this[this.A.KColumn] = (double)value;
                     }
@@ -121,7 +121,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.LColumn])) != value))
+                    if (this.IsNull(this.A.LColumn) || (((double)(this[this.A.LColumn])) != value))
                     {
                         this[this.A.LColumn] = (double)value;
                     }
@@ -148,7 +148,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.MColumn])) != value))
+                    if (this.IsNull(this.A.MColumn) || (((double)(this[this.A.MColumn])) != value))
                     {
                         this[this.A.MColumn] = (double)value;
                     }
@@ -175,7 +175,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.NColumn])) != value))
+                    if (this.IsNull(this.A.NColumn) || (((double)(this[this.A.NColumn])) != value))
                     {
                         this[this.A.NColumn] = (double)value;
                     }
@@ -202,7 +202,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.OColumn])) != value))
+                    if (this.IsNull(this.A.OColumn) || (((double)(this[this.A.OColumn])) != value))
                     {
                         this[this.A.OColumn] = (double)value;
                     }
@@ -229,7 +229,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.PColumn])) != value))
+                    if (this.IsNull(this.A.PColumn) || (((double)(this[this.A.PColumn])) != value))
                     {
                         this[this.A.PColumn] = (double)value;
                     }
@@ -256,7 +256,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.QColumn])) != value))
+                    if (this.IsNull(this.A.QColumn) || (((double)(this[this.A.QColumn])) != value))
                     {
                         this[this.A.QColumn] = (double)value;
                     }
@@ -283,7 +283,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.RColumn])) != value))
+                    if (this.IsNull(this.A.RColumn) || (((double)(this[this.A.RColumn])) != value))
                     {
                         this[this.A.RColumn] = (double)value;
                     }
@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.SColumn])) != value))
+                    if (this.IsNull(this.A.SColumn) || (((double)(this[this.A.SColumn])) != value))
                     {
                         this[this.A.SColumn] = (double)value;
                     }
@@ -337,7 +337,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.TColumn])) != value))
+                    if (this.IsNull(this.A.TColumn) || (((double)(this[this.A.TColumn])) != value))
                     {
                         this[this.A.TColumn] = (double)value;
                     }
@@ -346,7 +346,7 @@ namespace ZenleRex.TaxEngine
 
             /// <summary>
             /// From here on each property keeps the rules of I. A DBNull read throws
-            /// StrongTypingException, and an assignment needs a stored double to compare against.
+            /// StrongTypingException, and an assignment over DBNull is written without comparing.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -365,7 +365,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.UColumn])) != value))
+                    if (this.IsNull(this.A.UColumn) || (((double)(this[this.A.UColumn])) != value))
                     {
                         this[this.A.UColumn] = (double)value;
                     }
@@ -389,7 +389,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.VColumn])) != value))
+                    if (this.IsNull(this.A.VColumn) || (((double)(this[this.A.VColumn])) != value))
                     {
                         this[this.A.VColumn] = (double)value;
                     }
@@ -413,7 +413,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.WColumn])) != value))
+                    if (this.IsNull(this.A.WColumn) || (((double)(this[this.A.WColumn])) != value))
                     {
                         this[this.A.WColumn] = (double)value;
                     }
@@ -437,7 +437,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.XColumn])) != value))
+                    if (this.IsNull(this.A.XColumn) || (((double)(this[this.A.XColumn])) != value))
                     {
                         this[this.A.XColumn] = (double)value;
                     }
@@ -461,7 +461,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.YColumn])) != value))
+                    if (this.IsNull(this.A.YColumn) || (((double)(this[this.A.YColumn])) != value))
                     {
                         this[this.A.YColumn] = (double)value;
                     }
@@ -485,7 +485,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ZColumn])) != value))
+                    if (this.IsNull(this.A.ZColumn) || (((double)(this[this.A.ZColumn])) != value))
                     {
                         this[this.A.ZColumn] = (double)value;
                     }
@@ -509,7 +509,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.ABColumn])) != value))
+                    if (this.IsNull(this.A.ABColumn) || (((double)(this[this.A.ABColumn])) != value))
                     {
                         this[this.A.ABColumn] = (double)value;
                     }
@@ -533,7 +533,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.BBColumn])) != value))
+                    if (this.IsNull(this.A.BBColumn) || (((double)(this[this.A.BBColumn])) != value))
                     {
                         this[this.A.BBColumn] = (double)value;
                     }
@@ -557,7 +557,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.CBColumn])) != value))
+                    if (this.IsNull(this.A.CBColumn) || (((double)(this[this.A.CBColumn])) != value))
                     {
                         this[this.A.CBColumn] = (double)value;
                     }
@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.DBColumn])) != value))
+                    if (this.IsNull(this.A.DBColumn) || (((double)(this[this.A.DBColumn])) != value))
                     {
                         this[this.A.DBColumn] = (double)value;
                     }
@@ -605,7 +605,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.EBColumn])) != value))
+                    if (this.IsNull(this.A.EBColumn) || (((double)(this[this.A.EBColumn])) != value))
                     {
                         this[this.A.EBColumn] = (double)value;
                     }
@@ -629,7 +629,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.FBColumn])) != value))
+                    if (this.IsNull(this.A.FBColumn) || (((double)(this[this.A.FBColumn])) != value))
                     {
                         this[this.A.FBColumn] = (double)value;
                     }
@@ -653,7 +653,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.GBColumn])) != value))
+                    if (this.IsNull(this.A.GBColumn) || (((double)(this[this.A.GBColumn])) != value))
                     {
                         this[this.A.GBColumn] = (double)value;
                     }
@@ -677,7 +677,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.HBColumn])) != value))
+                    if (this.IsNull(this.A.HBColumn) || (((double)(this[this.A.HBColumn])) != value))
                     {
                         this[this.A.HBColumn] = (double)value;
                     }
@@ -701,7 +701,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.IBColumn])) != value))
+                    if (this.IsNull(this.A.IBColumn) || (((double)(this[this.A.IBColumn])) != value))
                     {
                         this[this.A.IBColumn] = (double)value;
                     }
@@ -725,7 +725,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.JBColumn])) != value))
+                    if (this.IsNull(this.A.JBColumn) || (((double)(this[this.A.JBColumn])) != value))
                     {
                         this[this.A.JBColumn] = (double)value;
                     }
@@ -749,7 +749,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.KBColumn])) != value))
+                    if (this.IsNull(this.A.KBColumn) || (((double)(this[this.A.KBColumn])) != value))
                     {
                         this[this.A.KBColumn] = (double)value;
                     }
@@ -773,7 +773,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.LBColumn])) != value))
+                    if (this.IsNull(this.A.LBColumn) || (((double)(this[this.A.LBColumn])) != value))
                     {
                         this[this.A.LBColumn] = (double)value;
                     }
@@ -797,7 +797,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.MBColumn])) != value))
+                    if (this.IsNull(this.A.MBColumn) || (((double)(this[this.A.MBColumn])) != value))
                     {
                         this[this.A.MBColumn] = (double)value;
                     }
@@ -821,7 +821,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.NBColumn])) != value))
+                    if (this.IsNull(this.A.NBColumn) || (((double)(this[this.A.NBColumn])) != value))
                     {
                         this[this.A.NBColumn] = (double)value;
                     }
@@ -845,7 +845,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.OBColumn])) != value))
+                    if (this.IsNull(this.A.OBColumn) || (((double)(this[this.A.OBColumn])) != value))
                     {
                         this[this.A.OBColumn] = (double)value;
                     }
@@ -869,7 +869,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.PBColumn])) != value))
+                    if (this.IsNull(this.A.PBColumn) || (((double)(this[this.A.PBColumn])) != value))
                     {
                         this[this.A.PBColumn] = (double)value;
                     }
@@ -893,7 +893,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.QBColumn])) != value))
+                    if (this.IsNull(this.A.QBColumn) || (((double)(this[this.A.QBColumn])) != value))
                     {
                         this[this.A.QBColumn] = (double)value;
                     }
@@ -917,7 +917,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.RBColumn])) != value))
+                    if (this.IsNull(this.A.RBColumn) || (((double)(this[this.A.RBColumn])) != value))
                     {
                         this[this.A.RBColumn] = (double)value;
                     }
@@ -941,7 +941,7 @@ namespace ZenleRex.TaxEngine
                 }
                 set
                 {
-                    if ((((double)(this[this.A.SBColumn])) != value))
+                    if (this.IsNull(this.A.SBColumn) || (((double)(this[this.A.SBColumn])) != value))
                     {
                         this[this.A.SBColumn] = (double)value;
                     }
@@ -1095,7 +1095,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void KC()
             {
-                // Clears ESMB. Afterwards both reading and assigning J throw until a double is
+                // Clears ESMB. Afterwards reading J throws until a double is
                 // stored again.
                 this[this.A.JColumn] = global::System.Convert.DBNull;
             }
@@ -1112,7 +1112,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void MC()
             {
-                // Clears FSMB, so LC returns true and K can no longer be read or assigned without
+                // Clears FSMB, so LC returns true and K can no longer be read without
                 // an exception.
                 this[this.A.KColumn] = global::System.Convert.DBNull;
             }
@@ -1129,7 +1129,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void OC()
             {
-                // Clears GSMB, so NC returns true and both directions of L throw.
+                // Clears GSMB, so NC returns true and reading L throws.
                 this[this.A.LColumn] = global::System.Convert.DBNull;
             }
 
@@ -1145,7 +1145,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void QC()
             {
-                // Clears HSMB, so PC returns true and both directions of M throw.
+                // Clears HSMB, so PC returns true and reading M throws.
                 this[this.A.MColumn] = global::System.Convert.DBNull;
             }
 
@@ -1161,7 +1161,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void SC()
             {
-                // Clears ISMB, so RC returns true and both directions of N throw.
+                // Clears ISMB, so RC returns true and reading N throws.
                 this[this.A.NColumn] = global::System.Convert.DBNull;
             }
 
@@ -1177,7 +1177,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void UC()
             {
-                // Clears JSMB, so TC returns true and both directions of O throw.
+                // Clears JSMB, so TC returns true and reading O throws.
                 this[this.A.OColumn] = global::System.Convert.DBNull;
             }
 
@@ -1193,7 +1193,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void WC()
             {
-                // Clears KSMB, so VC returns true and both directions of P throw.
+                // Clears KSMB, so VC returns true and reading P throws.
                 this[this.A.PColumn] = global::System.Convert.DBNull;
             }
 
@@ -1209,7 +1209,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void YC()
             {
-                // Clears LSMB, so XC returns true and both directions of Q throw.
+                // Clears LSMB, so XC returns true and reading Q throws.
                 this[this.A.QColumn] = global::System.Convert.DBNull;
             }
 
@@ -1225,7 +1225,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void AD()
             {
-                // Clears MSMB, so ZC returns true and both directions of R throw.
+                // Clears MSMB, so ZC returns true and reading R throws.
                 this[this.A.RColumn] = global::System.Convert.DBNull;
             }
 
@@ -1241,7 +1241,7 @@ namespace ZenleRex.TaxEngine
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void CD()
             {
-                // Clears NSMB, so BD returns true and both directions of S throw.
+                // Clears NSMB, so BD returns true and reading S throws.
                 this[this.A.SColumn] = global::System.Convert.DBNull;
             }
 

@@ -21,7 +21,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FFNB.B(this.A)) || (((double)(this[global::A.FFNB.B(this.A)])) != value)) {
                         this[global::A.FFNB.B(this.A)] = value;
                     }
                 }
@@ -39,7 +39,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GFNB.B(this.A)) || (((double)(this[global::A.GFNB.B(this.A)])) != value)) {
                         this[global::A.GFNB.B(this.A)] = value;
                     }
                 }
@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HFNB.B(this.A)) || (((double)(this[global::A.HFNB.B(this.A)])) != value)) {
                         this[global::A.HFNB.B(this.A)] = value;
                     }
                 }
@@ -75,7 +75,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IFNB.B(this.A)) || (((double)(this[global::A.IFNB.B(this.A)])) != value)) {
                         this[global::A.IFNB.B(this.A)] = value;
                     }
                 }
@@ -93,7 +93,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JFNB.B(this.A)) || (((double)(this[global::A.JFNB.B(this.A)])) != value)) {
                         this[global::A.JFNB.B(this.A)] = value;
                     }
                 }
@@ -111,7 +111,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KFNB.B(this.A)) || (((double)(this[global::A.KFNB.B(this.A)])) != value)) {
                         this[global::A.KFNB.B(this.A)] = value;
                     }
                 }
@@ -129,7 +129,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LFNB.B(this.A)) || (((double)(this[global::A.LFNB.B(this.A)])) != value)) {
                         this[global::A.LFNB.B(this.A)] = value;
                     }
                 }
@@ -147,7 +147,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MFNB.B(this.A)) || (((double)(this[global::A.MFNB.B(this.A)])) != value)) {
                         this[global::A.MFNB.B(this.A)] = value;
                     }
                 }
@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NFNB.B(this.A)) || (((double)(this[global::A.NFNB.B(this.A)])) != value)) {
                         this[global::A.NFNB.B(this.A)] = value;
                     }
                 }
@@ -183,7 +183,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.OFNB.B(this.A)) || (((double)(this[global::A.OFNB.B(this.A)])) != value)) {
                         this[global::A.OFNB.B(this.A)] = value;
                     }
                 }
@@ -201,7 +201,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PFNB.B(this.A)) || (((double)(this[global::A.PFNB.B(this.A)])) != value)) {
                         this[global::A.PFNB.B(this.A)] = value;
                     }
                 }
@@ -219,7 +219,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QFNB.B(this.A)) || (((double)(this[global::A.QFNB.B(this.A)])) != value)) {
                         this[global::A.QFNB.B(this.A)] = value;
                     }
                 }
@@ -237,7 +237,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RFNB.B(this.A)) || (((double)(this[global::A.RFNB.B(this.A)])) != value)) {
                         this[global::A.RFNB.B(this.A)] = value;
                     }
                 }
@@ -255,7 +255,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.SFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.SFNB.B(this.A)) || (((double)(this[global::A.SFNB.B(this.A)])) != value)) {
                         this[global::A.SFNB.B(this.A)] = value;
                     }
                 }
@@ -273,7 +273,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.TFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TFNB.B(this.A)) || (((double)(this[global::A.TFNB.B(this.A)])) != value)) {
                         this[global::A.TFNB.B(this.A)] = value;
                     }
                 }
@@ -291,7 +291,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.UFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.UFNB.B(this.A)) || (((double)(this[global::A.UFNB.B(this.A)])) != value)) {
                         this[global::A.UFNB.B(this.A)] = value;
                     }
                 }
@@ -309,7 +309,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VFNB.B(this.A)) || (((double)(this[global::A.VFNB.B(this.A)])) != value)) {
                         this[global::A.VFNB.B(this.A)] = value;
                     }
                 }
@@ -327,7 +327,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WFNB.B(this.A)) || (((double)(this[global::A.WFNB.B(this.A)])) != value)) {
                         this[global::A.WFNB.B(this.A)] = value;
                     }
                 }
@@ -345,7 +345,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XFNB.B(this.A)) || (((double)(this[global::A.XFNB.B(this.A)])) != value)) {
                         this[global::A.XFNB.B(this.A)] = value;
                     }
                 }
@@ -363,7 +363,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YFNB.B(this.A)) || (((double)(this[global::A.YFNB.B(this.A)])) != value)) {
                         this[global::A.YFNB.B(this.A)] = value;
                     }
                 }
@@ -381,7 +381,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZFNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZFNB.B(this.A)) || (((double)(this[global::A.ZFNB.B(this.A)])) != value)) {
                         this[global::A.ZFNB.B(this.A)] = value;
                     }
                 }
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.AGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.AGNB.B(this.A)) || (((double)(this[global::A.AGNB.B(this.A)])) != value)) {
                         this[global::A.AGNB.B(this.A)] = value;
                     }
                 }
@@ -417,7 +417,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BGNB.B(this.A)) || (((double)(this[global::A.BGNB.B(this.A)])) != value)) {
                         this[global::A.BGNB.B(this.A)] = value;
                     }
                 }
@@ -435,7 +435,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CGNB.B(this.A)) || (((double)(this[global::A.CGNB.B(this.A)])) != value)) {
                         this[global::A.CGNB.B(this.A)] = value;
                     }
                 }
@@ -453,7 +453,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DGNB.B(this.A)) || (((double)(this[global::A.DGNB.B(this.A)])) != value)) {
                         this[global::A.DGNB.B(this.A)] = value;
                     }
                 }
@@ -471,7 +471,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.EGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.EGNB.B(this.A)) || (((double)(this[global::A.EGNB.B(this.A)])) != value)) {
                         this[global::A.EGNB.B(this.A)] = value;
                     }
                 }
@@ -489,7 +489,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FGNB.B(this.A)) || (((double)(this[global::A.FGNB.B(this.A)])) != value)) {
                         this[global::A.FGNB.B(this.A)] = value;
                     }
                 }
@@ -507,7 +507,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GGNB.B(this.A)) || (((double)(this[global::A.GGNB.B(this.A)])) != value)) {
                         this[global::A.GGNB.B(this.A)] = value;
                     }
                 }
@@ -525,7 +525,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HGNB.B(this.A)) || (((double)(this[global::A.HGNB.B(this.A)])) != value)) {
                         this[global::A.HGNB.B(this.A)] = value;
                     }
                 }
@@ -543,7 +543,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.IGNB.B(this.A)) || (((double)(this[global::A.IGNB.B(this.A)])) != value)) {
                         this[global::A.IGNB.B(this.A)] = value;
                     }
                 }
@@ -561,7 +561,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.JGNB.B(this.A)) || (((double)(this[global::A.JGNB.B(this.A)])) != value)) {
                         this[global::A.JGNB.B(this.A)] = value;
                     }
                 }
@@ -579,7 +579,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.KGNB.B(this.A)) || (((double)(this[global::A.KGNB.B(this.A)])) != value)) {
                         this[global::A.KGNB.B(this.A)] = value;
                     }
                 }
@@ -597,7 +597,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.LGNB.B(this.A)) || (((double)(this[global::A.LGNB.B(this.A)])) != value)) {
                         this[global::A.LGNB.B(this.A)] = value;
                     }
                 }
@@ -615,7 +615,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.MGNB.B(this.A)) || (((double)(this[global::A.MGNB.B(this.A)])) != value)) {
                         this[global::A.MGNB.B(this.A)] = value;
                     }
                 }
@@ -633,7 +633,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.NGNB.B(this.A)) || (((double)(this[global::A.NGNB.B(this.A)])) != value)) {
                         this[global::A.NGNB.B(this.A)] = value;
                     }
                 }
@@ -651,7 +651,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.OGNB.B(this.A)) || (((double)(this[global::A.OGNB.B(this.A)])) != value)) {
                         this[global::A.OGNB.B(this.A)] = value;
                     }
                 }
@@ -669,7 +669,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.PGNB.B(this.A)) || (((double)(this[global::A.PGNB.B(this.A)])) != value)) {
                         this[global::A.PGNB.B(this.A)] = value;
                     }
                 }
@@ -687,7 +687,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.QGNB.B(this.A)) || (((double)(this[global::A.QGNB.B(this.A)])) != value)) {
                         this[global::A.QGNB.B(this.A)] = value;
                     }
                 }
@@ -705,7 +705,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.RGNB.B(this.A)) || (((double)(this[global::A.RGNB.B(this.A)])) != value)) {
                         this[global::A.RGNB.B(this.A)] = value;
                     }
                 }
@@ -723,7 +723,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.SGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.SGNB.B(this.A)) || (((double)(this[global::A.SGNB.B(this.A)])) != value)) {
                         this[global::A.SGNB.B(this.A)] = value;
                     }
                 }
@@ -741,7 +741,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.TGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.TGNB.B(this.A)) || (((double)(this[global::A.TGNB.B(this.A)])) != value)) {
                         this[global::A.TGNB.B(this.A)] = value;
                     }
                 }
@@ -759,7 +759,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.UGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.UGNB.B(this.A)) || (((double)(this[global::A.UGNB.B(this.A)])) != value)) {
                         this[global::A.UGNB.B(this.A)] = value;
                     }
                 }
@@ -777,7 +777,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.VGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.VGNB.B(this.A)) || (((double)(this[global::A.VGNB.B(this.A)])) != value)) {
                         this[global::A.VGNB.B(this.A)] = value;
                     }
                 }
@@ -795,7 +795,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.WGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.WGNB.B(this.A)) || (((double)(this[global::A.WGNB.B(this.A)])) != value)) {
                         this[global::A.WGNB.B(this.A)] = value;
                     }
                 }
@@ -813,7 +813,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.XGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.XGNB.B(this.A)) || (((double)(this[global::A.XGNB.B(this.A)])) != value)) {
                         this[global::A.XGNB.B(this.A)] = value;
                     }
                 }
@@ -831,7 +831,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.YGNB.B(this.A)) || (((double)(this[global::A.YGNB.B(this.A)])) != value)) {
                         this[global::A.YGNB.B(this.A)] = value;
                     }
                 }
@@ -849,7 +849,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZGNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.ZGNB.B(this.A)) || (((double)(this[global::A.ZGNB.B(this.A)])) != value)) {
                         this[global::A.ZGNB.B(this.A)] = value;
                     }
                 }
@@ -867,7 +867,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.AHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.AHNB.B(this.A)) || (((double)(this[global::A.AHNB.B(this.A)])) != value)) {
                         this[global::A.AHNB.B(this.A)] = value;
                     }
                 }
@@ -885,7 +885,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.BHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.BHNB.B(this.A)) || (((double)(this[global::A.BHNB.B(this.A)])) != value)) {
                         this[global::A.BHNB.B(this.A)] = value;
                     }
                 }
@@ -903,7 +903,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.CHNB.B(this.A)) || (((double)(this[global::A.CHNB.B(this.A)])) != value)) {
                         this[global::A.CHNB.B(this.A)] = value;
                     }
                 }
@@ -921,7 +921,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.DHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.DHNB.B(this.A)) || (((double)(this[global::A.DHNB.B(this.A)])) != value)) {
                         this[global::A.DHNB.B(this.A)] = value;
                     }
                 }
@@ -939,7 +939,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.EHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.EHNB.B(this.A)) || (((double)(this[global::A.EHNB.B(this.A)])) != value)) {
                         this[global::A.EHNB.B(this.A)] = value;
                     }
                 }
@@ -957,7 +957,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.FHNB.B(this.A)) || (((double)(this[global::A.FHNB.B(this.A)])) != value)) {
                         this[global::A.FHNB.B(this.A)] = value;
                     }
                 }
@@ -975,7 +975,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.GHNB.B(this.A)) || (((double)(this[global::A.GHNB.B(this.A)])) != value)) {
                         this[global::A.GHNB.B(this.A)] = value;
                     }
                 }
@@ -993,7 +993,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HHNB.B(this.A)])) != value)) {
+                    if (this.IsNull(global::A.HHNB.B(this.A)) || (((double)(this[global::A.HHNB.B(this.A)])) != value)) {
                         this[global::A.HHNB.B(this.A)] = value;
                     }
                 }

@@ -35,16 +35,16 @@ namespace ZenleRex.TaxEngine {
                         return global::A.CLJB.KG(e);
                     }
                 }
-                // Precondition: the cell must already hold a boxed double. The comparison below
-                // unboxes the current value with no catch around it. If the cell holds DBNull or
-                // another boxed type, the write throws InvalidCastException and nothing is stored.
+                // A DBNull cell is always written without comparing. Otherwise the comparison below
+                // unboxes the current value with no catch around it. If the cell holds any other
+                // boxed type, the write throws InvalidCastException and nothing is stored.
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
                     // The comparison is exact. Writing 0.1 + 0.2 (0.30000000000000004) over 0.3
                     // stores it. Writing -0.0 over 0.0 is skipped, because the two compare equal,
                     // so the cell keeps 0.0. NaN never equals itself, so writing NaN always
                     // assigns.
-                    if (((double)(this[global::A.ZAQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ZAQB.B(this.A)) || ((double)(this[global::A.ZAQB.B(this.A)]) != value)) {
                         // The store happens only when the amount differs. Writing back the same
                         // value therefore raises no ColumnChanging or ColumnChanged event for this
                         // column.
@@ -70,7 +70,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ABQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ABQB.B(this.A)) || ((double)(this[global::A.ABQB.B(this.A)]) != value)) {
                         this[global::A.ABQB.B(this.A)] = value;
                     }
                 }
@@ -93,7 +93,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.BBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.BBQB.B(this.A)) || ((double)(this[global::A.BBQB.B(this.A)]) != value)) {
                         this[global::A.BBQB.B(this.A)] = value;
                     }
                 }
@@ -116,7 +116,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.CBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.CBQB.B(this.A)) || ((double)(this[global::A.CBQB.B(this.A)]) != value)) {
                         this[global::A.CBQB.B(this.A)] = value;
                     }
                 }
@@ -139,7 +139,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.DBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.DBQB.B(this.A)) || ((double)(this[global::A.DBQB.B(this.A)]) != value)) {
                         this[global::A.DBQB.B(this.A)] = value;
                     }
                 }
@@ -162,7 +162,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.EBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.EBQB.B(this.A)) || ((double)(this[global::A.EBQB.B(this.A)]) != value)) {
                         this[global::A.EBQB.B(this.A)] = value;
                     }
                 }
@@ -185,7 +185,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.FBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.FBQB.B(this.A)) || ((double)(this[global::A.FBQB.B(this.A)]) != value)) {
                         this[global::A.FBQB.B(this.A)] = value;
                     }
                 }
@@ -208,7 +208,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.GBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.GBQB.B(this.A)) || ((double)(this[global::A.GBQB.B(this.A)]) != value)) {
                         this[global::A.GBQB.B(this.A)] = value;
                     }
                 }
@@ -259,7 +259,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.IBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.IBQB.B(this.A)) || ((double)(this[global::A.IBQB.B(this.A)]) != value)) {
                         this[global::A.IBQB.B(this.A)] = value;
                     }
                 }
@@ -282,7 +282,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.JBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.JBQB.B(this.A)) || ((double)(this[global::A.JBQB.B(this.A)]) != value)) {
                         this[global::A.JBQB.B(this.A)] = value;
                     }
                 }
@@ -305,7 +305,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.KBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.KBQB.B(this.A)) || ((double)(this[global::A.KBQB.B(this.A)]) != value)) {
                         this[global::A.KBQB.B(this.A)] = value;
                     }
                 }
@@ -328,7 +328,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.LBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.LBQB.B(this.A)) || ((double)(this[global::A.LBQB.B(this.A)]) != value)) {
                         this[global::A.LBQB.B(this.A)] = value;
                     }
                 }
@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.MBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.MBQB.B(this.A)) || ((double)(this[global::A.MBQB.B(this.A)]) != value)) {
                         this[global::A.MBQB.B(this.A)] = value;
                     }
                 }
@@ -374,7 +374,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.NBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.NBQB.B(this.A)) || ((double)(this[global::A.NBQB.B(this.A)]) != value)) {
                         this[global::A.NBQB.B(this.A)] = value;
                     }
                 }
@@ -397,7 +397,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.OBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.OBQB.B(this.A)) || ((double)(this[global::A.OBQB.B(this.A)]) != value)) {
                         this[global::A.OBQB.B(this.A)] = value;
                     }
                 }
@@ -420,7 +420,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.PBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.PBQB.B(this.A)) || ((double)(this[global::A.PBQB.B(this.A)]) != value)) {
                         this[global::A.PBQB.B(this.A)] = value;
                     }
                 }
@@ -443,7 +443,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.QBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.QBQB.B(this.A)) || ((double)(this[global::A.QBQB.B(this.A)]) != value)) {
                         this[global::A.QBQB.B(this.A)] = value;
                     }
                 }
@@ -466,7 +466,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.RBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.RBQB.B(this.A)) || ((double)(this[global::A.RBQB.B(this.A)]) != value)) {
                         this[global::A.RBQB.B(this.A)] = value;
                     }
                 }
@@ -489,7 +489,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.SBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.SBQB.B(this.A)) || ((double)(this[global::A.SBQB.B(this.A)]) != value)) {
                         this[global::A.SBQB.B(this.A)] = value;
                     }
                 }
@@ -512,7 +512,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.TBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.TBQB.B(this.A)) || ((double)(this[global::A.TBQB.B(this.A)]) != value)) {
                         this[global::A.TBQB.B(this.A)] = value;
                     }
                 }
@@ -535,7 +535,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.UBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.UBQB.B(this.A)) || ((double)(this[global::A.UBQB.B(this.A)]) != value)) {
                         this[global::A.UBQB.B(this.A)] = value;
                     }
                 }
@@ -558,7 +558,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.VBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.VBQB.B(this.A)) || ((double)(this[global::A.VBQB.B(this.A)]) != value)) {
                         this[global::A.VBQB.B(this.A)] = value;
                     }
                 }
@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.WBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.WBQB.B(this.A)) || ((double)(this[global::A.WBQB.B(this.A)]) != value)) {
                         this[global::A.WBQB.B(this.A)] = value;
                     }
                 }
@@ -604,7 +604,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.XBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.XBQB.B(this.A)) || ((double)(this[global::A.XBQB.B(this.A)]) != value)) {
                         this[global::A.XBQB.B(this.A)] = value;
                     }
                 }
@@ -627,7 +627,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.YBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.YBQB.B(this.A)) || ((double)(this[global::A.YBQB.B(this.A)]) != value)) {
                         this[global::A.YBQB.B(this.A)] = value;
                     }
                 }
@@ -650,7 +650,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ZBQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ZBQB.B(this.A)) || ((double)(this[global::A.ZBQB.B(this.A)]) != value)) {
                         this[global::A.ZBQB.B(this.A)] = value;
                     }
                 }
@@ -673,7 +673,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ACQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ACQB.B(this.A)) || ((double)(this[global::A.ACQB.B(this.A)]) != value)) {
                         this[global::A.ACQB.B(this.A)] = value;
                     }
                 }
@@ -696,7 +696,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.BCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.BCQB.B(this.A)) || ((double)(this[global::A.BCQB.B(this.A)]) != value)) {
                         this[global::A.BCQB.B(this.A)] = value;
                     }
                 }
@@ -719,7 +719,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.CCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.CCQB.B(this.A)) || ((double)(this[global::A.CCQB.B(this.A)]) != value)) {
                         this[global::A.CCQB.B(this.A)] = value;
                     }
                 }
@@ -742,7 +742,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.DCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.DCQB.B(this.A)) || ((double)(this[global::A.DCQB.B(this.A)]) != value)) {
                         this[global::A.DCQB.B(this.A)] = value;
                     }
                 }
@@ -765,7 +765,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ECQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ECQB.B(this.A)) || ((double)(this[global::A.ECQB.B(this.A)]) != value)) {
                         this[global::A.ECQB.B(this.A)] = value;
                     }
                 }
@@ -788,7 +788,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.FCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.FCQB.B(this.A)) || ((double)(this[global::A.FCQB.B(this.A)]) != value)) {
                         this[global::A.FCQB.B(this.A)] = value;
                     }
                 }
@@ -811,7 +811,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.GCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.GCQB.B(this.A)) || ((double)(this[global::A.GCQB.B(this.A)]) != value)) {
                         this[global::A.GCQB.B(this.A)] = value;
                     }
                 }
@@ -834,7 +834,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.HCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.HCQB.B(this.A)) || ((double)(this[global::A.HCQB.B(this.A)]) != value)) {
                         this[global::A.HCQB.B(this.A)] = value;
                     }
                 }
@@ -857,7 +857,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ICQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ICQB.B(this.A)) || ((double)(this[global::A.ICQB.B(this.A)]) != value)) {
                         this[global::A.ICQB.B(this.A)] = value;
                     }
                 }
@@ -880,7 +880,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.JCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.JCQB.B(this.A)) || ((double)(this[global::A.JCQB.B(this.A)]) != value)) {
                         this[global::A.JCQB.B(this.A)] = value;
                     }
                 }
@@ -903,7 +903,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.KCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.KCQB.B(this.A)) || ((double)(this[global::A.KCQB.B(this.A)]) != value)) {
                         this[global::A.KCQB.B(this.A)] = value;
                     }
                 }
@@ -926,7 +926,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.LCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.LCQB.B(this.A)) || ((double)(this[global::A.LCQB.B(this.A)]) != value)) {
                         this[global::A.LCQB.B(this.A)] = value;
                     }
                 }
@@ -949,7 +949,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.MCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.MCQB.B(this.A)) || ((double)(this[global::A.MCQB.B(this.A)]) != value)) {
                         this[global::A.MCQB.B(this.A)] = value;
                     }
                 }
@@ -972,7 +972,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.NCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.NCQB.B(this.A)) || ((double)(this[global::A.NCQB.B(this.A)]) != value)) {
                         this[global::A.NCQB.B(this.A)] = value;
                     }
                 }
@@ -995,7 +995,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.OCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.OCQB.B(this.A)) || ((double)(this[global::A.OCQB.B(this.A)]) != value)) {
                         this[global::A.OCQB.B(this.A)] = value;
                     }
                 }
@@ -1018,7 +1018,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.PCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.PCQB.B(this.A)) || ((double)(this[global::A.PCQB.B(this.A)]) != value)) {
                         this[global::A.PCQB.B(this.A)] = value;
                     }
                 }
@@ -1041,7 +1041,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.QCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.QCQB.B(this.A)) || ((double)(this[global::A.QCQB.B(this.A)]) != value)) {
                         this[global::A.QCQB.B(this.A)] = value;
                     }
                 }
@@ -1064,7 +1064,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.RCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.RCQB.B(this.A)) || ((double)(this[global::A.RCQB.B(this.A)]) != value)) {
                         this[global::A.RCQB.B(this.A)] = value;
                     }
                 }
@@ -1087,7 +1087,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.SCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.SCQB.B(this.A)) || ((double)(this[global::A.SCQB.B(this.A)]) != value)) {
                         this[global::A.SCQB.B(this.A)] = value;
                     }
                 }
@@ -1110,7 +1110,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.TCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.TCQB.B(this.A)) || ((double)(this[global::A.TCQB.B(this.A)]) != value)) {
                         this[global::A.TCQB.B(this.A)] = value;
                     }
                 }
@@ -1133,7 +1133,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.UCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.UCQB.B(this.A)) || ((double)(this[global::A.UCQB.B(this.A)]) != value)) {
                         this[global::A.UCQB.B(this.A)] = value;
                     }
                 }
@@ -1156,7 +1156,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.VCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.VCQB.B(this.A)) || ((double)(this[global::A.VCQB.B(this.A)]) != value)) {
                         this[global::A.VCQB.B(this.A)] = value;
                     }
                 }
@@ -1179,7 +1179,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.WCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.WCQB.B(this.A)) || ((double)(this[global::A.WCQB.B(this.A)]) != value)) {
                         this[global::A.WCQB.B(this.A)] = value;
                     }
                 }
@@ -1202,7 +1202,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.XCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.XCQB.B(this.A)) || ((double)(this[global::A.XCQB.B(this.A)]) != value)) {
                         this[global::A.XCQB.B(this.A)] = value;
                     }
                 }
@@ -1225,7 +1225,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.YCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.YCQB.B(this.A)) || ((double)(this[global::A.YCQB.B(this.A)]) != value)) {
                         this[global::A.YCQB.B(this.A)] = value;
                     }
                 }
@@ -1248,7 +1248,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ZCQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ZCQB.B(this.A)) || ((double)(this[global::A.ZCQB.B(this.A)]) != value)) {
                         this[global::A.ZCQB.B(this.A)] = value;
                     }
                 }
@@ -1271,7 +1271,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.ADQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.ADQB.B(this.A)) || ((double)(this[global::A.ADQB.B(this.A)]) != value)) {
                         this[global::A.ADQB.B(this.A)] = value;
                     }
                 }
@@ -1294,7 +1294,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 set {
-                    if (((double)(this[global::A.BDQB.B(this.A)]) != value)) {
+                    if (this.IsNull(global::A.BDQB.B(this.A)) || ((double)(this[global::A.BDQB.B(this.A)]) != value)) {
                         this[global::A.BDQB.B(this.A)] = value;
                     }
                 }

@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.FZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.FZMB.B(this.A)) || value != ((double)(this[global::A.FZMB.B(this.A)])))) {
                         this[global::A.FZMB.B(this.A)] = value;
                     }
                 }
@@ -46,7 +46,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.GZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.GZMB.B(this.A)) || value != ((double)(this[global::A.GZMB.B(this.A)])))) {
                         this[global::A.GZMB.B(this.A)] = value;
                     }
                 }
@@ -67,7 +67,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.HZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.HZMB.B(this.A)) || value != ((double)(this[global::A.HZMB.B(this.A)])))) {
                         this[global::A.HZMB.B(this.A)] = value;
                     }
                 }
@@ -88,7 +88,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.IZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.IZMB.B(this.A)) || value != ((double)(this[global::A.IZMB.B(this.A)])))) {
                         this[global::A.IZMB.B(this.A)] = value;
                     }
                 }
@@ -109,7 +109,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.JZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.JZMB.B(this.A)) || value != ((double)(this[global::A.JZMB.B(this.A)])))) {
                         this[global::A.JZMB.B(this.A)] = value;
                     }
                 }
@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.KZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.KZMB.B(this.A)) || value != ((double)(this[global::A.KZMB.B(this.A)])))) {
                         this[global::A.KZMB.B(this.A)] = value;
                     }
                 }
@@ -151,7 +151,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.LZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.LZMB.B(this.A)) || value != ((double)(this[global::A.LZMB.B(this.A)])))) {
                         this[global::A.LZMB.B(this.A)] = value;
                     }
                 }
@@ -172,7 +172,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.MZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.MZMB.B(this.A)) || value != ((double)(this[global::A.MZMB.B(this.A)])))) {
                         this[global::A.MZMB.B(this.A)] = value;
                     }
                 }
@@ -193,7 +193,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.NZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.NZMB.B(this.A)) || value != ((double)(this[global::A.NZMB.B(this.A)])))) {
                         this[global::A.NZMB.B(this.A)] = value;
                     }
                 }
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.OZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.OZMB.B(this.A)) || value != ((double)(this[global::A.OZMB.B(this.A)])))) {
                         this[global::A.OZMB.B(this.A)] = value;
                     }
                 }
@@ -235,7 +235,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.PZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.PZMB.B(this.A)) || value != ((double)(this[global::A.PZMB.B(this.A)])))) {
                         this[global::A.PZMB.B(this.A)] = value;
                     }
                 }
@@ -256,7 +256,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.QZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.QZMB.B(this.A)) || value != ((double)(this[global::A.QZMB.B(this.A)])))) {
                         this[global::A.QZMB.B(this.A)] = value;
                     }
                 }
@@ -277,7 +277,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.RZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.RZMB.B(this.A)) || value != ((double)(this[global::A.RZMB.B(this.A)])))) {
                         this[global::A.RZMB.B(this.A)] = value;
                     }
                 }
@@ -298,7 +298,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.SZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.SZMB.B(this.A)) || value != ((double)(this[global::A.SZMB.B(this.A)])))) {
                         this[global::A.SZMB.B(this.A)] = value;
                     }
                 }
@@ -319,7 +319,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.TZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.TZMB.B(this.A)) || value != ((double)(this[global::A.TZMB.B(this.A)])))) {
                         this[global::A.TZMB.B(this.A)] = value;
                     }
                 }
@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.UZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.UZMB.B(this.A)) || value != ((double)(this[global::A.UZMB.B(this.A)])))) {
                         this[global::A.UZMB.B(this.A)] = value;
                     }
                 }
@@ -361,7 +361,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.VZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.VZMB.B(this.A)) || value != ((double)(this[global::A.VZMB.B(this.A)])))) {
                         this[global::A.VZMB.B(this.A)] = value;
                     }
                 }
@@ -382,7 +382,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.WZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.WZMB.B(this.A)) || value != ((double)(this[global::A.WZMB.B(this.A)])))) {
                         this[global::A.WZMB.B(this.A)] = value;
                     }
                 }
@@ -403,7 +403,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.XZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.XZMB.B(this.A)) || value != ((double)(this[global::A.XZMB.B(this.A)])))) {
                         this[global::A.XZMB.B(this.A)] = value;
                     }
                 }
@@ -424,7 +424,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.YZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.YZMB.B(this.A)) || value != ((double)(this[global::A.YZMB.B(this.A)])))) {
                         this[global::A.YZMB.B(this.A)] = value;
                     }
                 }
@@ -445,7 +445,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.ZZMB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.ZZMB.B(this.A)) || value != ((double)(this[global::A.ZZMB.B(this.A)])))) {
                         this[global::A.ZZMB.B(this.A)] = value;
                     }
                 }
@@ -466,7 +466,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.AANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.AANB.B(this.A)) || value != ((double)(this[global::A.AANB.B(this.A)])))) {
                         this[global::A.AANB.B(this.A)] = value;
                     }
                 }
@@ -487,7 +487,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.BANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.BANB.B(this.A)) || value != ((double)(this[global::A.BANB.B(this.A)])))) {
                         this[global::A.BANB.B(this.A)] = value;
                     }
                 }
@@ -508,7 +508,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.CANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.CANB.B(this.A)) || value != ((double)(this[global::A.CANB.B(this.A)])))) {
                         this[global::A.CANB.B(this.A)] = value;
                     }
                 }
@@ -529,7 +529,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.DANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.DANB.B(this.A)) || value != ((double)(this[global::A.DANB.B(this.A)])))) {
                         this[global::A.DANB.B(this.A)] = value;
                     }
                 }
@@ -550,7 +550,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.EANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.EANB.B(this.A)) || value != ((double)(this[global::A.EANB.B(this.A)])))) {
                         this[global::A.EANB.B(this.A)] = value;
                     }
                 }
@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.FANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.FANB.B(this.A)) || value != ((double)(this[global::A.FANB.B(this.A)])))) {
                         this[global::A.FANB.B(this.A)] = value;
                     }
                 }
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.GANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.GANB.B(this.A)) || value != ((double)(this[global::A.GANB.B(this.A)])))) {
                         this[global::A.GANB.B(this.A)] = value;
                     }
                 }
@@ -613,7 +613,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.HANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.HANB.B(this.A)) || value != ((double)(this[global::A.HANB.B(this.A)])))) {
                         this[global::A.HANB.B(this.A)] = value;
                     }
                 }
@@ -634,7 +634,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.IANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.IANB.B(this.A)) || value != ((double)(this[global::A.IANB.B(this.A)])))) {
                         this[global::A.IANB.B(this.A)] = value;
                     }
                 }
@@ -655,7 +655,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.JANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.JANB.B(this.A)) || value != ((double)(this[global::A.JANB.B(this.A)])))) {
                         this[global::A.JANB.B(this.A)] = value;
                     }
                 }
@@ -676,7 +676,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.KANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.KANB.B(this.A)) || value != ((double)(this[global::A.KANB.B(this.A)])))) {
                         this[global::A.KANB.B(this.A)] = value;
                     }
                 }
@@ -697,7 +697,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.LANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.LANB.B(this.A)) || value != ((double)(this[global::A.LANB.B(this.A)])))) {
                         this[global::A.LANB.B(this.A)] = value;
                     }
                 }
@@ -718,7 +718,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.MANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.MANB.B(this.A)) || value != ((double)(this[global::A.MANB.B(this.A)])))) {
                         this[global::A.MANB.B(this.A)] = value;
                     }
                 }
@@ -739,7 +739,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.NANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.NANB.B(this.A)) || value != ((double)(this[global::A.NANB.B(this.A)])))) {
                         this[global::A.NANB.B(this.A)] = value;
                     }
                 }
@@ -760,7 +760,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.OANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.OANB.B(this.A)) || value != ((double)(this[global::A.OANB.B(this.A)])))) {
                         this[global::A.OANB.B(this.A)] = value;
                     }
                 }
@@ -781,7 +781,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.PANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.PANB.B(this.A)) || value != ((double)(this[global::A.PANB.B(this.A)])))) {
                         this[global::A.PANB.B(this.A)] = value;
                     }
                 }
@@ -802,7 +802,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.QANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.QANB.B(this.A)) || value != ((double)(this[global::A.QANB.B(this.A)])))) {
                         this[global::A.QANB.B(this.A)] = value;
                     }
                 }
@@ -823,7 +823,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.RANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.RANB.B(this.A)) || value != ((double)(this[global::A.RANB.B(this.A)])))) {
                         this[global::A.RANB.B(this.A)] = value;
                     }
                 }
@@ -844,7 +844,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.SANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.SANB.B(this.A)) || value != ((double)(this[global::A.SANB.B(this.A)])))) {
                         this[global::A.SANB.B(this.A)] = value;
                     }
                 }
@@ -865,7 +865,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.TANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.TANB.B(this.A)) || value != ((double)(this[global::A.TANB.B(this.A)])))) {
                         this[global::A.TANB.B(this.A)] = value;
                     }
                 }
@@ -886,7 +886,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.UANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.UANB.B(this.A)) || value != ((double)(this[global::A.UANB.B(this.A)])))) {
                         this[global::A.UANB.B(this.A)] = value;
                     }
                 }
@@ -907,7 +907,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.VANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.VANB.B(this.A)) || value != ((double)(this[global::A.VANB.B(this.A)])))) {
                         this[global::A.VANB.B(this.A)] = value;
                     }
                 }
@@ -928,7 +928,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.WANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.WANB.B(this.A)) || value != ((double)(this[global::A.WANB.B(this.A)])))) {
                         this[global::A.WANB.B(this.A)] = value;
                     }
                 }
@@ -949,7 +949,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.XANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.XANB.B(this.A)) || value != ((double)(this[global::A.XANB.B(this.A)])))) {
                         this[global::A.XANB.B(this.A)] = value;
                     }
                 }
@@ -970,7 +970,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.YANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.YANB.B(this.A)) || value != ((double)(this[global::A.YANB.B(this.A)])))) {
                         this[global::A.YANB.B(this.A)] = value;
                     }
                 }
@@ -991,7 +991,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.ZANB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.ZANB.B(this.A)) || value != ((double)(this[global::A.ZANB.B(this.A)])))) {
                         this[global::A.ZANB.B(this.A)] = value;
                     }
                 }
@@ -1012,7 +1012,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.ABNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.ABNB.B(this.A)) || value != ((double)(this[global::A.ABNB.B(this.A)])))) {
                         this[global::A.ABNB.B(this.A)] = value;
                     }
                 }
@@ -1033,7 +1033,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.BBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.BBNB.B(this.A)) || value != ((double)(this[global::A.BBNB.B(this.A)])))) {
                         this[global::A.BBNB.B(this.A)] = value;
                     }
                 }
@@ -1054,7 +1054,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.CBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.CBNB.B(this.A)) || value != ((double)(this[global::A.CBNB.B(this.A)])))) {
                         this[global::A.CBNB.B(this.A)] = value;
                     }
                 }
@@ -1075,7 +1075,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.DBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.DBNB.B(this.A)) || value != ((double)(this[global::A.DBNB.B(this.A)])))) {
                         this[global::A.DBNB.B(this.A)] = value;
                     }
                 }
@@ -1096,7 +1096,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.EBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.EBNB.B(this.A)) || value != ((double)(this[global::A.EBNB.B(this.A)])))) {
                         this[global::A.EBNB.B(this.A)] = value;
                     }
                 }
@@ -1117,7 +1117,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.FBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.FBNB.B(this.A)) || value != ((double)(this[global::A.FBNB.B(this.A)])))) {
                         this[global::A.FBNB.B(this.A)] = value;
                     }
                 }
@@ -1138,7 +1138,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.GBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.GBNB.B(this.A)) || value != ((double)(this[global::A.GBNB.B(this.A)])))) {
                         this[global::A.GBNB.B(this.A)] = value;
                     }
                 }
@@ -1159,7 +1159,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.HBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.HBNB.B(this.A)) || value != ((double)(this[global::A.HBNB.B(this.A)])))) {
                         this[global::A.HBNB.B(this.A)] = value;
                     }
                 }
@@ -1180,7 +1180,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((value != ((double)(this[global::A.IBNB.B(this.A)])))) {
+                    if ((this.IsNull(global::A.IBNB.B(this.A)) || value != ((double)(this[global::A.IBNB.B(this.A)])))) {
                         this[global::A.IBNB.B(this.A)] = value;
                     }
                 }

@@ -197,7 +197,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L84Column])) != value)) {
+                    if (this.IsNull(this.A.L84Column) || (((double)(this[this.A.L84Column])) != value)) {
                         this[this.A.L84Column] = value;
                     }
                 }
@@ -855,7 +855,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line41_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line41_1Column) || (((double)(this[this.A.Line41_1Column])) != value)) {
                         this[this.A.Line41_1Column] = value;
                     }
                 }
@@ -873,7 +873,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line42_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line42_1Column) || (((double)(this[this.A.Line42_1Column])) != value)) {
                         this[this.A.Line42_1Column] = value;
                     }
                 }
@@ -891,7 +891,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line43_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line43_1Column) || (((double)(this[this.A.Line43_1Column])) != value)) {
                         this[this.A.Line43_1Column] = value;
                     }
                 }
@@ -909,7 +909,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line44_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line44_1Column) || (((double)(this[this.A.Line44_1Column])) != value)) {
                         this[this.A.Line44_1Column] = value;
                     }
                 }
@@ -927,7 +927,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line46_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line46_1Column) || (((double)(this[this.A.Line46_1Column])) != value)) {
                         this[this.A.Line46_1Column] = value;
                     }
                 }
@@ -945,7 +945,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line47_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line47_1Column) || (((double)(this[this.A.Line47_1Column])) != value)) {
                         this[this.A.Line47_1Column] = value;
                     }
                 }
@@ -963,7 +963,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line48_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line48_1Column) || (((double)(this[this.A.Line48_1Column])) != value)) {
                         this[this.A.Line48_1Column] = value;
                     }
                 }
@@ -981,7 +981,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line49_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line49_1Column) || (((double)(this[this.A.Line49_1Column])) != value)) {
                         this[this.A.Line49_1Column] = value;
                     }
                 }
@@ -999,7 +999,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line50_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line50_1Column) || (((double)(this[this.A.Line50_1Column])) != value)) {
                         this[this.A.Line50_1Column] = value;
                     }
                 }
@@ -1017,7 +1017,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line51_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line51_1Column) || (((double)(this[this.A.Line51_1Column])) != value)) {
                         this[this.A.Line51_1Column] = value;
                     }
                 }
@@ -1035,7 +1035,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line52_1Column])) != value)) {
+                    if (this.IsNull(this.A.Line52_1Column) || (((double)(this[this.A.Line52_1Column])) != value)) {
                         this[this.A.Line52_1Column] = value;
                     }
                 }

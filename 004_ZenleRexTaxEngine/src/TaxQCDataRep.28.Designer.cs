@@ -26,7 +26,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.CMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.CMPB.B(this.A)) || ((double)(this[global::A.CMPB.B(this.A)]) != value))
                     {
                         this[global::A.CMPB.B(this.A)] = value;
                     }
@@ -50,7 +50,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.DMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.DMPB.B(this.A)) || ((double)(this[global::A.DMPB.B(this.A)]) != value))
                     {
                         this[global::A.DMPB.B(this.A)] = value;
                     }
@@ -74,7 +74,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.EMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.EMPB.B(this.A)) || ((double)(this[global::A.EMPB.B(this.A)]) != value))
                     {
                         this[global::A.EMPB.B(this.A)] = value;
                     }
@@ -98,7 +98,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.FMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.FMPB.B(this.A)) || ((double)(this[global::A.FMPB.B(this.A)]) != value))
                     {
                         this[global::A.FMPB.B(this.A)] = value;
                     }
@@ -122,7 +122,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.GMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.GMPB.B(this.A)) || ((double)(this[global::A.GMPB.B(this.A)]) != value))
                     {
                         this[global::A.GMPB.B(this.A)] = value;
                     }
@@ -146,7 +146,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.HMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.HMPB.B(this.A)) || ((double)(this[global::A.HMPB.B(this.A)]) != value))
                     {
                         this[global::A.HMPB.B(this.A)] = value;
                     }
@@ -170,7 +170,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.IMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.IMPB.B(this.A)) || ((double)(this[global::A.IMPB.B(this.A)]) != value))
                     {
                         this[global::A.IMPB.B(this.A)] = value;
                     }
@@ -194,7 +194,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.JMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.JMPB.B(this.A)) || ((double)(this[global::A.JMPB.B(this.A)]) != value))
                     {
                         this[global::A.JMPB.B(this.A)] = value;
                     }
@@ -218,7 +218,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.KMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.KMPB.B(this.A)) || ((double)(this[global::A.KMPB.B(this.A)]) != value))
                     {
                         this[global::A.KMPB.B(this.A)] = value;
                     }
@@ -242,7 +242,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.LMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.LMPB.B(this.A)) || ((double)(this[global::A.LMPB.B(this.A)]) != value))
                     {
                         this[global::A.LMPB.B(this.A)] = value;
                     }
@@ -266,7 +266,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.MMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.MMPB.B(this.A)) || ((double)(this[global::A.MMPB.B(this.A)]) != value))
                     {
                         this[global::A.MMPB.B(this.A)] = value;
                     }
@@ -290,7 +290,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.NMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.NMPB.B(this.A)) || ((double)(this[global::A.NMPB.B(this.A)]) != value))
                     {
                         this[global::A.NMPB.B(this.A)] = value;
                     }
@@ -314,7 +314,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.OMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.OMPB.B(this.A)) || ((double)(this[global::A.OMPB.B(this.A)]) != value))
                     {
                         this[global::A.OMPB.B(this.A)] = value;
                     }
@@ -338,7 +338,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.PMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.PMPB.B(this.A)) || ((double)(this[global::A.PMPB.B(this.A)]) != value))
                     {
                         this[global::A.PMPB.B(this.A)] = value;
                     }
@@ -362,7 +362,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.QMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.QMPB.B(this.A)) || ((double)(this[global::A.QMPB.B(this.A)]) != value))
                     {
                         this[global::A.QMPB.B(this.A)] = value;
                     }
@@ -386,7 +386,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.RMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.RMPB.B(this.A)) || ((double)(this[global::A.RMPB.B(this.A)]) != value))
                     {
                         this[global::A.RMPB.B(this.A)] = value;
                     }
@@ -410,7 +410,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.SMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.SMPB.B(this.A)) || ((double)(this[global::A.SMPB.B(this.A)]) != value))
                     {
                         this[global::A.SMPB.B(this.A)] = value;
                     }
@@ -434,7 +434,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.TMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.TMPB.B(this.A)) || ((double)(this[global::A.TMPB.B(this.A)]) != value))
                     {
                         this[global::A.TMPB.B(this.A)] = value;
                     }
@@ -458,7 +458,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.UMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.UMPB.B(this.A)) || ((double)(this[global::A.UMPB.B(this.A)]) != value))
                     {
                         this[global::A.UMPB.B(this.A)] = value;
                     }
@@ -482,7 +482,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.VMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.VMPB.B(this.A)) || ((double)(this[global::A.VMPB.B(this.A)]) != value))
                     {
                         this[global::A.VMPB.B(this.A)] = value;
                     }
@@ -506,7 +506,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.WMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.WMPB.B(this.A)) || ((double)(this[global::A.WMPB.B(this.A)]) != value))
                     {
                         this[global::A.WMPB.B(this.A)] = value;
                     }
@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.XMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.XMPB.B(this.A)) || ((double)(this[global::A.XMPB.B(this.A)]) != value))
                     {
                         this[global::A.XMPB.B(this.A)] = value;
                     }
@@ -554,7 +554,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.YMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.YMPB.B(this.A)) || ((double)(this[global::A.YMPB.B(this.A)]) != value))
                     {
                         this[global::A.YMPB.B(this.A)] = value;
                     }
@@ -578,7 +578,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.ZMPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.ZMPB.B(this.A)) || ((double)(this[global::A.ZMPB.B(this.A)]) != value))
                     {
                         this[global::A.ZMPB.B(this.A)] = value;
                     }
@@ -602,7 +602,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.ANPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.ANPB.B(this.A)) || ((double)(this[global::A.ANPB.B(this.A)]) != value))
                     {
                         this[global::A.ANPB.B(this.A)] = value;
                     }
@@ -626,7 +626,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.BNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.BNPB.B(this.A)) || ((double)(this[global::A.BNPB.B(this.A)]) != value))
                     {
                         this[global::A.BNPB.B(this.A)] = value;
                     }
@@ -650,7 +650,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.CNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.CNPB.B(this.A)) || ((double)(this[global::A.CNPB.B(this.A)]) != value))
                     {
                         this[global::A.CNPB.B(this.A)] = value;
                     }
@@ -674,7 +674,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.DNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.DNPB.B(this.A)) || ((double)(this[global::A.DNPB.B(this.A)]) != value))
                     {
                         this[global::A.DNPB.B(this.A)] = value;
                     }
@@ -698,7 +698,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.ENPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.ENPB.B(this.A)) || ((double)(this[global::A.ENPB.B(this.A)]) != value))
                     {
                         this[global::A.ENPB.B(this.A)] = value;
                     }
@@ -722,7 +722,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.FNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.FNPB.B(this.A)) || ((double)(this[global::A.FNPB.B(this.A)]) != value))
                     {
                         this[global::A.FNPB.B(this.A)] = value;
                     }
@@ -746,7 +746,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.GNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.GNPB.B(this.A)) || ((double)(this[global::A.GNPB.B(this.A)]) != value))
                     {
                         this[global::A.GNPB.B(this.A)] = value;
                     }
@@ -770,7 +770,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.HNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.HNPB.B(this.A)) || ((double)(this[global::A.HNPB.B(this.A)]) != value))
                     {
                         this[global::A.HNPB.B(this.A)] = value;
                     }
@@ -794,7 +794,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.INPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.INPB.B(this.A)) || ((double)(this[global::A.INPB.B(this.A)]) != value))
                     {
                         this[global::A.INPB.B(this.A)] = value;
                     }
@@ -818,7 +818,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.JNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.JNPB.B(this.A)) || ((double)(this[global::A.JNPB.B(this.A)]) != value))
                     {
                         this[global::A.JNPB.B(this.A)] = value;
                     }
@@ -842,7 +842,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.KNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.KNPB.B(this.A)) || ((double)(this[global::A.KNPB.B(this.A)]) != value))
                     {
                         this[global::A.KNPB.B(this.A)] = value;
                     }
@@ -866,7 +866,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.LNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.LNPB.B(this.A)) || ((double)(this[global::A.LNPB.B(this.A)]) != value))
                     {
                         this[global::A.LNPB.B(this.A)] = value;
                     }
@@ -890,7 +890,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.MNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.MNPB.B(this.A)) || ((double)(this[global::A.MNPB.B(this.A)]) != value))
                     {
                         this[global::A.MNPB.B(this.A)] = value;
                     }
@@ -914,7 +914,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.NNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.NNPB.B(this.A)) || ((double)(this[global::A.NNPB.B(this.A)]) != value))
                     {
                         this[global::A.NNPB.B(this.A)] = value;
                     }
@@ -938,7 +938,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.ONPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.ONPB.B(this.A)) || ((double)(this[global::A.ONPB.B(this.A)]) != value))
                     {
                         this[global::A.ONPB.B(this.A)] = value;
                     }
@@ -962,7 +962,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.PNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.PNPB.B(this.A)) || ((double)(this[global::A.PNPB.B(this.A)]) != value))
                     {
                         this[global::A.PNPB.B(this.A)] = value;
                     }
@@ -986,7 +986,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.QNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.QNPB.B(this.A)) || ((double)(this[global::A.QNPB.B(this.A)]) != value))
                     {
                         this[global::A.QNPB.B(this.A)] = value;
                     }
@@ -1010,7 +1010,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.RNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.RNPB.B(this.A)) || ((double)(this[global::A.RNPB.B(this.A)]) != value))
                     {
                         this[global::A.RNPB.B(this.A)] = value;
                     }
@@ -1034,7 +1034,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.SNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.SNPB.B(this.A)) || ((double)(this[global::A.SNPB.B(this.A)]) != value))
                     {
                         this[global::A.SNPB.B(this.A)] = value;
                     }
@@ -1058,7 +1058,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.TNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.TNPB.B(this.A)) || ((double)(this[global::A.TNPB.B(this.A)]) != value))
                     {
                         this[global::A.TNPB.B(this.A)] = value;
                     }
@@ -1082,7 +1082,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.UNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.UNPB.B(this.A)) || ((double)(this[global::A.UNPB.B(this.A)]) != value))
                     {
                         this[global::A.UNPB.B(this.A)] = value;
                     }
@@ -1106,7 +1106,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.VNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.VNPB.B(this.A)) || ((double)(this[global::A.VNPB.B(this.A)]) != value))
                     {
                         this[global::A.VNPB.B(this.A)] = value;
                     }
@@ -1130,7 +1130,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.WNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.WNPB.B(this.A)) || ((double)(this[global::A.WNPB.B(this.A)]) != value))
                     {
                         this[global::A.WNPB.B(this.A)] = value;
                     }
@@ -1154,7 +1154,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.XNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.XNPB.B(this.A)) || ((double)(this[global::A.XNPB.B(this.A)]) != value))
                     {
                         this[global::A.XNPB.B(this.A)] = value;
                     }
@@ -1178,7 +1178,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.YNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.YNPB.B(this.A)) || ((double)(this[global::A.YNPB.B(this.A)]) != value))
                     {
                         this[global::A.YNPB.B(this.A)] = value;
                     }
@@ -1202,7 +1202,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.ZNPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.ZNPB.B(this.A)) || ((double)(this[global::A.ZNPB.B(this.A)]) != value))
                     {
                         this[global::A.ZNPB.B(this.A)] = value;
                     }
@@ -1226,7 +1226,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.AOPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.AOPB.B(this.A)) || ((double)(this[global::A.AOPB.B(this.A)]) != value))
                     {
                         this[global::A.AOPB.B(this.A)] = value;
                     }
@@ -1250,7 +1250,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.BOPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.BOPB.B(this.A)) || ((double)(this[global::A.BOPB.B(this.A)]) != value))
                     {
                         this[global::A.BOPB.B(this.A)] = value;
                     }
@@ -1274,7 +1274,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.COPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.COPB.B(this.A)) || ((double)(this[global::A.COPB.B(this.A)]) != value))
                     {
                         this[global::A.COPB.B(this.A)] = value;
                     }
@@ -1298,7 +1298,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.DOPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.DOPB.B(this.A)) || ((double)(this[global::A.DOPB.B(this.A)]) != value))
                     {
                         this[global::A.DOPB.B(this.A)] = value;
                     }
@@ -1322,7 +1322,7 @@ namespace ZenleRex.TaxEngine {
                 }
                 set
                 {
-                    if (((double)(this[global::A.EOPB.B(this.A)]) != value))
+                    if (this.IsNull(global::A.EOPB.B(this.A)) || ((double)(this[global::A.EOPB.B(this.A)]) != value))
                     {
                         this[global::A.EOPB.B(this.A)] = value;
                     }

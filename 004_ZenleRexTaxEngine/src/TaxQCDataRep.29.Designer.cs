@@ -22,7 +22,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line5Column])) != value)) {
+                    if (this.IsNull(this.A.Line5Column) || (((double)(this[this.A.Line5Column])) != value)) {
                         this[this.A.Line5Column] = value;
                     }
                 }
@@ -40,7 +40,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line6Column])) != value)) {
+                    if (this.IsNull(this.A.Line6Column) || (((double)(this[this.A.Line6Column])) != value)) {
                         this[this.A.Line6Column] = value;
                     }
                 }
@@ -58,7 +58,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line7Column])) != value)) {
+                    if (this.IsNull(this.A.Line7Column) || (((double)(this[this.A.Line7Column])) != value)) {
                         this[this.A.Line7Column] = value;
                     }
                 }
@@ -76,7 +76,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line8Column])) != value)) {
+                    if (this.IsNull(this.A.Line8Column) || (((double)(this[this.A.Line8Column])) != value)) {
                         this[this.A.Line8Column] = value;
                     }
                 }
@@ -94,7 +94,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line9Column])) != value)) {
+                    if (this.IsNull(this.A.Line9Column) || (((double)(this[this.A.Line9Column])) != value)) {
                         this[this.A.Line9Column] = value;
                     }
                 }
@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line10Column])) != value)) {
+                    if (this.IsNull(this.A.Line10Column) || (((double)(this[this.A.Line10Column])) != value)) {
                         this[this.A.Line10Column] = value;
                     }
                 }
@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line11Column])) != value)) {
+                    if (this.IsNull(this.A.Line11Column) || (((double)(this[this.A.Line11Column])) != value)) {
                         this[this.A.Line11Column] = value;
                     }
                 }
@@ -148,7 +148,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line12Column])) != value)) {
+                    if (this.IsNull(this.A.Line12Column) || (((double)(this[this.A.Line12Column])) != value)) {
                         this[this.A.Line12Column] = value;
                     }
                 }
@@ -166,7 +166,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line14Column])) != value)) {
+                    if (this.IsNull(this.A.Line14Column) || (((double)(this[this.A.Line14Column])) != value)) {
                         this[this.A.Line14Column] = value;
                     }
                 }
@@ -184,7 +184,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line15Column])) != value)) {
+                    if (this.IsNull(this.A.Line15Column) || (((double)(this[this.A.Line15Column])) != value)) {
                         this[this.A.Line15Column] = value;
                     }
                 }
@@ -202,7 +202,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line16Column])) != value)) {
+                    if (this.IsNull(this.A.Line16Column) || (((double)(this[this.A.Line16Column])) != value)) {
                         this[this.A.Line16Column] = value;
                     }
                 }
@@ -220,7 +220,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line17Column])) != value)) {
+                    if (this.IsNull(this.A.Line17Column) || (((double)(this[this.A.Line17Column])) != value)) {
                         this[this.A.Line17Column] = value;
                     }
                 }
@@ -238,7 +238,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line18Column])) != value)) {
+                    if (this.IsNull(this.A.Line18Column) || (((double)(this[this.A.Line18Column])) != value)) {
                         this[this.A.Line18Column] = value;
                     }
                 }
@@ -256,7 +256,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line19Column])) != value)) {
+                    if (this.IsNull(this.A.Line19Column) || (((double)(this[this.A.Line19Column])) != value)) {
                         this[this.A.Line19Column] = value;
                     }
                 }
@@ -306,7 +306,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line27Column])) != value)) {
+                    if (this.IsNull(this.A.Line27Column) || (((double)(this[this.A.Line27Column])) != value)) {
                         this[this.A.Line27Column] = value;
                     }
                 }
@@ -324,7 +324,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line28Column])) != value)) {
+                    if (this.IsNull(this.A.Line28Column) || (((double)(this[this.A.Line28Column])) != value)) {
                         this[this.A.Line28Column] = value;
                     }
                 }
@@ -342,7 +342,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line29Column])) != value)) {
+                    if (this.IsNull(this.A.Line29Column) || (((double)(this[this.A.Line29Column])) != value)) {
                         this[this.A.Line29Column] = value;
                     }
                 }
@@ -360,7 +360,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line30Column])) != value)) {
+                    if (this.IsNull(this.A.Line30Column) || (((double)(this[this.A.Line30Column])) != value)) {
                         this[this.A.Line30Column] = value;
                     }
                 }
@@ -378,7 +378,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line31Column])) != value)) {
+                    if (this.IsNull(this.A.Line31Column) || (((double)(this[this.A.Line31Column])) != value)) {
                         this[this.A.Line31Column] = value;
                     }
                 }
@@ -396,7 +396,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line32Column])) != value)) {
+                    if (this.IsNull(this.A.Line32Column) || (((double)(this[this.A.Line32Column])) != value)) {
                         this[this.A.Line32Column] = value;
                     }
                 }
@@ -414,7 +414,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line33Column])) != value)) {
+                    if (this.IsNull(this.A.Line33Column) || (((double)(this[this.A.Line33Column])) != value)) {
                         this[this.A.Line33Column] = value;
                     }
                 }
@@ -432,7 +432,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line34Column])) != value)) {
+                    if (this.IsNull(this.A.Line34Column) || (((double)(this[this.A.Line34Column])) != value)) {
                         this[this.A.Line34Column] = value;
                     }
                 }
@@ -450,7 +450,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line35Column])) != value)) {
+                    if (this.IsNull(this.A.Line35Column) || (((double)(this[this.A.Line35Column])) != value)) {
                         this[this.A.Line35Column] = value;
                     }
                 }
@@ -468,7 +468,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line36Column])) != value)) {
+                    if (this.IsNull(this.A.Line36Column) || (((double)(this[this.A.Line36Column])) != value)) {
                         this[this.A.Line36Column] = value;
                     }
                 }
@@ -502,7 +502,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line37Column])) != value)) {
+                    if (this.IsNull(this.A.Line37Column) || (((double)(this[this.A.Line37Column])) != value)) {
                         this[this.A.Line37Column] = value;
                     }
                 }
@@ -520,7 +520,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line38Column])) != value)) {
+                    if (this.IsNull(this.A.Line38Column) || (((double)(this[this.A.Line38Column])) != value)) {
                         this[this.A.Line38Column] = value;
                     }
                 }
@@ -538,7 +538,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line39Column])) != value)) {
+                    if (this.IsNull(this.A.Line39Column) || (((double)(this[this.A.Line39Column])) != value)) {
                         this[this.A.Line39Column] = value;
                     }
                 }
@@ -556,7 +556,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line40Column])) != value)) {
+                    if (this.IsNull(this.A.Line40Column) || (((double)(this[this.A.Line40Column])) != value)) {
                         this[this.A.Line40Column] = value;
                     }
                 }
@@ -574,7 +574,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line41Column])) != value)) {
+                    if (this.IsNull(this.A.Line41Column) || (((double)(this[this.A.Line41Column])) != value)) {
                         this[this.A.Line41Column] = value;
                     }
                 }
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line42Column])) != value)) {
+                    if (this.IsNull(this.A.Line42Column) || (((double)(this[this.A.Line42Column])) != value)) {
                         this[this.A.Line42Column] = value;
                     }
                 }
@@ -658,7 +658,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34C1Column])) != value)) {
+                    if (this.IsNull(this.A.L34C1Column) || (((double)(this[this.A.L34C1Column])) != value)) {
                         this[this.A.L34C1Column] = value;
                     }
                 }
@@ -676,7 +676,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34C2Column])) != value)) {
+                    if (this.IsNull(this.A.L34C2Column) || (((double)(this[this.A.L34C2Column])) != value)) {
                         this[this.A.L34C2Column] = value;
                     }
                 }
@@ -694,7 +694,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34C3Column])) != value)) {
+                    if (this.IsNull(this.A.L34C3Column) || (((double)(this[this.A.L34C3Column])) != value)) {
                         this[this.A.L34C3Column] = value;
                     }
                 }
@@ -712,7 +712,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_2_1Column])) != value)) {
+                    if (this.IsNull(this.A.L34_2_1Column) || (((double)(this[this.A.L34_2_1Column])) != value)) {
                         this[this.A.L34_2_1Column] = value;
                     }
                 }
@@ -730,7 +730,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_2_2Column])) != value)) {
+                    if (this.IsNull(this.A.L34_2_2Column) || (((double)(this[this.A.L34_2_2Column])) != value)) {
                         this[this.A.L34_2_2Column] = value;
                     }
                 }
@@ -748,7 +748,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_2_3Column])) != value)) {
+                    if (this.IsNull(this.A.L34_2_3Column) || (((double)(this[this.A.L34_2_3Column])) != value)) {
                         this[this.A.L34_2_3Column] = value;
                     }
                 }
@@ -766,7 +766,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_3_1Column])) != value)) {
+                    if (this.IsNull(this.A.L34_3_1Column) || (((double)(this[this.A.L34_3_1Column])) != value)) {
                         this[this.A.L34_3_1Column] = value;
                     }
                 }
@@ -784,7 +784,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_3_2Column])) != value)) {
+                    if (this.IsNull(this.A.L34_3_2Column) || (((double)(this[this.A.L34_3_2Column])) != value)) {
                         this[this.A.L34_3_2Column] = value;
                     }
                 }
@@ -802,7 +802,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_3_3Column])) != value)) {
+                    if (this.IsNull(this.A.L34_3_3Column) || (((double)(this[this.A.L34_3_3Column])) != value)) {
                         this[this.A.L34_3_3Column] = value;
                     }
                 }
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_4_1Column])) != value)) {
+                    if (this.IsNull(this.A.L34_4_1Column) || (((double)(this[this.A.L34_4_1Column])) != value)) {
                         this[this.A.L34_4_1Column] = value;
                     }
                 }
@@ -838,7 +838,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_4_2Column])) != value)) {
+                    if (this.IsNull(this.A.L34_4_2Column) || (((double)(this[this.A.L34_4_2Column])) != value)) {
                         this[this.A.L34_4_2Column] = value;
                     }
                 }
@@ -856,7 +856,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_4_3Column])) != value)) {
+                    if (this.IsNull(this.A.L34_4_3Column) || (((double)(this[this.A.L34_4_3Column])) != value)) {
                         this[this.A.L34_4_3Column] = value;
                     }
                 }
@@ -874,7 +874,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_5_1Column])) != value)) {
+                    if (this.IsNull(this.A.L34_5_1Column) || (((double)(this[this.A.L34_5_1Column])) != value)) {
                         this[this.A.L34_5_1Column] = value;
                     }
                 }
@@ -892,7 +892,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_5_2Column])) != value)) {
+                    if (this.IsNull(this.A.L34_5_2Column) || (((double)(this[this.A.L34_5_2Column])) != value)) {
                         this[this.A.L34_5_2Column] = value;
                     }
                 }
@@ -910,7 +910,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_5_3Column])) != value)) {
+                    if (this.IsNull(this.A.L34_5_3Column) || (((double)(this[this.A.L34_5_3Column])) != value)) {
                         this[this.A.L34_5_3Column] = value;
                     }
                 }
@@ -928,7 +928,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_6_1Column])) != value)) {
+                    if (this.IsNull(this.A.L34_6_1Column) || (((double)(this[this.A.L34_6_1Column])) != value)) {
                         this[this.A.L34_6_1Column] = value;
                     }
                 }
@@ -946,7 +946,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_6_2Column])) != value)) {
+                    if (this.IsNull(this.A.L34_6_2Column) || (((double)(this[this.A.L34_6_2Column])) != value)) {
                         this[this.A.L34_6_2Column] = value;
                     }
                 }
@@ -964,7 +964,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_6_3Column])) != value)) {
+                    if (this.IsNull(this.A.L34_6_3Column) || (((double)(this[this.A.L34_6_3Column])) != value)) {
                         this[this.A.L34_6_3Column] = value;
                     }
                 }
@@ -982,7 +982,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_7_1Column])) != value)) {
+                    if (this.IsNull(this.A.L34_7_1Column) || (((double)(this[this.A.L34_7_1Column])) != value)) {
                         this[this.A.L34_7_1Column] = value;
                     }
                 }
@@ -1000,7 +1000,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L34_7_2Column])) != value)) {
+                    if (this.IsNull(this.A.L34_7_2Column) || (((double)(this[this.A.L34_7_2Column])) != value)) {
                         this[this.A.L34_7_2Column] = value;
                     }
                 }

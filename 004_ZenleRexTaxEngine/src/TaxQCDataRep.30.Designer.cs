@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.LXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.LXPB.B(this.tableTP80P1)) || (((double)(this[global::A.LXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.LXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -548,7 +548,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.MXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.MXPB.B(this.tableTP80P1)) || (((double)(this[global::A.MXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.MXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -566,7 +566,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.NXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.NXPB.B(this.tableTP80P1)) || (((double)(this[global::A.NXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.NXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -584,7 +584,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.OXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.OXPB.B(this.tableTP80P1)) || (((double)(this[global::A.OXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.OXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -602,7 +602,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.PXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.PXPB.B(this.tableTP80P1)) || (((double)(this[global::A.PXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.PXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -620,7 +620,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.QXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.QXPB.B(this.tableTP80P1)) || (((double)(this[global::A.QXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.QXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -638,7 +638,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.RXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.RXPB.B(this.tableTP80P1)) || (((double)(this[global::A.RXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.RXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -752,7 +752,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.YXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.YXPB.B(this.tableTP80P1)) || (((double)(this[global::A.YXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.YXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -770,7 +770,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.ZXPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.ZXPB.B(this.tableTP80P1)) || (((double)(this[global::A.ZXPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.ZXPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.CYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.CYPB.B(this.tableTP80P1)) || (((double)(this[global::A.CYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.CYPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -870,7 +870,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.FYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.FYPB.B(this.tableTP80P1)) || (((double)(this[global::A.FYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.FYPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -888,7 +888,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.GYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.GYPB.B(this.tableTP80P1)) || (((double)(this[global::A.GYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.GYPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -906,7 +906,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.HYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.HYPB.B(this.tableTP80P1)) || (((double)(this[global::A.HYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.HYPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -924,7 +924,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.IYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.IYPB.B(this.tableTP80P1)) || (((double)(this[global::A.IYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.IYPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -942,7 +942,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.JYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.JYPB.B(this.tableTP80P1)) || (((double)(this[global::A.JYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.JYPB.B(this.tableTP80P1)] = value;
                     }
                 }
@@ -960,7 +960,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[global::A.KYPB.B(this.tableTP80P1)])) != value)) {
+                    if (this.IsNull(global::A.KYPB.B(this.tableTP80P1)) || (((double)(this[global::A.KYPB.B(this.tableTP80P1)])) != value)) {
                         this[global::A.KYPB.B(this.tableTP80P1)] = value;
                     }
                 }

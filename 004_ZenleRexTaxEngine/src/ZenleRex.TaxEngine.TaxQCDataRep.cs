@@ -87,12 +87,12 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    // The setter first reads the stored value and unboxes it as a double. If the
-                    // cell holds DBNull, that unbox throws InvalidCastException straight out of
-                    // the setter. It is not wrapped in StrongTypingException. So M cannot be given
-                    // its first value through this property; the cell must already hold a double,
-                    // or be written through the row indexer.
-                    if ((((double)(this[this.A.Line1Column])) != value)) {
+                    // A DBNull cell is written at once. Otherwise the setter reads the stored value
+                    // and unboxes it as a double. If the cell holds another type, that unbox throws
+                    // InvalidCastException straight out of the setter. It is not wrapped in
+                    // StrongTypingException. So M can be given its first value through this
+                    // property.
+                    if (this.IsNull(this.A.Line1Column) || (((double)(this[this.A.Line1Column])) != value)) {
                         // The write happens only when the amount differs, so storing the same
                         // amount again raises no column change events and leaves an Unchanged row
                         // Unchanged. The test is exact double equality. For example, 0.1 + 0.2
@@ -105,7 +105,7 @@ namespace ZenleRex.TaxEngine {
             
             /// <summary>
             /// N uses the same read, compare and write steps as M, so an N that has never been set
-            /// cannot be assigned through this property.
+            /// can be assigned through this property.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -122,7 +122,7 @@ namespace ZenleRex.TaxEngine {
                 set {
                     // If the stored N is NaN, the != test is true for every incoming value, NaN
                     // included, so each assignment writes and raises events again.
-                    if ((((double)(this[this.A.Line2Column])) != value)) {
+                    if (this.IsNull(this.A.Line2Column) || (((double)(this[this.A.Line2Column])) != value)) {
                         this[this.A.Line2Column] = value;
                     }
                 }
@@ -150,7 +150,7 @@ namespace ZenleRex.TaxEngine {
                 set {
                     // -0.0 and 0.0 compare equal, so writing -0.0 over a stored 0.0 is skipped and
                     // the cell keeps +0.0.
-                    if ((((double)(this[this.A.Line3Column])) != value)) {
+                    if (this.IsNull(this.A.Line3Column) || (((double)(this[this.A.Line3Column])) != value)) {
                         this[this.A.Line3Column] = value;
                     }
                 }
@@ -176,7 +176,7 @@ namespace ZenleRex.TaxEngine {
                     // While the row is inside BeginEdit, the indexer read returns the proposed
                     // version. The comparison is therefore against the last value written in this
                     // edit, not the one saved before it.
-                    if ((((double)(this[this.A.Line4Column])) != value)) {
+                    if (this.IsNull(this.A.Line4Column) || (((double)(this[this.A.Line4Column])) != value)) {
                         this[this.A.Line4Column] = value;
                     }
                 }
@@ -199,7 +199,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line5Column])) != value)) {
+                    if (this.IsNull(this.A.Line5Column) || (((double)(this[this.A.Line5Column])) != value)) {
                         this[this.A.Line5Column] = value;
                     }
                 }
@@ -222,7 +222,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line6Column])) != value)) {
+                    if (this.IsNull(this.A.Line6Column) || (((double)(this[this.A.Line6Column])) != value)) {
                         this[this.A.Line6Column] = value;
                     }
                 }
@@ -245,7 +245,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.Line7Column])) != value)) {
+                    if (this.IsNull(this.A.Line7Column) || (((double)(this[this.A.Line7Column])) != value)) {
                         this[this.A.Line7Column] = value;
                     }
                 }
@@ -253,7 +253,7 @@ namespace ZenleRex.TaxEngine {
             
             /// <summary>
             /// T's setter can throw InvalidCastException, not StrongTypingException, when the cell
-            /// is DBNull. Callers catching only StrongTypingException will miss it.
+            /// holds a non-double value. Callers catching only StrongTypingException will miss it.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -268,7 +268,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L10_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L10_AColumn) || (((double)(this[this.A.L10_AColumn])) != value)) {
                         this[this.A.L10_AColumn] = value;
                     }
                 }
@@ -291,7 +291,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L11_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L11_AColumn) || (((double)(this[this.A.L11_AColumn])) != value)) {
                         this[this.A.L11_AColumn] = value;
                     }
                 }
@@ -314,7 +314,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L12_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L12_AColumn) || (((double)(this[this.A.L12_AColumn])) != value)) {
                         this[this.A.L12_AColumn] = value;
                     }
                 }
@@ -337,7 +337,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L13_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L13_AColumn) || (((double)(this[this.A.L13_AColumn])) != value)) {
                         this[this.A.L13_AColumn] = value;
                     }
                 }
@@ -360,7 +360,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L14_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L14_AColumn) || (((double)(this[this.A.L14_AColumn])) != value)) {
                         this[this.A.L14_AColumn] = value;
                     }
                 }
@@ -383,7 +383,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L15_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L15_AColumn) || (((double)(this[this.A.L15_AColumn])) != value)) {
                         this[this.A.L15_AColumn] = value;
                     }
                 }
@@ -406,7 +406,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L16_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L16_AColumn) || (((double)(this[this.A.L16_AColumn])) != value)) {
                         this[this.A.L16_AColumn] = value;
                     }
                 }
@@ -429,7 +429,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L17_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L17_AColumn) || (((double)(this[this.A.L17_AColumn])) != value)) {
                         this[this.A.L17_AColumn] = value;
                     }
                 }
@@ -452,15 +452,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L18_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L18_AColumn) || (((double)(this[this.A.L18_AColumn])) != value)) {
                         this[this.A.L18_AColumn] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// CB reads through A.CBColumn, so a cell holding DBNull fails both the getter and the
-            /// setter's comparison.
+            /// CB reads through A.CBColumn, so a cell holding DBNull fails the getter, but the
+            /// setter skips its comparison and writes.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -475,7 +475,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L19_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L19_AColumn) || (((double)(this[this.A.L19_AColumn])) != value)) {
                         this[this.A.L19_AColumn] = value;
                     }
                 }
@@ -498,7 +498,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L20_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L20_AColumn) || (((double)(this[this.A.L20_AColumn])) != value)) {
                         this[this.A.L20_AColumn] = value;
                     }
                 }
@@ -521,7 +521,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L21_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L21_AColumn) || (((double)(this[this.A.L21_AColumn])) != value)) {
                         this[this.A.L21_AColumn] = value;
                     }
                 }
@@ -544,7 +544,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L23_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L23_AColumn) || (((double)(this[this.A.L23_AColumn])) != value)) {
                         this[this.A.L23_AColumn] = value;
                     }
                 }
@@ -567,7 +567,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L24_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L24_AColumn) || (((double)(this[this.A.L24_AColumn])) != value)) {
                         this[this.A.L24_AColumn] = value;
                     }
                 }
@@ -590,7 +590,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L26_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L26_AColumn) || (((double)(this[this.A.L26_AColumn])) != value)) {
                         this[this.A.L26_AColumn] = value;
                     }
                 }
@@ -613,7 +613,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L27_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L27_AColumn) || (((double)(this[this.A.L27_AColumn])) != value)) {
                         this[this.A.L27_AColumn] = value;
                     }
                 }
@@ -636,7 +636,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L30_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L30_AColumn) || (((double)(this[this.A.L30_AColumn])) != value)) {
                         this[this.A.L30_AColumn] = value;
                     }
                 }
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L33_AColumn])) != value)) {
+                    if (this.IsNull(this.A.L33_AColumn) || (((double)(this[this.A.L33_AColumn])) != value)) {
                         this[this.A.L33_AColumn] = value;
                     }
                 }
@@ -682,15 +682,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L10_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L10_BColumn) || (((double)(this[this.A.L10_BColumn])) != value)) {
                         this[this.A.L10_BColumn] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// MB behaves like M. An unchanged value is not written and a DBNull cell blocks the
-            /// setter.
+            /// MB behaves like M. An unchanged value is not written and a DBNull cell is
+            /// always written.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -705,7 +705,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L11_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L11_BColumn) || (((double)(this[this.A.L11_BColumn])) != value)) {
                         this[this.A.L11_BColumn] = value;
                     }
                 }
@@ -728,7 +728,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L12_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L12_BColumn) || (((double)(this[this.A.L12_BColumn])) != value)) {
                         this[this.A.L12_BColumn] = value;
                     }
                 }
@@ -751,7 +751,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L13_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L13_BColumn) || (((double)(this[this.A.L13_BColumn])) != value)) {
                         this[this.A.L13_BColumn] = value;
                     }
                 }
@@ -774,7 +774,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L14_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L14_BColumn) || (((double)(this[this.A.L14_BColumn])) != value)) {
                         this[this.A.L14_BColumn] = value;
                     }
                 }
@@ -797,7 +797,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L15_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L15_BColumn) || (((double)(this[this.A.L15_BColumn])) != value)) {
                         this[this.A.L15_BColumn] = value;
                     }
                 }
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L16_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L16_BColumn) || (((double)(this[this.A.L16_BColumn])) != value)) {
                         this[this.A.L16_BColumn] = value;
                     }
                 }
@@ -843,7 +843,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L17_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L17_BColumn) || (((double)(this[this.A.L17_BColumn])) != value)) {
                         this[this.A.L17_BColumn] = value;
                     }
                 }
@@ -865,15 +865,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L18_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L18_BColumn) || (((double)(this[this.A.L18_BColumn])) != value)) {
                         this[this.A.L18_BColumn] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// UB follows the same read-then-compare setter, so a DBNull cell makes the assignment
-            /// throw before anything is stored.
+            /// UB follows the same read-then-compare setter, but a DBNull cell skips the read and
+            /// is written at once.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -888,7 +888,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L19_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L19_BColumn) || (((double)(this[this.A.L19_BColumn])) != value)) {
                         this[this.A.L19_BColumn] = value;
                     }
                 }
@@ -911,7 +911,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L20_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L20_BColumn) || (((double)(this[this.A.L20_BColumn])) != value)) {
                         this[this.A.L20_BColumn] = value;
                     }
                 }
@@ -934,7 +934,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L21_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L21_BColumn) || (((double)(this[this.A.L21_BColumn])) != value)) {
                         this[this.A.L21_BColumn] = value;
                     }
                 }
@@ -956,7 +956,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L23_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L23_BColumn) || (((double)(this[this.A.L23_BColumn])) != value)) {
                         this[this.A.L23_BColumn] = value;
                     }
                 }
@@ -979,15 +979,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L24_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L24_BColumn) || (((double)(this[this.A.L24_BColumn])) != value)) {
                         this[this.A.L24_BColumn] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// ZB on a DBNull cell throws from both accessors, once wrapped on read and once
-            /// unwrapped on write.
+            /// ZB on a DBNull cell throws from the getter, wrapped in StrongTypingException; the
+            /// setter writes the amount.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1002,7 +1002,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L26_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L26_BColumn) || (((double)(this[this.A.L26_BColumn])) != value)) {
                         this[this.A.L26_BColumn] = value;
                     }
                 }
@@ -1025,7 +1025,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L27_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L27_BColumn) || (((double)(this[this.A.L27_BColumn])) != value)) {
                         this[this.A.L27_BColumn] = value;
                     }
                 }
@@ -1047,7 +1047,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L30_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L30_BColumn) || (((double)(this[this.A.L30_BColumn])) != value)) {
                         this[this.A.L30_BColumn] = value;
                     }
                 }
@@ -1070,7 +1070,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L33_BColumn])) != value)) {
+                    if (this.IsNull(this.A.L33_BColumn) || (((double)(this[this.A.L33_BColumn])) != value)) {
                         this[this.A.L33_BColumn] = value;
                     }
                 }
@@ -1093,7 +1093,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L10_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L10_CColumn) || (((double)(this[this.A.L10_CColumn])) != value)) {
                         this[this.A.L10_CColumn] = value;
                     }
                 }
@@ -1115,7 +1115,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L11_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L11_CColumn) || (((double)(this[this.A.L11_CColumn])) != value)) {
                         this[this.A.L11_CColumn] = value;
                     }
                 }
@@ -1138,7 +1138,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L12_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L12_CColumn) || (((double)(this[this.A.L12_CColumn])) != value)) {
                         this[this.A.L12_CColumn] = value;
                     }
                 }
@@ -1161,7 +1161,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L13_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L13_CColumn) || (((double)(this[this.A.L13_CColumn])) != value)) {
                         this[this.A.L13_CColumn] = value;
                     }
                 }
@@ -1184,7 +1184,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L14_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L14_CColumn) || (((double)(this[this.A.L14_CColumn])) != value)) {
                         this[this.A.L14_CColumn] = value;
                     }
                 }
@@ -1206,7 +1206,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L15_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L15_CColumn) || (((double)(this[this.A.L15_CColumn])) != value)) {
                         this[this.A.L15_CColumn] = value;
                     }
                 }
@@ -1228,7 +1228,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L16_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L16_CColumn) || (((double)(this[this.A.L16_CColumn])) != value)) {
                         this[this.A.L16_CColumn] = value;
                     }
                 }
@@ -1251,7 +1251,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L17_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L17_CColumn) || (((double)(this[this.A.L17_CColumn])) != value)) {
                         this[this.A.L17_CColumn] = value;
                     }
                 }
@@ -1274,7 +1274,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L18_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L18_CColumn) || (((double)(this[this.A.L18_CColumn])) != value)) {
                         this[this.A.L18_CColumn] = value;
                     }
                 }
@@ -1297,15 +1297,15 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L19_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L19_CColumn) || (((double)(this[this.A.L19_CColumn])) != value)) {
                         this[this.A.L19_CColumn] = value;
                     }
                 }
             }
             
             /// <summary>
-            /// NC is the last amount and follows M's rules. A DBNull cell throws on read and on
-            /// write alike.
+            /// NC is the last amount and follows M's rules. A DBNull cell throws on read; a write
+            /// fills it.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1320,7 +1320,7 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
                 set {
-                    if ((((double)(this[this.A.L20_CColumn])) != value)) {
+                    if (this.IsNull(this.A.L20_CColumn) || (((double)(this[this.A.L20_CColumn])) != value)) {
                         this[this.A.L20_CColumn] = value;
                     }
                 }
