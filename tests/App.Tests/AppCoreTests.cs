@@ -120,6 +120,22 @@ namespace App.Tests
         }
 
         [Fact]
+        public void CompactMenuSettingStartsAShortFileMenu_AndAWindowBuiltBeforeItStillEnablesItsItems()
+        {
+            Func<Form, ToolStripItemCollection> file = f => ((ToolStripMenuItem)f.Controls.OfType<MenuStrip>().Single().Items[0]).DropDownItems;
+            ApplicationStorage.O("CompactMenu", "1");
+            try
+            {
+                Call("HandleMenuAction", null, null);
+                Call("OpenFile", WriteReturn("c.xml", 123456782, "Lee"));
+                Assert.True(file(form)[10].Enabled);
+                using (var compact = new MainForm(new string[0]))
+                    Assert.Equal(12, file(compact).Count);
+            }
+            finally { FeatureFlags.CompactMenu = false; }
+        }
+
+        [Fact]
         public void NewReturnRunsTheInterviewThenBuildsTabsPanesAndHistory()
         {
             interview = w =>

@@ -101,5 +101,22 @@ namespace App.Tests
             Assert.Equal("", Get<TextBox>("digitsOneBox").Text);
             Assert.False(Get<WizardControl>("wizard").NextButton.Enabled);
         }
+
+        [Fact]
+        public void AnOptionTickedOnItsPageSurvivesThePageListsAndCanBeUnticked()
+        {
+            CheckBox intro = Get<CheckBox>("introCheckBox");
+            Action<string> run = n => typeof(SetupWizardForm).GetMethod(n, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Func<int> flags = () => doc.GetInt(H, Strings.Get(143160)) & 32768;
+            intro.Checked = true;
+            run("SaveExtraCheckboxes");
+            run("SaveCheckedItems");
+            Assert.Equal(32768, flags());
+            run("RestoreExtraCheckboxes");
+            Assert.True(intro.Checked);
+            intro.Checked = false;
+            run("SaveExtraCheckboxes");
+            Assert.Equal(0, flags());
+        }
     }
 }

@@ -16,7 +16,6 @@ namespace App.Tests
             slip.City1 = "Town";
             ds.T2209.Rows.Add(slip);
             var t1170 = ds.T1170.NewT1170Row();
-            t1170[ds.T1170.dateColumn] = 1.0;
             t1170.date = 12.5;
             ds.T1170.Rows.Add(t1170);
 
