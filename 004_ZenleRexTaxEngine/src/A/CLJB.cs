@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// The null-cell getters of the typed rows (RowCastErrors in TaxDataRep.29.cs is the same
+    /// The null-cell getters of the typed rows (RowCastErrors in TaxDataRep.T2124P4Row-T2209Row.cs is the same
     /// thing under a plain name). A typed getter whose cast fails, as it does on a DBNull cell,
     /// hands the InvalidCastException here; each method answers it with a StrongTypingException
     /// that wraps it, typed to the getter's result so that the call can stand in a return.
@@ -28,7 +28,7 @@ namespace A
 namespace ZenleRex.TaxEngine
 {
     /// <summary>
-    /// The plain name under which TaxDataRep.29.cs calls the null-cell getters of A.CLJB.
+    /// The plain name under which TaxDataRep.T2124P4Row-T2209Row.cs calls the null-cell getters of A.CLJB.
     /// </summary>
     internal static class RowCastErrors
     {

@@ -4099,7 +4099,7 @@ namespace A
 }
 
 /// <summary>
-/// The event raiser that TaxQCDataRep.9.Designer.cs calls by a plain name (the same thing as the
+/// The event raiser that TaxQCDataRep.TP_P1DataTable.Designer.cs calls by a plain name (the same thing as the
 /// one-method raisers in namespace A).
 /// </summary>
 public static class EventInvoker
