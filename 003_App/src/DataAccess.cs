@@ -5,7 +5,7 @@ namespace App
 {
     /// <summary>
     /// A view of a return of one form type: its form name, the data it shows and the check of
-    /// the fields the form requires. The views of MainForm.7 differ only in their form type.
+    /// the fields the form requires. The views of MainForm.PageViews differ only in their form type.
     /// </summary>
     public partial class DataAccess : DocumentView
     {

@@ -114,7 +114,7 @@ namespace A
     }
 
     /// <summary>
-    /// The slip table that RAHB.4.cs fills as RL20 by plain column names (K10 to K27); the
+    /// The slip table that RAHB.SlipTransfers.cs fills as RL20 by plain column names (K10 to K27); the
     /// DataSet has no such columns, so it is a stand-in (see EngineTables.Unknown).
     /// </summary>
     public static class FYJB

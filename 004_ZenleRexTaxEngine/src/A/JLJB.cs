@@ -132,7 +132,7 @@ namespace A
 
         /// <summary>
         /// The table of that name in the return, then in its Quebec part; null when neither has
-        /// it. The tables are named by hidden strings ("#" and index). A plain name (RAHB.4.cs
+        /// it. The tables are named by hidden strings ("#" and index). A plain name (RAHB.SlipTransfers.cs
         /// names its slips RL3, RL30, ...) matches none of them and answers an empty stand-in
         /// table, so the routines that use such names read nothing and write nothing.
         /// </summary>

@@ -3,11 +3,11 @@ using System.Data;
 namespace ZenleRex.TaxEngine
 {
     /// <summary>
-    /// Table getters that the Quebec engine (A/RAHB.4.cs) calls on TaxQCDataRep. RAHB.4.cs reads
+    /// Table getters that the Quebec engine (A/RAHB.SlipTransfers.cs) calls on TaxQCDataRep. RAHB.SlipTransfers.cs reads
     /// and writes these slip tables by plain column names (ID, 2YRM, K01, ...) that the DataSet
     /// does not have, so the RL getters it uses answer an empty stand-in table
     /// (A.EngineTables.Unknown), as do the getters whose table the first commit does not show.
-    /// BGHB and XGTGHB are the TP_D148 and TP_D154 forms (RAHB.4.cs casts their rows).
+    /// BGHB and XGTGHB are the TP_D148 and TP_D154 forms (RAHB.SlipTransfers.cs casts their rows).
     /// </summary>
     public sealed partial class TaxQCDataRep
     {

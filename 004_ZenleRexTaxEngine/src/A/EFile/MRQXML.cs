@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine.MRQXML
 {
-    // The Quebec NetFile declaration (TP-1.D) parts that the Quebec engine fills (RAHB.2.cs):
+    // The Quebec NetFile declaration (TP-1.D) parts that the Quebec engine fills (RAHB.DependantArrays.cs):
     // children in care, natural caregivers, eligible children, other dependants, minor and adult
     // children. Serialized with XmlSerializer under the namespace Ns and checked against
     // schemas/TP1D.xsd (KAHB.RQ).

@@ -9,7 +9,7 @@ namespace App
     using Crownwood.Magic.Controls;
 
     /// <summary>
-    /// Designer part of the e-file wizard for the names the logic (WizardForm.2-4) uses: the
+    /// Designer part of the e-file wizard for the names the logic (WizardForm.PageSetup, .PageHandlers and .ReportOutput) uses: the
     /// constructor, the state of the wizard, the names under which the logic reaches the pages and
     /// controls of InitializeComponent (WizardForm.cs), the labels that only the Individual edition
     /// relabels, and the handlers that InitializeComponent wires.

@@ -11,7 +11,7 @@ namespace A
     /// <summary>
     /// Members of the Quebec engine that the other RAHB files call and the first commit does not
     /// hold. The e-file writer IBB is put together from the parts the first commit has (the fill
-    /// methods of RAHB.2.cs, writeTP1D, HFB, IFB, RQ). The flags and steps below it are known by
+    /// methods of RAHB.DependantArrays.cs, writeTP1D, HFB, IFB, RQ). The flags and steps below it are known by
     /// name only: they keep the value or do nothing, and invent no rule.
     /// </summary>
     public partial class RAHB : QAHB
