@@ -393,17 +393,17 @@ namespace A
 				A.Add(NLJB.H(LLJB.GN));
 			}
 
-			// The table must have at least one row, and row 0 must be an LEHB, or the checks below
+			// The table must have at least one row, and row 0 must be an LM_3_MRow, or the checks below
 			// throw.
-			ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow clsLEHB = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow;
-			if ( HS(clsLEHB, OMJB.B(15004)))
+			ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow lm3Row = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow;
+			if ( HS(lm3Row, OMJB.B(15004)))
 			{
-				if ( clsLEHB.W() || clsLEHB.H.Length != 5 || clsLEHB.Y() || clsLEHB.I.Length != 3 || clsLEHB.AB() || clsLEHB.J.Length == 0)
+				if ( lm3Row.W() || lm3Row.H.Length != 5 || lm3Row.Y() || lm3Row.I.Length != 3 || lm3Row.AB() || lm3Row.J.Length == 0)
 				{
 					A.Add(NLJB.H(LLJB.HN));
 				}
 			}
-			else if (( !clsLEHB.W() && clsLEHB.H.Length != 0) || ( !clsLEHB.Y() && clsLEHB.I.Length != 0) || ( !clsLEHB.AB() && clsLEHB.J.Length != 0))
+			else if (( !lm3Row.W() && lm3Row.H.Length != 0) || ( !lm3Row.Y() && lm3Row.I.Length != 0) || ( !lm3Row.AB() && lm3Row.J.Length != 0))
 			{
 				A.Add(NLJB.H(LLJB.IN));
 			}
@@ -657,8 +657,8 @@ namespace A
 		{
 			get
 			{
-				ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow clsLEHB = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow;
-				return( HS( clsLEHB, OMJB.B(15004)));
+				ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow lm3Row = JJKB.B(this.NE).Rows[ 0] as ZenleRex.TaxEngine.TaxQCDataRep.LM_3_MRow;
+				return( HS( lm3Row, OMJB.B(15004)));
 
 			}
 		}

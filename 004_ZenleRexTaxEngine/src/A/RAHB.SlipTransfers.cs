@@ -555,9 +555,9 @@ namespace A
         {
             get
             {
-                // The table must have at least one row, and that row must be an NFHB. If it is
+                // The table must have at least one row, and that row must be a TP_D148Row. If it is
                 // not, the as cast gives null and the first assignment throws.
-                TaxEngine.TaxQCDataRep.TP_D148Row line = TaxQCDataRep.BGHB(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.TP_D148Row;
+                TaxEngine.TaxQCDataRep.TP_D148Row line = TaxQCDataRep.TP_D148DataTable_0(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.TP_D148Row;
                 // source records which parts are nonzero by MR's test. It ends as 0 when none are,
                 // as the part's number (C=1 through I=7) when exactly one is, and as 19 when two
                 // or more are. The result goes to QE.PC.
@@ -653,7 +653,7 @@ namespace A
         {
             get
             {
-                TaxEngine.TaxQCDataRep.TP_D154Row line = TaxQCDataRep.XGTGHB(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.TP_D154Row;
+                TaxEngine.TaxQCDataRep.TP_D154Row line = TaxQCDataRep.TP_D154DataTable_0(this.NE).Rows[0] as TaxEngine.TaxQCDataRep.TP_D154Row;
                 // This uses the same numbering as GDB, with C=1, D=2, E=3, I=4, J=5, K=6, L=7,
                 // M=8, N=9, O=10, P=11, Q=12, R=13, S=14 and T=15. The value 66 marks two or more
                 // nonzero parts. The result goes to QE.QC.

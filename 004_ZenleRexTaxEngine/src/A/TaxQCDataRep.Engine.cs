@@ -3,11 +3,12 @@ using System.Data;
 namespace ZenleRex.TaxEngine
 {
     /// <summary>
-    /// Table getters that the Quebec engine (A/RAHB.SlipTransfers.cs) calls on TaxQCDataRep. RAHB.SlipTransfers.cs reads
+    /// Table getters that the Quebec engine (A/RAHB.SlipTransfers.cs) calls on TaxQCDataRep. It reads
     /// and writes these slip tables by plain column names (ID, 2YRM, K01, ...) that the DataSet
     /// does not have, so the RL getters it uses answer an empty stand-in table
     /// (A.EngineTables.Unknown), as do the getters whose table the first commit does not show.
-    /// BGHB and XGTGHB are the TP_D148 and TP_D154 forms (RAHB.SlipTransfers.cs casts their rows).
+    /// TP_D148DataTable_0 and TP_D154DataTable_0 answer the TP_D148 and TP_D154 forms, whose rows
+    /// RAHB.SlipTransfers.cs casts.
     /// </summary>
     public sealed partial class TaxQCDataRep
     {
@@ -41,12 +42,12 @@ namespace ZenleRex.TaxEngine
             return global::A.EngineTables.Unknown(A, "RL110");
         }
 
-        public static DataTable BGHB(TaxQCDataRep A)
+        public static DataTable TP_D148DataTable_0(TaxQCDataRep A)
         {
             return global::A.EngineTables.Of(A, "TP_D148");
         }
 
-        public static DataTable XGTGHB(TaxQCDataRep A)
+        public static DataTable TP_D154DataTable_0(TaxQCDataRep A)
         {
             return global::A.EngineTables.Of(A, "TP_D154");
         }
