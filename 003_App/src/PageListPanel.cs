@@ -57,7 +57,7 @@ namespace App
                 ValidatingControl validatingControl = cond as ValidatingControl;
                 // An item is laid out only if it is both a ValidatingControl and a Control.
                 // Anything else is skipped and takes no vertical space.
-                if ((object)validatingControl != null)
+                if (validatingControl != null)
                 {
                     Control condControl;
                     condControl = cond as Control;
@@ -84,7 +84,7 @@ namespace App
             {
                 ValidatingControl formAnimation;
                 formAnimation = control as ValidatingControl;
-                if ((object)formAnimation != null)
+                if (formAnimation != null)
                 {
                     if (!formAnimation.IsValid()) {
                         return false;

@@ -79,7 +79,7 @@ namespace App
 			advancedGroup.Visible = false;
 			firstPartBox.Text = secondPartBox.Text = thirdPartBox.Text = "";
 			string registerValue;
-			string genderValue = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(79202))).ToString();
+			string genderValue = Settings.GetValue(Strings.Get(16352), Strings.Get(79202));
 			// The category is stored as a one-based single digit, so "2" selects combo index 1.
 			if (genderValue.Length == 1)
 			{
@@ -96,7 +96,7 @@ namespace App
 					{
 						registerCheck.Enabled = false;
 					}						
-					registerValue = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(68448))).ToString(); 
+					registerValue = Settings.GetValue(Strings.Get(16352), Strings.Get(68448)); 
 					if (registerValue.Equals(Strings.Get(14511)))
 					{							
 						registerCheck.Checked = true;
@@ -147,13 +147,13 @@ namespace App
 				optionsGroup.Enabled = false;
 				nextButton.Enabled = false;
 			}
-			string value = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(142783))).ToString();
+			string value = Settings.GetValue(Strings.Get(16352), Strings.Get(142783));
 			autoStartCheckBox.Checked = (value.Length == 0) ? false : value.Equals(Strings.Get(142873));
-			value = ((object)Settings.GetValue(Strings.Get(79267), Strings.Get(165563))).ToString();
+			value = Settings.GetValue(Strings.Get(79267), Strings.Get(165563));
 			secondaryCheck.Checked = (value.Length == 0) ? false : value.Equals(Strings.Get(14511));
-			middleNameTextBox.Text = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(81971))).ToString();
-			companyNameBox.Text = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(87043))).ToString();
-			string number = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(68473))).ToString();
+			middleNameTextBox.Text = Settings.GetValue(Strings.Get(16352), Strings.Get(81971));
+			companyNameBox.Text = Settings.GetValue(Strings.Get(16352), Strings.Get(87043));
+			string number = Settings.GetValue(Strings.Get(16352), Strings.Get(68473));
 			// An eight-character number gets a prefix, so the split below always sees nine
 			// characters, for example "123456789" becomes "123", "456" and "789".
 			if (number.Length == 8)
@@ -166,7 +166,7 @@ namespace App
 				secondPartBox.Text = number.Substring(3, 3);
 				thirdPartBox.Text = number.Substring(6, 3);
 			}
-			string date = ((object)Settings.GetValue(Strings.Get(16352), Strings.Get(142574))).ToString();
+			string date = Settings.GetValue(Strings.Get(16352), Strings.Get(142574));
 			// The stored value holds four characters for the extension, then a two-digit month and
 			// a two-digit day, each made zero-based for its combo, so month "03" selects index 2.
 			if (date.Length == 8)
@@ -237,7 +237,7 @@ namespace App
 						dayCombo.SelectedIndex != -1)
 					{
 						int storedNumber;
-						int.TryParse(((object)Settings.GetValue(Strings.Get(16352), Strings.Get(68473))).ToString(), out storedNumber);
+						int.TryParse(Settings.GetValue(Strings.Get(16352), Strings.Get(68473)), out storedNumber);
 						int number = System.Convert.ToInt32(firstPartBox.Text + secondPartBox.Text + thirdPartBox.Text);
 						bool invalid = false;
 						if (number == 0 || !Validator2.IsValid(number))

@@ -187,7 +187,7 @@ namespace App
                     // other value equals the expected string. The loop ends only when the user
                     // changes one of them, and each failed pass shows the error before reopening.
                     while (IsNearZero(Settings.GetDouble(Strings.Get(16352), Strings.Get(68382))) && 
-                        !((object)Settings.GetValue(Strings.Get(16352), Strings.Get(79244))).ToString().Equals(Strings.Get(14511)))
+                        !Settings.GetValue(Strings.Get(16352), Strings.Get(79244)).Equals(Strings.Get(14511)))
                     {
                         System.Windows.Forms.MessageBox.Show(this, ErrorMessages.Get(ErrorCode.RequiredInformation), Strings.Get(16757) + AppInfo.AuthorName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                         DialogLauncher.ShowSummary();
