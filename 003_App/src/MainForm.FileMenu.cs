@@ -10,13 +10,13 @@ namespace App
     {
         protected void InitializeMenus()
         {
-            var ab = CreateFileMenu();
-            var ag = CreateToolsMenu();
-            var ai = BuildViewMenu();
-            var cc = BuildMainMenu();
-            var cn = BuildWindowMenu();
+            var fileMenu = CreateFileMenu();
+            var toolsMenu = CreateToolsMenu();
+            var viewMenu = BuildViewMenu();
+            var mainItemsMenu = BuildMainMenu();
+            var windowMenu = BuildWindowMenu();
 
-            mainMenu.Items.AddRange(new ToolStripMenuItem[] { ab, ag, cc, ai, cn });
+            mainMenu.Items.AddRange(new ToolStripMenuItem[] { fileMenu, toolsMenu, mainItemsMenu, viewMenu, windowMenu });
 
             BuildButtons(true);
 
@@ -33,36 +33,36 @@ namespace App
         {
             // Positions follow the AddRange order in InitializeMenus: 0 File, 1 Tools, and 2 and 3
             // the next two menus.
-            var aa = mainMenu.Items[0] as ToolStripMenuItem;
-            var ag = mainMenu.Items[1] as ToolStripMenuItem;
-            var ai = mainMenu.Items[2] as ToolStripMenuItem;
-            var cc = mainMenu.Items[3] as ToolStripMenuItem;
+            var fileMenu = mainMenu.Items[0] as ToolStripMenuItem;
+            var toolsMenu = mainMenu.Items[1] as ToolStripMenuItem;
+            var mainItemsMenu = mainMenu.Items[2] as ToolStripMenuItem;
+            var viewMenu = mainMenu.Items[3] as ToolStripMenuItem;
 
             // These indices follow the full File layout built in CreateFileMenu (2 Save, 4 Save
             // As, 5 Lock, 7 Export, 8 Exit, 9 Print, 10 custom print spec), so reordering either
             // item array breaks them. The compact layout lacks item 5, so its last four sit one
             // place earlier.
-            var dp = aa.DropDownItems[2] as ToolStripMenuItem;
-            var ar = aa.DropDownItems[4] as ToolStripMenuItem;
-            var ba = aa.DropDownItems[5] as ToolStripMenuItem;
+            var saveItem = fileMenu.DropDownItems[2] as ToolStripMenuItem;
+            var saveAsItem = fileMenu.DropDownItems[4] as ToolStripMenuItem;
+            var lockItem = fileMenu.DropDownItems[5] as ToolStripMenuItem;
 
-            var off = aa.DropDownItems.Count == compactFileMenuItems.Length ? 1 : 0;
-            var cf = aa.DropDownItems[7 - off] as ToolStripMenuItem;
-            var ch = aa.DropDownItems[8 - off] as ToolStripMenuItem;
-            var cj = aa.DropDownItems[9 - off] as ToolStripMenuItem;
-            var cm = aa.DropDownItems[10 - off] as ToolStripMenuItem;
+            var off = fileMenu.DropDownItems.Count == compactFileMenuItems.Length ? 1 : 0;
+            var exportItem = fileMenu.DropDownItems[7 - off] as ToolStripMenuItem;
+            var exitItem = fileMenu.DropDownItems[8 - off] as ToolStripMenuItem;
+            var printItem = fileMenu.DropDownItems[9 - off] as ToolStripMenuItem;
+            var printSpecItem = fileMenu.DropDownItems[10 - off] as ToolStripMenuItem;
 
-            ag.Enabled = dp.Enabled = ai.Enabled = cc.Enabled = ar.Enabled = enabled;
+            toolsMenu.Enabled = saveItem.Enabled = mainItemsMenu.Enabled = viewMenu.Enabled = saveAsItem.Enabled = enabled;
 
             if (!FeatureFlags.CustomPrintSpec)
-                cm.Enabled = enabled;
+                printSpecItem.Enabled = enabled;
 
-            // In the compact layout index 5 is a separator, so the cast gives null and ba is used
-            // only when the full layout is in place.
+            // In the compact layout index 5 is a separator, so the cast gives null and lockItem is
+            // used only when the full layout is in place.
             if (!FeatureFlags.CompactMenu)
-                ba.Enabled = enabled;
+                lockItem.Enabled = enabled;
 
-            cf.Enabled = ch.Enabled = cj.Enabled = enabled;
+            exportItem.Enabled = exitItem.Enabled = printItem.Enabled = enabled;
 
 
             for (var i = 2; i < actionButton.Controls.Count - 2; i++)
@@ -84,33 +84,33 @@ namespace App
 
         protected ToolStripMenuItem CreateFileMenu()
         {
-            var ab = new ToolStripMenuItem("&File");
-            var ad = new ToolStripMenuItem("&New Tax File", icons.MenuImages.Images[5], OnActionRequested);
-            var af = new ToolStripMenuItem("&Open Tax File", icons.MenuImages.Images[0], OpenMenuClick);
-            var be = new ToolStripMenuItem("&Save Tax File", null, HandleCloseRequested);
-            var ah = new ToolStripMenuItem("&Save Tax File As...", icons.MenuImages.Images[6], OnOpenPage);
-            var an = new ToolStripMenuItem("&Lock Tax File and Finalize", null, SaveDocument);
-            var ba = new ToolStripMenuItem("&Export Tax File to XML", null, OnDisableRequested);
-            var ap = new ToolStripMenuItem("E&xit ZenleRex", icons.MenuImages.Images[1], OnDisableRequested);
-            var aq = new ToolStripMenuItem("&Print All Forms", icons.MenuImages.Images[11], OnEnableRequested);
-            var a = new ToolStripMenuItem(FeatureFlags.CustomPrintSpec ? "&Load Custom Print Spec" : "All&ow Custom Print Spec", icons.MenuImages.Images[7], ShowNewDocumentDialog);
+            var fileMenu = new ToolStripMenuItem("&File");
+            var newItem = new ToolStripMenuItem("&New Tax File", icons.MenuImages.Images[5], OnActionRequested);
+            var openItem = new ToolStripMenuItem("&Open Tax File", icons.MenuImages.Images[0], OpenMenuClick);
+            var saveItem = new ToolStripMenuItem("&Save Tax File", null, HandleCloseRequested);
+            var saveAsItem = new ToolStripMenuItem("&Save Tax File As...", icons.MenuImages.Images[6], OnOpenPage);
+            var lockItem = new ToolStripMenuItem("&Lock Tax File and Finalize", null, SaveDocument);
+            var exportItem = new ToolStripMenuItem("&Export Tax File to XML", null, OnDisableRequested);
+            var exitItem = new ToolStripMenuItem("E&xit ZenleRex", icons.MenuImages.Images[1], OnDisableRequested);
+            var printItem = new ToolStripMenuItem("&Print All Forms", icons.MenuImages.Images[11], OnEnableRequested);
+            var printSpecItem = new ToolStripMenuItem(FeatureFlags.CustomPrintSpec ? "&Load Custom Print Spec" : "All&ow Custom Print Spec", icons.MenuImages.Images[7], ShowNewDocumentDialog);
 
-            var cf = new ToolStripMenuItem("&Recent Files");
+            var recentItem = new ToolStripMenuItem("&Recent Files");
 
-            var ak = new ToolStripMenuItem("&Version New Tax Year", icons.MenuImages.Images[4], ExitClick);
+            var newYearItem = new ToolStripMenuItem("&Version New Tax Year", icons.MenuImages.Images[4], ExitClick);
 
-            ab.Tag = new MenuItemTag("&File", Strings.Get(68705));
-            ad.Tag = new MenuItemTag("&New Tax File", Strings.Get(68722));
-            af.Tag = new MenuItemTag("&Open Tax File", Strings.Get(68739));
-            be.Tag = new MenuItemTag("&Save Tax File", Strings.Get(68760));
-            ah.Tag = new MenuItemTag("&Save Tax File As...", Strings.Get(68775));
-            an.Tag = new MenuItemTag("&Lock Tax File and Finalize", Strings.Get(68800));
-            ba.Tag = new MenuItemTag("&Export Tax File to XML", Strings.Get(68841));
-            ap.Tag = new MenuItemTag("E&xit ZenleRex", Strings.Get(68872));
-            aq.Tag = new MenuItemTag("&Print All Forms", "&Print All Forms");
-            a.Tag = FeatureFlags.CustomPrintSpec ? new MenuItemTag("&Load Custom Print Spec", "&Load a User Supplied Print Spec") : new MenuItemTag("All&ow Custom Print Spec", "");
-            cf.Tag = new MenuItemTag("&Recent Files", Strings.Get(68955));
-            ak.Tag = new MenuItemTag("&Version New Tax Year", "");
+            fileMenu.Tag = new MenuItemTag("&File", Strings.Get(68705));
+            newItem.Tag = new MenuItemTag("&New Tax File", Strings.Get(68722));
+            openItem.Tag = new MenuItemTag("&Open Tax File", Strings.Get(68739));
+            saveItem.Tag = new MenuItemTag("&Save Tax File", Strings.Get(68760));
+            saveAsItem.Tag = new MenuItemTag("&Save Tax File As...", Strings.Get(68775));
+            lockItem.Tag = new MenuItemTag("&Lock Tax File and Finalize", Strings.Get(68800));
+            exportItem.Tag = new MenuItemTag("&Export Tax File to XML", Strings.Get(68841));
+            exitItem.Tag = new MenuItemTag("E&xit ZenleRex", Strings.Get(68872));
+            printItem.Tag = new MenuItemTag("&Print All Forms", "&Print All Forms");
+            printSpecItem.Tag = FeatureFlags.CustomPrintSpec ? new MenuItemTag("&Load Custom Print Spec", "&Load printSpecItem User Supplied Print Spec") : new MenuItemTag("All&ow Custom Print Spec", "");
+            recentItem.Tag = new MenuItemTag("&Recent Files", Strings.Get(68955));
+            newYearItem.Tag = new MenuItemTag("&Version New Tax Year", "");
 
             foreach (string keyValuePair in DocumentService.RecentFiles)
             {
@@ -126,14 +126,14 @@ namespace App
 
                 string file = keyValuePair.Substring(keyValuePair.IndexOf("¿") + 1);
 
-                // Recent entries whose file no longer exists are skipped, so the submenu can be
+                // Recent entries whose file no longer exists are skipped, so the submenu can saveItem
                 // empty.
                 if (File.Exists(file))
                 {
-                    var cw = new ToolStripMenuItem(name, null, OpenTaggedFile);
+                    var recentFileItem = new ToolStripMenuItem(name, null, OpenTaggedFile);
                     // OpenTaggedFile gets the path from this Tag.
-                    cw.Tag = file;
-                    cf.DropDownItems.Add(cw);
+                    recentFileItem.Tag = file;
+                    recentItem.DropDownItems.Add(recentFileItem);
                 }
             }
 
@@ -141,22 +141,22 @@ namespace App
 
             // The compact layout leaves out Lock and Recent Files. Both arrays share the same item
             // instances, and only one array is added.
-            compactFileMenuItems = new ToolStripItem[] {ad, af, be, new ToolStripSeparator(),
-                                                                    ah, new ToolStripSeparator(), ba,
-                                                                    ap, aq, a, new ToolStripSeparator(),
-                                                                    ak};
+            compactFileMenuItems = new ToolStripItem[] {newItem, openItem, saveItem, new ToolStripSeparator(),
+                                                                    saveAsItem, new ToolStripSeparator(), exportItem,
+                                                                    exitItem, printItem, printSpecItem, new ToolStripSeparator(),
+                                                                    newYearItem};
 
-            fullFileMenuItems = new ToolStripItem[] {ad, af, be, new ToolStripSeparator(),
-                                                                    ah, an, new ToolStripSeparator(), ba,
-                                                                    ap, aq, a, new ToolStripSeparator(),
-                                                                    cf, new ToolStripSeparator(),
-                                                                    ak};
+            fullFileMenuItems = new ToolStripItem[] {newItem, openItem, saveItem, new ToolStripSeparator(),
+                                                                    saveAsItem, lockItem, new ToolStripSeparator(), exportItem,
+                                                                    exitItem, printItem, printSpecItem, new ToolStripSeparator(),
+                                                                    recentItem, new ToolStripSeparator(),
+                                                                    newYearItem};
 
-            ab.DropDownItems.AddRange(FeatureFlags.CompactMenu ? compactFileMenuItems : fullFileMenuItems);
+            fileMenu.DropDownItems.AddRange(FeatureFlags.CompactMenu ? compactFileMenuItems : fullFileMenuItems);
             // Open is never toggled by SetMenuEnabled, so it stays usable when no return is open.
-            af.Enabled = true;
+            openItem.Enabled = true;
 
-            return ab;
+            return fileMenu;
         }
 
 
