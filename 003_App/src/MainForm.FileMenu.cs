@@ -162,41 +162,41 @@ namespace App
 
         protected ToolStripMenuItem CreateToolsMenu()
         {
-            var ac = new ToolStripMenuItem("&Tools");
-            var of = new ToolStripMenuItem("&Supplementary Calculations", null);
-            var oh = new ToolStripMenuItem("2106 &Employee Business Expenses (21.0804)", null);
-            var oj = new ToolStripMenuItem("3903 Quick &Convert Form (21.204)", null);
-            var ol = new ToolStripMenuItem("&6013(g) Report", null);
-            var on = new ToolStripMenuItem("&4684 Cap #3 Additional Limitations", null);
-            var op = new ToolStripMenuItem("Assign Cap #36 &Entity Numbers", null);
+            var toolsMenu = new ToolStripMenuItem("&Tools");
+            var supplementaryItem = new ToolStripMenuItem("&Supplementary Calculations", null);
+            var form2106Item = new ToolStripMenuItem("2106 &Employee Business Expenses (21.0804)", null);
+            var form3903Item = new ToolStripMenuItem("3903 Quick &Convert Form (21.204)", null);
+            var report6013Item = new ToolStripMenuItem("&6013(g) Report", null);
+            var form4684Item = new ToolStripMenuItem("&4684 Cap #3 Additional Limitations", null);
+            var entityNumbersItem = new ToolStripMenuItem("Assign Cap #36 &Entity Numbers", null);
 
-            ac.Tag = new MenuItemTag("&Tools", "&Tax Calculation Tools");
+            toolsMenu.Tag = new MenuItemTag("&Tools", "&Tax Calculation Tools");
 
             // Every Tools entry starts disabled. SetMenuEnabled toggles only the Tools menu
             // itself.
-            of.Enabled = false;
-            of.Tag = new MenuItemTag("&Supplementary Calculations", Strings.Get(69185));
+            supplementaryItem.Enabled = false;
+            supplementaryItem.Tag = new MenuItemTag("&Supplementary Calculations", Strings.Get(69185));
 
-            oh.Enabled = false;
-            oh.Tag = new MenuItemTag("2106 &Employee Business Expenses (21.0804)", "Display Form 2106 Calculations");
+            form2106Item.Enabled = false;
+            form2106Item.Tag = new MenuItemTag("2106 &Employee Business Expenses (21.0804)", "Display Form 2106 Calculations");
 
-            oj.Enabled = false;
-            oj.Tag = new MenuItemTag("3903 Quick &Convert Form (21.204)", "Quick Convert Basis");
+            form3903Item.Enabled = false;
+            form3903Item.Tag = new MenuItemTag("3903 Quick &Convert Form (21.204)", "Quick Convert Basis");
 
-            ol.Enabled = false;
-            ol.Tag = new MenuItemTag("&6013(g) Report", "View Excluded Income Information detail");
+            report6013Item.Enabled = false;
+            report6013Item.Tag = new MenuItemTag("&6013(g) Report", "View Excluded Income Information detail");
 
-            on.Enabled = false;
-            on.Tag = new MenuItemTag("&4684 Cap #3 Additional Limitations", "View Additional Limitations");
+            form4684Item.Enabled = false;
+            form4684Item.Tag = new MenuItemTag("&4684 Cap #3 Additional Limitations", "View Additional Limitations");
 
-            op.Enabled = false;
-            op.Tag = new MenuItemTag("Assign Cap &&36 &&Entity Numbers", "Assign Cap &&36 &&Entity Numbers");
+            entityNumbersItem.Enabled = false;
+            entityNumbersItem.Tag = new MenuItemTag("Assign Cap &&36 &&Entity Numbers", "Assign Cap &&36 &&Entity Numbers");
 
-            ac.DropDownItems.AddRange(new ToolStripItem[] { of,
-                    oh, oj, new ToolStripSeparator(), ol, on, new ToolStripSeparator(),
-                    op });
+            toolsMenu.DropDownItems.AddRange(new ToolStripItem[] { supplementaryItem,
+                    form2106Item, form3903Item, new ToolStripSeparator(), report6013Item, form4684Item, new ToolStripSeparator(),
+                    entityNumbersItem });
 
-            return ac;
+            return toolsMenu;
         }
     }
 }
