@@ -14,39 +14,39 @@ namespace App
 
         public static void ShowIntro()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.cc77aca52cb91931dcc40822b14f35c46);
+            MessageDialog dialog = new MessageDialog(DialogLauncher.IntroWorksheet);
             // A form shown with ShowDialog is not disposed when it closes, so every method here
             // disposes its dialog itself once ShowDialog returns.
-            form8995.ShowDialog();
-            form8995.Dispose();
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowConfirmation()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.cec50e1fcb1824aaccc2406f2887846b5);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.ConfirmationWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowWarning()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c9de3d31d3a57950fcf5399a51d6077ef);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.WarningWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowNotice()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c8499367facac41a1878a2189000fd651);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.NoticeWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowAbout()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c58705df294e09fd28be053538313ae98);
-            form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.AboutWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowVersion()
@@ -54,44 +54,44 @@ namespace App
             // Residency alone picks between the two fixed tables; no other status is consulted.
             if (AppRuntime.Session.IsPrimaryResident)
             {
-                MessageDialog form8995 = new MessageDialog(DialogLauncher.c97f82823a5baa7bcfbdad50bd7de5a67);
-                var dr = form8995.ShowDialog();
-                form8995.Dispose();
+                MessageDialog dialog = new MessageDialog(DialogLauncher.ResidentVersionWorksheet);
+                dialog.ShowDialog();
+                dialog.Dispose();
             }
             else
             {
-                MessageDialog form8995 = new MessageDialog(DialogLauncher.c3324227460e6d11b840ecaea7ede5fbf);
-                var dr = form8995.ShowDialog();
-                form8995.Dispose();
+                MessageDialog dialog = new MessageDialog(DialogLauncher.NonResidentVersionWorksheet);
+                dialog.ShowDialog();
+                dialog.Dispose();
             }
         }
 
         public static void ShowHelp()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c62432870626ebff6a6dcd6c46ec15c6a);
-            form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.HelpWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowLicense()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.cf8a63c556cdad13dc7cd5aacbcdc8f2b);
-            form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.LicenseWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowProgressNotice()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c53abcc39f20f1596d5f22ec5bf48c32f);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.ProgressNoticeWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowSummary()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c58d3769705538048334d6e71d2a32c26);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.SummaryWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowMismatchWarning()
@@ -100,135 +100,135 @@ namespace App
             // this branch is also reachable by name through TryShowMappedDialog.
             if (AppRuntime.Session.retStatus.Equals(StringTable.Get(1221)))
             {
-                MessageDialog form8995 = new MessageDialog(DialogLauncher.c8b3afb5d2eafef61bdfdb4fb89025a18);
-                var dr = form8995.ShowDialog();
-                form8995.Dispose();
+                MessageDialog dialog = new MessageDialog(DialogLauncher.MismatchWorksheet);
+                dialog.ShowDialog();
+                dialog.Dispose();
             }
             else
             {
-                MessageDialog form8995 = new MessageDialog(DialogLauncher.c4bbc8bafd48f7c90803a1a170ae05258);
-                form8995.ShowDialog();
-                form8995.Dispose();
+                MessageDialog dialog = new MessageDialog(DialogLauncher.OtherMismatchWorksheet);
+                dialog.ShowDialog();
+                dialog.Dispose();
             }
         }
 
         public static void ShowTips()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c6ea8eea2cc28483549766f2e70d9d834);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.TipsWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowOptions()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.cfe6c87c36e5bec2e98334ada6d22a671);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.OptionsWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowNumberedDialog(int parameter)
         {
             // The integer is passed to MessageDialog unchanged, together with the table.
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.ca5bdc487ee4f604f2ef52297b97a3b62, parameter);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.NumberedWorksheet, parameter);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowChoice(int parameter)
         {
-            MessageDialog form8995;
+            MessageDialog dialog;
             // Only 1 selects the first table. Zero, negatives and every other value fall through
             // to the second.
             if (parameter == 1)
-                form8995 = new MessageDialog(DialogLauncher.cde168ac60d8ad4b618e55be0ae135a5f);
+                dialog = new MessageDialog(DialogLauncher.FirstChoiceWorksheet);
             else
-                form8995 = new MessageDialog(DialogLauncher.c4c59721351f747375cef45a8e8472f2b);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+                dialog = new MessageDialog(DialogLauncher.OtherChoiceWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowUpdate()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c0c26f28c7c45f65bd8c3b59385ce4a36);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.UpdateWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowRestart()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c9846c2551efe5dde570dd87402cddc28);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.RestartWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowExit()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.ce857acf6de71acc970ef6bac7eb795dd);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.ExitWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowCredits()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c940e3b1a955edc49a979e8f2ee16f45d);
-            form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.CreditsWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowFeedback()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c5c9c841606c23d91ba0a93f1cd946e0d);
-            form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.FeedbackWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowNetworkError()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c1f6772b1f3bbdb5fa792c4848292458f);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.NetworkErrorWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowDiskWarning()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.cdbb8626f024356f94529697477e9d46e);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.DiskWarningWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowPermissionNotice()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c994a8fcd98a04fed18d485e4355c7558);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.PermissionNoticeWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowTimeout()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c105e663868a84c025c595ddf8a122a5f);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.TimeoutWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowUpgrade()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.c2d60a7b253584991c7fefe8c33e879a0);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.UpgradeWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowBackup()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.cc238c11a38283bbb8735ab521b72ff59);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.BackupWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowImport()
         {
-            MessageDialog form8995 = new MessageDialog(DialogLauncher.ccefb611872c9abda628b433d9b87c2f7);
-            var dr = form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(DialogLauncher.ImportWorksheet);
+            dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         public static void ShowLocaleNotice()
@@ -244,18 +244,18 @@ namespace App
                     // The table is static, so this cell keeps whatever amount was last written. It
                     // is rewritten on every call before the dialog is built, so the amount shown
                     // always matches the current flags.
-                    DialogLauncher.c13ba17d7606ba11954a5ca18d0db55d3[1, 4] = "$164,100";
+                    DialogLauncher.LocaleNoticeWorksheet[1, 4] = "$164,100";
                 }
                 else
                 {
                     // This is half of the other amount: 164,100 / 2 = 82,050. It is chosen only
                     // when the filer is not the primary resident and the second flag is on.
-                    DialogLauncher.c13ba17d7606ba11954a5ca18d0db55d3[1, 4] = "$82,050";
+                    DialogLauncher.LocaleNoticeWorksheet[1, 4] = "$82,050";
                 }
 
-                MessageDialog form8995 = new MessageDialog(DialogLauncher.c13ba17d7606ba11954a5ca18d0db55d3);
-                form8995.ShowDialog();
-                form8995.Dispose();
+                MessageDialog dialog = new MessageDialog(DialogLauncher.LocaleNoticeWorksheet);
+                dialog.ShowDialog();
+                dialog.Dispose();
             }
         }
 
@@ -294,7 +294,7 @@ namespace App
                     { StringTable.Get(174911), () => DialogLauncher.ce8a13faebceac8cf522e7f061566e449 },
                     { StringTable.Get(174930), () => DialogLauncher.c0672a6f0f9c8b9f5f6ffa18e800d53dd },
                     { StringTable.Get(79062), () => DialogLauncher.c44ca1528c147c241bc21e6ff2d1021e6 },
-                    { StringTable.Get(174941), () => DialogLauncher.c8b3afb5d2eafef61bdfdb4fb89025a18 },
+                    { StringTable.Get(174941), () => DialogLauncher.MismatchWorksheet },
                     { StringTable.Get(66956), () => DialogLauncher.cc53f263d6156ee6e1c822e1ca0ed6d88 },
                     { StringTable.Get(174960), () => DialogLauncher.c839379768eb1a35d234d172ff24e4ab7 },
                     { StringTable.Get(174981), () => DialogLauncher.c798cdbb7d70196184a1da4c02d0e0e82 },
@@ -322,9 +322,9 @@ namespace App
             if (table == null)
                 return false;
 
-            MessageDialog form8995 = new MessageDialog(table);
-            form8995.ShowDialog();
-            form8995.Dispose();
+            MessageDialog dialog = new MessageDialog(table);
+            dialog.ShowDialog();
+            dialog.Dispose();
             return true;
         }
 
@@ -342,7 +342,7 @@ namespace App
         {
             ErrorDialog errorDialog = new ErrorDialog();
             errorDialog.ViewLocation = StringTable.Get(175151);
-            var dr = errorDialog.ShowDialog();
+            errorDialog.ShowDialog();
             errorDialog.Dispose();
         }
 

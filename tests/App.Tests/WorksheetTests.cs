@@ -99,7 +99,7 @@ namespace App.Tests
             Sta(() =>
             {
                 AppInfo doc = NewReturn();
-                string[,] table = (string[,])typeof(DialogLauncher).GetField("cc77aca52cb91931dcc40822b14f35c46", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                string[,] table = (string[,])typeof(DialogLauncher).GetField("IntroWorksheet", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
                 bool stayedOpen = false;
                 WhenOpen<GridForm>(form =>
                 {
