@@ -100,7 +100,7 @@ namespace App
 					formPreview.         Height		= (r.Height<1000)?r.Height:1000;
             		formPreview.         Width		= (r.Width<800)?r.Width:800;
             		formPreview.         Top		= 0;
-					System.Windows.Forms.DialogResult result = formPreview.ShowDialog();
+					formPreview.ShowDialog();
 				} 
 				catch(Exception ex) 
 				{

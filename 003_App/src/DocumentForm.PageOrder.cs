@@ -224,13 +224,13 @@ namespace App
 					radioDecline.Checked = false;
 
 					if (DocumentService.Language == DisplayMode.Classic) {
-						System.Windows.Forms.DialogResult webResult = System.Windows.Forms.MessageBox.Show(this, "The web application will guide through the wizard to complete your EIC forms even though you will not be " +
+						System.Windows.Forms.MessageBox.Show(this, "The web application will guide through the wizard to complete your EIC forms even though you will not be " +
 						" able to create a printable paper EIC form. To print your EIC form follow these instructions: " +
 						" (1)  Log into the website. Go into your ‘Tax Organizer.’ (2) Choose ‘Export to Lacerte.’ (3) Open Lacerte to your current tax year. (4) Open the client’s li.le. (5) In Lacerte choose ‘Print’ and select ‘Department of Labor’ form.", "Please Note",
 						System.Windows.Forms.MessageBoxButtons.OK,
 						System.Windows.Forms.MessageBoxIcon.Information);
 					} else {
-						System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(this, "The web application will guide through the wizard to complete the forms even though you will not be " +
+						System.Windows.Forms.MessageBox.Show(this, "The web application will guide through the wizard to complete the forms even though you will not be " +
 						" able to create a printable paper form. To print your EIC form follow these instructions: " +
 						" (1)  Log into the TaxSys website.  Go into your ‘Order Blanks’. Under the Tax Return section choose ‘Export to TaxWise.’ (2) Open TaxWise to your current tax year. (3) Open the client’s Federal file. (4) In TaxWise choose ‘Review and Print’ and select ‘Department of Labor’ form.  The Department of Labor form will be listed under the ‘Conditionally Required Forms/Schedules’", "Please Note",
 						System.Windows.Forms.MessageBoxButtons.OK,
@@ -268,7 +268,7 @@ namespace App
 
             if (savedCount > 2) {
 				InfoDialog infoDialog = new  InfoDialog();
-				System.Windows.Forms.DialogResult dialogResult = infoDialog.ShowDialog();
+				infoDialog.ShowDialog();
 			}
 		}
 

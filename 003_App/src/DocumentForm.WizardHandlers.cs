@@ -61,7 +61,7 @@ namespace App
                 }
                 if (DocumentService.Language == DisplayMode.English)
                 {
-                    DialogResult result = MessageBox.Show(this, Strings.Get(0x3f201), Strings.Get(0x14d3f), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, Strings.Get(0x3f201), Strings.Get(0x14d3f), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {

@@ -497,11 +497,11 @@ namespace App
             // Only the caption suffix differs between edit mode and the other modes.
             if(DocumentService.Language == DisplayMode.EditMode)
             {
-                DialogResult result1 = MessageBox.Show(this, errorMessageToDisplay , Strings.Get(16757) + AppInfo.AuthorName + Strings.Get(79479), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, errorMessageToDisplay , Strings.Get(16757) + AppInfo.AuthorName + Strings.Get(79479), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
-            DialogResult result1 = MessageBox.Show(this, errorMessageToDisplay, Strings.Get(16757) + AppInfo.AuthorName + Strings.Get(79492),MessageBoxButtons.OK,MessageBoxIcon.Error);
+            MessageBox.Show(this, errorMessageToDisplay, Strings.Get(16757) + AppInfo.AuthorName + Strings.Get(79492),MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
 
         }

@@ -392,7 +392,7 @@ namespace App
         private void ShowHelpDialog(object sender, EventArgs e)
         {
             AboutBox aboutBox = new AboutBox();
-            DialogResult result = aboutBox.ShowDialog();
+            aboutBox.ShowDialog();
             aboutBox.Dispose();
         }
 

@@ -79,7 +79,7 @@ namespace App
             // Opens ExportDialog for the current document with this form as its owner; the result
             // is not used afterwards.
             ExportDialog dialog = new ExportDialog(CurrentDocument);
-            DialogResult dialogResult = dialog.ShowDialog(this);
+            dialog.ShowDialog(this);
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
             dialog.Dispose();
         }

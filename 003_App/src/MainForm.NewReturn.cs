@@ -42,7 +42,7 @@ namespace App {
 					return;
 				}
 			}
-			DialogResult wizardResult = wizard.ShowDialog( this );
+			wizard.ShowDialog( this );
 			// IsCancelled decides here, not the dialog result.
 			if( wizard.IsCancelled ) {
 				DocumentService.RestoreIndex(selectedIndex);

@@ -55,19 +55,19 @@ namespace App
         {
             Icon icon = SystemIcons.Error;
 
-            string s2 = Strings.Get(79479);
-            string s3 = Strings.Get(79492);
+            string englishSuffix = Strings.Get(79479);
+            string frenchSuffix = Strings.Get(79492);
             switch (level)
             {
                 case ButtonState.Information:
                     icon = SystemIcons.Information;
-                    s2 = Strings.Get(79507);
-                    s3 = Strings.Get(79507);
+                    englishSuffix = Strings.Get(79507);
+                    frenchSuffix = Strings.Get(79507);
                     break;
                 case ButtonState.Warning:
                     icon = SystemIcons.Warning;
-                    s2 = Strings.Get(79532);
-                    s3 = Strings.Get(79549);
+                    englishSuffix = Strings.Get(79532);
+                    frenchSuffix = Strings.Get(79549);
                     break;
             }
 
@@ -79,19 +79,19 @@ namespace App
                 form =
                     new NoteForm(englishText,
                                          Strings.Get(16757) +
-                                         AppInfo.AuthorName + s2, icon);
+                                         AppInfo.AuthorName + englishSuffix, icon);
             }
             else
             {
                 form =
                     new NoteForm(frenchText,
                                          Strings.Get(16757) +
-                                         AppInfo.AuthorName + s3, icon
+                                         AppInfo.AuthorName + frenchSuffix, icon
                                          );
             }
 
             // The dialog is modal and its result is ignored.
-            DialogResult d = form.ShowDialog(this);
+            form.ShowDialog(this);
         }
 
         /// <summary>
@@ -103,27 +103,27 @@ namespace App
             Icon icon = SystemIcons.Error;
 
             NoteForm form;
-            string s2 = Strings.Get(79479);
+            string titleSuffix = Strings.Get(79479);
             if (
                 DocumentService.Language ==
                 DisplayMode.French)
-                s2 = Strings.Get(79492);
+                titleSuffix = Strings.Get(79492);
 
             switch (level)
             {
                 case ButtonState.Information:
                     icon = SystemIcons.Information;
-                    s2 = Strings.Get(79507);
+                    titleSuffix = Strings.Get(79507);
                     break;
                 case ButtonState.Warning:
                     icon = SystemIcons.Warning;
-                    s2 = Strings.Get(79507);
+                    titleSuffix = Strings.Get(79507);
                     break;
             }
             form =
                 new NoteForm(text,
                                      Strings.Get(16757) +
-                                     AppInfo.AuthorName + s2, icon);
+                                     AppInfo.AuthorName + titleSuffix, icon);
             form.ShowDialog(this);
         }
 
@@ -572,7 +572,7 @@ namespace App
             if (localCount != 0 || remoteCount != 0)
             {
 
-                DialogResult d2 = MessageBox.Show(
+                MessageBox.Show(
                                    Strings.Get(81495)
                                     );
             }

@@ -120,7 +120,7 @@ namespace App
                                                recordList.Records[index].Amount,
                                                recordList.Records[index].CoveredAmount,
                                                recordList.Records[index].Quantity);
-            DialogResult result = editDialog.ShowDialog();
+            editDialog.ShowDialog();
 
             if (editDialog.DialogResult == DialogResult.OK)
             {
