@@ -241,10 +241,12 @@ namespace App {
 					appInfo . SetValue ( "Adjustment" , "net_gain_loss" , 0 , value ) ;
 				}
 			}
-			catch ( Exception ) {
-				// A parse failure skips the remaining writes but still recalculates; the dialog is
-				// hidden either way.
+			catch ( Exception ex ) {
+				// A parse failure skips the remaining writes but still recalculates; the problem is
+				// shown and the dialog stays open, so the entry can be corrected.
 				appInfo . Recalculate ( ) ;
+				MessageBox . Show ( this , ex . Message , Text , MessageBoxButtons . OK , MessageBoxIcon . Error ) ;
+				return ;
 			}
 			Hide ( ) ;
 		}
