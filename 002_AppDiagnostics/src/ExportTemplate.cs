@@ -106,10 +106,6 @@ namespace App.Diagnostics
 				{
 					columns.Add(StringTable.ReadString(60097));
 				}
-				if (IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(32614))) || (IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(31834))) || (IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(32261))) || IsFilled(GetFieldValue(StringTable.ReadString(60097), StringTable.ReadString(902))))))
-				{
-					if (!columns.Contains(StringTable.ReadString(60097))) columns.Add(StringTable.ReadString(60097));
-				}
 				return columns;
 			}
 		}
