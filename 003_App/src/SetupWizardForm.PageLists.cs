@@ -4,6 +4,9 @@ namespace App
 {
     public sealed partial class SetupWizardForm : Form
     {
+        /// <summary>Bits 15 to 20 of the stored flags: the six option checkboxes.</summary>
+        private const int OptionCheckboxBits = 32768 | 65536 | 131072 | 262144 | 524288 | 1048576;
+
         /// <summary>
         /// Loads the stored flags into both page lists. isLoadingChecks makes this run once per
         /// visit, so activating the page again does not overwrite ticks the user has changed;
@@ -99,7 +102,7 @@ namespace App
             // Keeps the stored checkbox bits 15 to 20 and rebuilds the list bits. For example, with
             // no checkbox bits set, ticking main items 0 and 1 and extra item 0 gives 1 +
             // 2 + 2097152 = 2097155.
-            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160)) & 2064384;
+            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160)) & OptionCheckboxBits;
             flags |= (mainPagesList.GetItemChecked(0) ? 1 : 0);
             flags |= (mainPagesList.GetItemChecked(1) ? 2 : 0);
             flags |= (mainPagesList.GetItemChecked(2) ? 4 : 0);
@@ -165,7 +168,7 @@ namespace App
             if (closeConfirmed) return;
             // Reads from the settings rather than starting at zero, so the page-list bits written
             // by SaveCheckedItems are kept.
-            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160)) & ~2064384;
+            int flags = Settings.GetInt(Strings.Get(16352), Strings.Get(143160)) & ~OptionCheckboxBits;
             flags |= (introCheckBox.Checked ? 32768 : 0);
             flags |= (detailsCheckBox.Checked ? 131072 : 0);
             flags |= (secondOptionCheckBox.Checked ? 65536 : 0);
