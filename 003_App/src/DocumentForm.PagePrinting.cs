@@ -378,7 +378,8 @@ namespace App
 
                     // After the last page, the native handle is closed and the index moves past
                     // the PDF item. pdfPage is still true, so this call returns without drawing
-                    // anything else, and the next call prints the following item.
+                    // anything else, and the next call prints the following item. When the PDF
+                    // item is the last item, the job ends with this page.
                     if (pdfPageIndex > pdfPageCount)
                     {
                         if (pdfDocument != IntPtr.Zero)
@@ -386,6 +387,19 @@ namespace App
                             NativeRenderer.CloseDocument(pdfDocument);
                             pdfDocument = IntPtr.Zero;
                             nextIndex++;
+                            if (nextIndex >= collectedItems.Count)
+                            {
+                                if (pe != null)
+                                {
+                                    pe.HasMorePages = false;
+                                }
+                                else
+                                {
+                                    penew.HasMorePages = false;
+                                }
+                                completed = true;
+                                nextIndex = 0;
+                            }
                         }
                     }
 
