@@ -40,6 +40,7 @@ namespace App
             {
                 // just starting print job, initialize variables
                 extraSpaceOnPage = false;
+                pdfLoaded = false;
             }
 
             // Printer only: on the first call of a job, the extra copies use up this page.
@@ -320,8 +321,8 @@ namespace App
                         }
 
                         // This is set even when the save or load failed, so the load is not tried
-                        // again. It also switches the header order below and suppresses footer
-                        // marks.
+                        // again in this job. It also switches the header order below and
+                        // suppresses footer marks.
                         pdfLoaded = true;
                         try
                         {
