@@ -209,10 +209,12 @@ namespace App
                     }
                 }
 
-                // Outside express mode, with no attached PDF and no imported pages, some items are
-                // skipped. With a barcode on the first page, index 3 jumps to 4. Without one,
-                // index 1 jumps straight to 3, which skips items 1 and 2.
-                if (!radioExpress.Checked && !pdfLoaded && importedPages == null)
+                // Outside express mode, with no attached PDF and no imported pages, some of the
+                // fixed items that follow the title item are skipped. With a barcode on the first
+                // page, index 3 jumps to 4. Without one, index 1 jumps straight to 3, which skips
+                // items 1 and 2. A list of pages picked on the options page has no such items and
+                // is printed whole.
+                if (!radioExpress.Checked && !pdfLoaded && importedPages == null && collectedItems[0].Equals(catalogSource.TitleItem))
                 {
                     if (extraSpaceOnPage)
                     {

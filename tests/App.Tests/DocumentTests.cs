@@ -99,6 +99,23 @@ namespace App.Tests
         }
 
         [Fact]
+        public void PdfOfPagesPickedInCustomModeHasAPageForEachOfThem()
+        {
+            OpenReturn();
+            var doc = new DocumentForm(DocumentService.Current, Get<DocumentView>(form, "activeView"), Get<TabLayoutBuilder>(form, "activeReport"), Get<object>(form, "activeHandle"), true, false);
+            Get<RadioButton>(doc, "radioExpress").Checked = false;
+            Get<RadioButton>(doc, "radioDefault").Checked = true;
+            Call(doc, "OnGenerateClicked", null, EventArgs.Empty);
+            DataGridView grid = Get<DataGridView>(doc, "sourceGrid");
+            for (int i = 0; i < 4; i++) grid.Rows[i].Selected = true;
+            Call(doc, "MoveSelectedRows2", null, EventArgs.Empty);
+            var pdf = new PdfDocument();
+            PageRenderer page;
+            do { PdfPage p = pdf.AddPage(); page = new PageRenderer(XGraphics.FromPdfPage(p), p); Call(doc, "PrintPages", doc, page); } while (page.HasMorePages);
+            Assert.Equal(Get<StringCollection>(doc, "collectedItems").Count, pdf.PageCount);
+        }
+
+        [Fact]
         public void EfileWizardBlocksABadNumber_UndoesForUnsavedChanges_FilesOnceKeepingTheBirthDate_SavesTheConfirmation_AndFinishCloses()
         {
             AppInfo d = OpenReturn();
