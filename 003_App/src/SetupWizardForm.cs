@@ -181,10 +181,13 @@ namespace App
 
 			allowFinish = canFinish;
 
-			// These two boxes are checked again on every text change, not just when a page
-			// changes.
+			// These boxes are checked again on every text change, not just when a page changes.
+			// A key press is checked before its character lands, so a name cleared to empty is
+			// caught only here.
 			this.digitsTwoBox.TextChanged += new System.EventHandler(this.OnInputValidated);
 			this.digitsThreeBox.TextChanged += new System.EventHandler(this.OnInputValidated);
+			this.firstNameTextBox.TextChanged += new System.EventHandler(this.OnInputValidated);
+			this.lastNameTextBox.TextChanged += new System.EventHandler(this.OnInputValidated);
 
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnFormClosing);
 			// The three digit boxes share one key filter, and the two name boxes share another.

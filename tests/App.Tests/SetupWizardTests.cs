@@ -103,6 +103,16 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ANameClearedAfterTheOtherFieldsTurnsNextOff()
+        {
+            TypeFiler("046", "454", "286");
+            Assert.True(Get<WizardControl>("wizard").NextButton.Enabled);
+            Get<TextBox>("lastNameTextBox").Text = "";
+            Pump();
+            Assert.False(Get<WizardControl>("wizard").NextButton.Enabled);
+        }
+
+        [Fact]
         public void AnOptionTickedOnItsPageSurvivesThePageListsAndCanBeUnticked()
         {
             CheckBox intro = Get<CheckBox>("introCheckBox");
